@@ -1,0 +1,58 @@
+using Galnolor.CoBusiness;
+using Galnolor.CoCommon;
+using Galnolor.CoDatabase;
+
+namespace Galnolor.EpsInterface.AccessUserPurview
+{
+    #region 排序器
+
+    /// <summary>
+    /// Sort-order list for BrAccessUserPurviewInfoField; copies made through Clone own their own
+    /// order objects.
+    /// </summary>
+    public class TBrAccessUserPurviewInfoOrders : TBoFieldOrders<BrAccessUserPurviewInfoField, TBrAccessUserPurviewInfoOrder>
+    {
+        public TBrAccessUserPurviewInfoOrders()
+        {
+        }
+
+        public TBrAccessUserPurviewInfoOrders(params TBrAccessUserPurviewInfoOrder[] orders)
+            : this()
+        {
+            // A null array, or no arguments, leaves the list empty instead of throwing.
+            if (orders != null)
+            {
+                for (int i = 0; i < orders.Length; i++)
+                    Add(orders[i]);
+            }
+        }
+
+        public TBrAccessUserPurviewInfoOrders(TBrAccessUserPurviewInfoOrders reference)
+            : this()
+        {
+            if (reference != null)
+            {
+                // Each order is cloned so changing a copy's order never alters the source list.
+                for (int i = 0; i < reference.Count; i++)
+                    Add((TBrAccessUserPurviewInfoOrder)reference[i].Clone());
+            }
+        }
+
+        public TBrAccessUserPurviewInfoOrders(
+            System.Runtime.Serialization.SerializationInfo info,
+            System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Returns a new list holding cloned orders.
+        /// </summary>
+        public override object Clone()
+        {
+            return new TBrAccessUserPurviewInfoOrders(this);
+        }
+    }
+
+    #endregion 排序器
+}

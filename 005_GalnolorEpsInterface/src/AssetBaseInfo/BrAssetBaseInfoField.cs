@@ -1,0 +1,97 @@
+namespace Galnolor.EpsInterface.AssetBaseInfo
+{
+	/// <summary>
+	/// AssetBaseInfo数据字段
+	/// </summary>
+	public enum BrAssetBaseInfoField : int
+	{
+		/// <summary>
+		/// Values form a gapless sequence from 0 to 78; inserting a member in the middle would
+		/// renumber every later field and change the meaning of stored or transmitted codes, so new
+		/// fields go after 78.
+		/// </summary>
+		CardCode = 0,
+		AssetsTypeCode = 1,
+		CardNumber = 2,
+		AssetsCode = 3,
+		AssetsName = 4,
+		AssetsBrand = 5,
+		LargeClassCode = 6,
+		SmallClassCode = 7,
+		ExamineCode = 8,
+		AssetsState = 9,
+		UsedCode = 10,
+		GetCode = 11,
+		GetDate = 12,
+		Value = 13,
+		OriginalValue = 14,
+		SurplusValue = 15,
+		DepreciationStartDate = 16,
+		DepreciationNumber = 17,
+		DepreciationModel = 18,
+		DepreciationCount = 19,
+		UsedYears = 20,
+		PhotoCode = 21,
+		UnitType = 22,
+		UnitCode = 23,
+		DepartCode = 24,
+		UseStateCode = 25,
+		IsDepreciation = 26,
+		Owner = 27,
+		SendCertificationDate = 28,
+		CertificateNumber = 29,
+		Model = 30,
+		CarPlace = 31,
+		CarNumber = 32,
+		UsedKM = 33,
+		FactoryModel = 34,
+		Volume = 35,
+		UseTypeCode = 36,
+		OrganizationType = 37,
+		UseDirection = 38,
+		UseDate = 39,
+		WarrantyEndDate = 40,
+		MeasureCode = 41,
+		Address = 42,
+		BuildStructureCode = 43,
+		FinishDate = 44,
+		UsedDate = 45,
+		/// <summary>
+		/// PropertyId is spelled with a lowercase "d", unlike the other code fields; references
+		/// must match this spelling.
+		/// </summary>
+		PropertyId = 46,
+		BuildArea = 47,
+		CompanyCostArea = 48,
+		ComputerHouseArea = 49,
+		MeetingArea = 50,
+		CarRoomArea = 51,
+		CanteenArea = 52,
+		ElectricityRoomArea = 53,
+		UseArea = 54,
+		OwnerArea = 55,
+		LogisticsArea = 56,
+		RentArea = 57,
+		BorrowArea = 58,
+		IdleArea = 59,
+		OtherArea = 60,
+		UnderBuildArea = 61,
+		UnderUseArea = 62,
+		ManageDepart = 63,
+		RecordTypeCode = 64,
+		LandSourceCode = 65,
+		OwnerTypeCode = 66,
+		LandArea = 67,
+		RecordArea = 68,
+		SaveAddress = 69,
+		UserCode = 70,
+		ExamineMan = 71,
+		ExamineTime = 72,
+		IsFail = 73,
+		MakeMan = 74,
+		MakeTime = 75,
+		EditMan = 76,
+		EditTime = 77,
+		Remark = 78,
+	}
+}

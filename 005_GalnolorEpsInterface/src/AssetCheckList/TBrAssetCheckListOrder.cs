@@ -1,0 +1,74 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using Galnolor.CoCommon;
+using Galnolor.CoBusiness;
+
+namespace Galnolor.EpsInterface.AssetCheckList
+{
+	/// <summary>
+	/// TBrAssetCheckListOrder 的摘要说明。
+	/// </summary>
+	public class TBrAssetCheckListOrder : TBoFieldOrder<BrAssetCheckListField>
+	{
+		#region Constructors 构造方法
+		/// <summary>
+		/// Creates an order whose field and direction are left as the base class sets them.
+		/// </summary>
+		public TBrAssetCheckListOrder() : base()
+		{
+		}
+
+		/// <summary>
+		/// Sorts on one check list field in the given direction. Only the base defaults run before
+		/// these assignments, because this() is not called.
+		/// </summary>
+		public TBrAssetCheckListOrder(BrAssetCheckListField field,BoOrderEnum order)
+		{
+			OrderField = field; 
+			OrderType = order;
+		}
+
+		/// <summary>
+		/// Copies the field and direction from the reference. A null reference keeps the defaults
+		/// from this().
+		/// </summary>
+		public TBrAssetCheckListOrder( TBrAssetCheckListOrder reference )
+			: this()
+		{
+			if( reference == null ) return;
+			OrderField = reference.OrderField; 
+			OrderType = reference.OrderType;
+		}
+		#endregion
+
+		#region Implementable Methods 实现基类中的抽象方法
+		#region IExchangeable interface 成员
+		/// <summary>
+		/// 克隆对象
+		/// </summary>
+		/// <returns></returns>
+		public override Object Clone()
+		{
+			// Returns an independent order object with the same field and direction.
+			return new TBrAssetCheckListOrder (this);
+		}
+		#endregion
+
+		#region ISerializable Members 序列化接口
+
+		/// <summary>
+		/// 反序列化构造函数
+		/// </summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		protected TBrAssetCheckListOrder(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+		#endregion
+		#endregion
+	}
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using Galnolor.CoCommon;
+using Galnolor.CoBusiness;
+
+namespace Galnolor.EpsInterface.AssetLoss
+{
+	/// <summary>
+	/// TBrAssetLossSet 的摘要说明。
+	/// </summary>
+	public class TBrAssetLossSet : TBoRecordSet<TBrAssetLoss> 
+	{
+		#region Constructors 构造方法
+		/// <summary>
+		/// Creates an empty set.
+		/// </summary>
+		public TBrAssetLossSet()
+			: base()
+		{
+		}
+
+		/// <summary>
+		/// Builds a deep copy: each record is cloned, so edits to the copy never reach the records
+		/// of the source set. A null reference gives an empty set.
+		/// </summary>
+		public TBrAssetLossSet(TBrAssetLossSet reference)
+		{
+			if( reference == null ) return;
+			for ( int i = 0; i < reference.Count; i++ )
+			{
+				this.Add ((TBrAssetLoss)reference[i].Clone());
+			}
+		}
+		#endregion
+
+		#region Implementable Methods 实现基类中的抽象方法
+		#region IExchangeable interface 成员
+		/// <summary>
+		/// 克隆对象
+		/// </summary>
+		/// <returns></returns>
+		public override Object Clone()
+		{
+			// Clone is a deep copy, because it goes through the copying constructor, which clones
+			// each record.
+			return new TBrAssetLossSet (this);
+		}
+		#endregion
+
+		#region ISerializable Members 序列化接口
+
+		/// <summary>
+		/// 反序列化构造函数
+		/// </summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		protected TBrAssetLossSet(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+		#endregion
+		#endregion
+	}
+}

@@ -1,0 +1,53 @@
+namespace Galnolor.EpsInterface.CampusActivityInfo {
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using Galnolor.CoCommon;
+    using Galnolor.CoBusiness;
+    using Galnolor.CoDatabase;
+    using Newtonsoft.Json;
+    using Galnolor.EpsInterface.Login;
+
+    /// <summary>
+    /// 校园活动排序集合
+    /// </summary>
+    public class TBrCampusActivityInfoOrders : TBoFieldOrders<BrCampusActivityInfoField, TBrCampusActivityInfoOrder> {
+        /// <summary>
+        /// Starts with an empty list of sort orders.
+        /// </summary>
+        public TBrCampusActivityInfoOrders() {
+        }
+
+        /// <summary>
+        /// 按传入参数<paramref name="orders"/>实例化排序集合
+        /// </summary>
+        /// <param name="orders">一组校园活动排序对象</param>
+        public TBrCampusActivityInfoOrders(params TBrCampusActivityInfoOrder[] orders) : this() {
+            if(orders != null) {
+                // The orders are added as given, not cloned, so the caller and this collection
+                // share the same order objects.
+                for(int i = 0; i < orders.Length; i++) base.Add(orders[i]);
+            }
+        }
+
+        /// <summary>
+        /// Copies each order through Clone, so editing an order in the copy leaves the source
+        /// collection unchanged. A null reference gives an empty collection.
+        /// </summary>
+        public TBrCampusActivityInfoOrders(TBrCampusActivityInfoOrders reference) : this() {
+            if(reference != null) {
+                for(int i = 0; i < reference.Count; i++) base.Add((TBrCampusActivityInfoOrder)reference[i].Clone());
+            }
+        }
+
+        public TBrCampusActivityInfoOrders(SerializationInfo info, StreamingContext context) : base(info, context) {
+        }
+
+        /// <summary>
+        /// The sort orders are copied in the same sequence, which matters if earlier entries take
+        /// priority when sorting.
+        /// </summary>
+        public override object Clone() {
+            return new TBrCampusActivityInfoOrders(this);
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using Galnolor.CoBusiness;
+using Galnolor.CoCommon;
+
+namespace Galnolor.EpsInterface.ContestVoteSet
+{
+    /// <summary>
+    /// 排序集合类--评选日期排序
+    /// </summary>
+    public class TBrContestVoteSetOrders : TBoFieldOrders<BrContestVoteSetField, TBrContestVoteSetOrder>
+    {
+        #region 方法
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        public TBrContestVoteSetOrders()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        /// <param name="orders">指定排序对象集合</param>
+        public TBrContestVoteSetOrders(params TBrContestVoteSetOrder[] orders)
+            : this()
+        {
+            // A null array leaves the collection empty. Orders are added in array order, which is
+            // kept as their sequence.
+            if (orders != null)
+            {
+                for (int i = 0; i < orders.Length; i++)
+                {
+                    // The given order objects are added as passed, not cloned, so later changes to
+                    // them are seen through this collection.
+                    this.Add(orders[i]);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 复制构造方法
+        /// </summary>
+        /// <param name="reference">指定排序集合对象</param>
+        public TBrContestVoteSetOrders(TBrContestVoteSetOrders reference)
+            : this()
+        {
+            if (reference != null)
+            {
+                // Unlike the params constructor, each order is cloned, so the copy and the
+                // reference can be changed independently.
+                for (int i = 0; i < reference.Count; i++)
+                {
+                    this.Add((TBrContestVoteSetOrder)((TBrContestVoteSetOrder)(reference[i])).Clone());
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deserialization constructor. The base restores the contents.
+        /// </summary>
+        public TBrContestVoteSetOrders(System.Runtime.Serialization.SerializationInfo info, 
+                                     System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+
+        #endregion
+        
+        #region 克隆
+
+        /// <summary>
+        /// 复制
+        /// </summary>
+        /// <returns>当前对象的克隆</returns>
+        public override object Clone()
+        {
+            // Delegates to the copy constructor, so the clone holds cloned orders, not the same
+            // instances.
+            return new TBrContestVoteSetOrders(this);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,51 @@
+namespace Galnolor.EpsInterface.DigtalCampus {
+	using System.Runtime.Serialization;
+	using Galnolor.CoCommon;
+	using Galnolor.CoExceptions;
+	using Galnolor.CoBusiness;
+	
+	/// <summary>
+	/// BrDigtalCampus 数据域集合
+	/// </summary>
+	public class TBrDigtalCampusFields : TBoFields<BrDigtalCampusField> {
+		/// <summary>
+		///	构造函数
+		/// </summary>
+		/// <returns> 无返回值 </returns>
+		public TBrDigtalCampusFields () : base() { }
+		/// <summary>
+		///	构造函数
+		/// </summary>
+		/// <param name="fields"> BrDigtalCampusFields参数对象数组 </param>
+		/// <returns> 无返回值 </returns>
+		public TBrDigtalCampusFields(params BrDigtalCampusField[] fields) : this() {
+			// A null array leaves the collection empty. Fields are added in array order.
+			if (fields != null) for (int i=0; i < fields.Length; i++) base.Add(fields[i]);
+		}
+		/// <summary>
+		///	构造函数
+		/// </summary>
+		/// <param name="reference"> BrDigtalCampusFields参数对象 </param>
+		/// <returns> 无返回值 </returns>
+		public TBrDigtalCampusFields(TBrDigtalCampusFields reference) : this() {
+			// Fields are added as they are, with no Clone call, unlike in the order and record
+			// collections. A null source gives an empty collection.
+			if (reference != null) for (int i=0; i < reference.Count; i++) base.Add(reference[i]);
+		}
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		/// <param name="info"> info参数对象 </param>
+		/// <param name="context"> context参数对象 </param>
+		protected TBrDigtalCampusFields(SerializationInfo info, StreamingContext context) : base(info, context) { }
+		/// <summary>
+		/// 克隆方法，自身复制对象并返回
+		/// </summary>
+		/// <returns> 对象 </returns>
+		public override object Clone() {
+			// Clone reuses the copy constructor, so the copy lists the same fields in the same
+			// order.
+			return new TBrDigtalCampusFields(this);
+		}
+	}
+}

@@ -1,0 +1,50 @@
+namespace Galnolor.EpsInterface.EpidemicDisease {
+	using System;
+	using System.Security.Permissions;
+	using System.Drawing.Design;
+	using System.Runtime.Serialization;
+	using Galnolor.CoCommon;
+	using Galnolor.CoExceptions;
+	using Galnolor.CoBusiness;
+	
+	/// <summary>
+	/// BrEpidemicDisease 记录集合
+	/// </summary>
+	[Serializable]
+	public class TBrEpidemicDiseaseSet : TBoRecordSet<TBrEpidemicDisease> {
+		/// <summary>
+		///	构造函数
+		/// </summary>
+		/// <returns> 无返回值 </returns>
+		public TBrEpidemicDiseaseSet () : base() { }
+		/// <summary>
+		///	构造函数
+		/// </summary>
+		/// <param name="reference"> BrEpidemicDiseaseSet参数对象 </param>
+		/// <returns> 无返回值 </returns>
+		public TBrEpidemicDiseaseSet(TBrEpidemicDiseaseSet reference) : this() {
+			// A null source gives an empty set rather than an exception.
+			if (reference == null) return;
+			for (int i = 0; i < reference.Count; i++)
+			{
+				// Each record is cloned, so the new set holds its own record objects, as deep as
+				// each record's Clone goes.
+				base.Add((TBrEpidemicDisease)reference[i].Clone());
+			}
+		}
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		/// <param name="info"> info参数对象 </param>
+		/// <param name="context"> context参数对象 </param>
+		protected TBrEpidemicDiseaseSet(SerializationInfo info, StreamingContext context) :  base(info, context) { }
+		/// <summary>
+		/// 克隆方法，自身复制对象并返回
+		/// </summary>
+		/// <returns> 对象 </returns>
+		public override object Clone() {
+			// Clone reuses the copy constructor, so records are cloned one by one.
+			return new TBrEpidemicDiseaseSet(this);
+		}
+	}
+}

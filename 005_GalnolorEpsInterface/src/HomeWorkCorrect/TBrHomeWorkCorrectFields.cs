@@ -1,0 +1,48 @@
+namespace Galnolor.EpsInterface.HomeWorkCorrect
+{
+    public class TBrHomeWorkCorrectFields : Galnolor.CoBusiness.TBoFields<BrHomeWorkCorrectField>
+    {
+        public TBrHomeWorkCorrectFields()
+        {
+        }
+
+        /// <summary>
+        /// A null array leaves the list empty instead of throwing.
+        /// </summary>
+        public TBrHomeWorkCorrectFields(params BrHomeWorkCorrectField[] fields)
+            : this()
+        {
+            if (fields != null)
+            {
+                for (int index = 0; index < fields.Length; ++index)
+                    base.Add(fields[index]);
+            }
+        }
+
+        /// <summary>
+        /// Copies the correction field entries into a new list; a null reference gives an empty
+        /// list.
+        /// </summary>
+        public TBrHomeWorkCorrectFields(TBrHomeWorkCorrectFields reference)
+            : this()
+        {
+            if (reference == null)
+                return;
+            for (int index = 0; index < reference.Count; ++index)
+                base.Add(reference[index]);
+        }
+
+        protected TBrHomeWorkCorrectFields(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Returns a separate list holding the same field entries.
+        /// </summary>
+        public override object Clone()
+        {
+            return (object)new TBrHomeWorkCorrectFields(this);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace Galnolor.EpsInterface.HomeworkWarning
+{
+    public class TBrHomeworkWarningFields : Galnolor.CoBusiness.TBoFields<BrHomeworkWarningField>
+    {
+        public TBrHomeworkWarningFields()
+        {
+        }
+
+        /// <summary>
+        /// A null array leaves the list empty instead of throwing.
+        /// </summary>
+        public TBrHomeworkWarningFields(params BrHomeworkWarningField[] fields)
+            : this()
+        {
+            if (fields != null)
+            {
+                for (int index = 0; index < fields.Length; ++index)
+                    base.Add(fields[index]);
+            }
+        }
+
+        /// <summary>
+        /// Copies the warning field entries into a new list; a null reference gives an empty list.
+        /// </summary>
+        public TBrHomeworkWarningFields(TBrHomeworkWarningFields reference)
+            : this()
+        {
+            if (reference == null)
+                return;
+            for (int index = 0; index < reference.Count; ++index)
+                base.Add(reference[index]);
+        }
+
+        protected TBrHomeworkWarningFields(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+        /// <summary>
+        /// Returns a separate list holding the same field entries.
+        /// </summary>
+        public override object Clone()
+        {
+            return (object)new TBrHomeworkWarningFields(this);
+        }
+    }
+}

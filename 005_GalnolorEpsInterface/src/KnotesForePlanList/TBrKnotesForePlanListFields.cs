@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.Serialization;
+using Galnolor.CoCommon;
+using Galnolor.CoBusiness;
+
+namespace Galnolor.EpsInterface.KnotesForePlanList
+{
+	/// <summary>
+	/// 预览知识点列表字段设置组TBrKnotesForePlanListFields是预览知识点列表字段设置组类，它用以顺序保存多标预览知识点列表字段，
+	/// 适用于一般的记录查找和更新操作。
+	/// 它直接继承自TBoFields泛型类。
+	/// </summary>
+	public class TBrKnotesForePlanListFields : TBoFields <BrKnotesForePlanListField>
+	{
+		/// <summary>
+		/// 默认缺省构建函数
+		/// </summary>
+		public TBrKnotesForePlanListFields() : base()
+		{
+
+		}
+
+		/// <summary>
+		/// List数量可变参构建函数
+		/// </summary>
+		public TBrKnotesForePlanListFields(params BrKnotesForePlanListField[] fields) : this()
+		{
+			// A null array gives an empty list. The fields are kept in the order given, and
+			// duplicates are passed to base.Add unchanged.
+			if (null != fields)
+			{
+				for (int index = 0; index < fields.Length; index++) base.Add(fields[index]);
+			}
+		}
+
+		/// <summary>
+		/// 拷贝构建函数
+		/// </summary>
+		/// <param name="reference">引用对象</param>
+		public TBrKnotesForePlanListFields(TBrKnotesForePlanListFields reference) : this()
+		{
+			if (null != reference)
+			{
+				// The field entries are enum values, so adding them one by one is already a full
+				// copy. A null reference gives an empty list.
+				for (int index = 0; index < reference.Count; index++) base.Add(reference[index]);
+			}
+		}
+
+		/// <summary>
+		/// 序列化构建函数
+		/// </summary>
+		/// <param name="info">序列化信息</param>
+		/// <param name="context">环境上下文</param>
+		protected TBrKnotesForePlanListFields(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+
+		}
+
+		/// <summary>
+		/// 克隆函数
+		/// </summary>
+		/// <returns>克隆后的对象</returns>
+		public override Object Clone()
+		{
+			// The clone does not share its list with this object.
+			return new TBrKnotesForePlanListFields(this);
+		}
+	}
+}

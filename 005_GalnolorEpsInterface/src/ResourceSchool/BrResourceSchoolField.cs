@@ -1,0 +1,286 @@
+using Galnolor.CoBusiness;
+using Galnolor.CoDatabase;
+
+namespace Galnolor.EpsInterface.ResourceSchool
+{
+	/// <summary>
+	/// The fixed field numbers run from 0 to 54. UploadTime and ResBreviaryCode at 42 and 43 move
+	/// the later fields two higher than in BrResourceInfoField. IsFail is documented as 0 for
+	/// normal or 8 for deleted.
+	/// </summary>
+	public enum BrResourceSchoolField : int
+	{
+		/// <summary>
+		/// 资源编码
+		/// </summary>
+		ResourceCode = 0,
+
+		/// <summary>
+		/// 采集地域
+		/// </summary>
+		TownCode = 1,
+
+		/// <summary>
+		/// 采集学校
+		/// </summary>
+		SchoolCode = 2,
+
+		/// <summary>
+		/// 采集资源单位性质
+		/// </summary>
+		UnitType = 3,
+
+		/// <summary>
+		/// 领域
+		/// </summary>
+		Field = 4,
+
+		/// <summary>
+		/// 学科
+		/// </summary>
+		SubjectCode = 5,
+
+		/// <summary>
+		/// 学段
+		/// </summary>
+		TermCode = 6,
+
+		/// <summary>
+		/// 学年
+		/// </summary>
+		SchoolYearCode = 7,
+
+		/// <summary>
+		/// 教材版本
+		/// </summary>
+		TeachingMaterialsCode = 8,
+
+		/// <summary>
+		/// 知识点
+		/// </summary>
+		ChapterCode = 9,
+
+		/// <summary>
+		/// 学科内容
+		/// </summary>
+		SubjectContentId = 10,
+
+		/// <summary>
+		/// 资源属性
+		/// </summary>
+		ResourcesAttributeCode = 11,
+
+		/// <summary>
+		/// 适用学段
+		/// </summary>
+		ApplicableTermCodeStrings = 12,
+
+		/// <summary>
+		/// 适用学校
+		/// </summary>
+		UserCodeStrings = 13,
+
+		/// <summary>
+		/// 教育类型
+		/// </summary>
+		EduType = 14,
+
+		/// <summary>
+		/// 资源编码
+		/// </summary>
+		ResourcesCode = 15,
+
+		/// <summary>
+		/// 资源标题
+		/// </summary>
+		ResourcesTitle = 16,
+
+		/// <summary>
+		/// 资源摘要
+		/// </summary>
+		ResourcesMemo = 17,
+
+		/// <summary>
+		/// 资源内容
+		/// </summary>
+		ResourcesContent = 18,
+
+		/// <summary>
+		/// 资源类型
+		/// </summary>
+		ResourcesType = 19,
+
+		/// <summary>
+		/// 资源主版本号
+		/// </summary>
+		ResourcesVersion = 20,
+
+		/// <summary>
+		/// 语言
+		/// </summary>
+		LanguageCode = 21,
+
+		/// <summary>
+		/// 课程
+		/// </summary>
+		CourseCode = 22,
+
+		/// <summary>
+		/// 知识点
+		/// </summary>
+		KnowledgeCode = 23,
+
+		/// <summary>
+		/// 资源形式
+		/// </summary>
+		ResourcesStyle = 24,
+
+		/// <summary>
+		/// 资源审核状态
+		/// </summary>
+		ResourcesAuditStatus = 25,
+
+		/// <summary>
+		/// 关键字
+		/// </summary>
+		ResourcesKeyWords = 26,
+
+		/// <summary>
+		/// 资源提供机构
+		/// </summary>
+		ResourcesPress = 27,
+
+		/// <summary>
+		/// 资源作者
+		/// </summary>
+		ResourcesAuthor = 28,
+
+		/// <summary>
+		/// 审核人
+		/// </summary>
+		AuditorCode = 29,
+
+		/// <summary>
+		/// 审核时间
+		/// </summary>
+		AuditDate = 30,
+
+		/// <summary>
+		/// 点击次数
+		/// </summary>
+		ClickCounts = 31,
+
+		/// <summary>
+		/// 下载次数
+		/// </summary>
+		DownLoadCounts = 32,
+
+		/// <summary>
+		/// 收藏次数
+		/// </summary>
+		FavoriteCounts = 33,
+
+		/// <summary>
+		/// 评论次数
+		/// </summary>
+		CommentCounts = 34,
+
+		/// <summary>
+		/// 平均评分
+		/// </summary>
+		AvgMarks = 35,
+
+		/// <summary>
+		/// 点击下载所需积分
+		/// </summary>
+		DownloadIntegral = 36,
+
+		/// <summary>
+		/// 是否推荐
+		/// </summary>
+		IsRecommend = 37,
+
+		/// <summary>
+		/// RecommendCode is 38 here, the same as in BrResourceInfoField. From UploadTime onward the
+		/// numbers differ.
+		/// </summary>
+		RecommendCode = 38,
+
+		RecommendDate = 39,
+
+		/// <summary>
+		/// 是否分享
+		/// </summary>
+		IsShare = 40,
+
+		/// <summary>
+		/// 分享时间
+		/// </summary>
+		ShareDate = 41,
+
+		/// <summary>
+		/// 上传时间
+		/// </summary>
+		UploadTime = 42,
+
+		/// <summary>
+		/// 资源简介编码
+		/// </summary>
+		ResBreviaryCode = 43,
+
+		/// <summary>
+		/// 删除标识（0 正常 8 删除）
+		/// </summary>
+		IsFail = 44,
+
+		/// <summary>
+		/// 创建人（指录入人）
+		/// </summary>
+		MakeMan = 45,
+
+		/// <summary>
+		/// 创建人类型（1平台创建 2联盟创建 3学校创建）
+		/// </summary>
+		MakeManType = 46,
+
+		/// <summary>
+		/// 创建时间（指数据添加时间）
+		/// </summary>
+		MakeTime = 47,
+
+		/// <summary>
+		/// 最后更新人
+		/// </summary>
+		EditMan = 48,
+
+		/// <summary>
+		/// 最后更新时间
+		/// </summary>
+		EditTime = 49,
+
+		/// <summary>
+		/// 备注
+		/// </summary>
+		Remark = 50,
+
+		/// <summary>
+		/// 编目编码（外键：资源编目表中的catalogInfoCode）
+		/// </summary>
+		CatalogCode = 51,
+
+		/// <summary>
+		/// 编目时间（编目系统返回的时间，不一定是资源被编目系统修改的时间）
+		/// </summary>
+		CatalogTime = 52,
+
+		/// <summary>
+		/// 资源来源
+		/// </summary>
+		SourceInfomation = 53,
+
+		/// <summary>
+		/// 资源来源类型（1、平台编目 2.学校编目 3.应用导入 4.师生上传）
+		/// </summary>
+		SourceType = 54,
+	}
+}

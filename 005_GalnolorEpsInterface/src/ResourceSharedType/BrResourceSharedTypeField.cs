@@ -1,0 +1,51 @@
+#region 命名空间
+
+using Galnolor.CoDatabase;
+
+#endregion 命名空间
+
+namespace Galnolor.EpsInterface.ResourceSharedType
+{
+    /// <summary>
+    /// 学校共享类型表-枚举字段
+    /// </summary>
+    public enum BrResourceSharedTypeField
+    {
+        /// <summary>
+        /// 共享类型索引码
+        /// </summary>
+        SharedTypeCode,
+        /// <summary>
+        /// 共享索引码
+        /// </summary>
+        SharedCode,
+        /// <summary>
+        /// 共享类型
+        /// </summary>
+        SharedType,
+        /// <summary>
+        /// 是否失效
+        /// </summary>
+        IsFail,
+        /// <summary>
+        /// 创建人及索引码
+        /// </summary>
+        MakeMan,
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        MakeTime,
+        /// <summary>
+        /// 编辑人及索引码
+        /// </summary>
+        EditMan,
+        /// <summary>
+        /// 编辑时间
+        /// </summary>
+        EditTime,
+        /// <summary>
+        /// 备注
+        /// </summary>
+        Remark,
+    }
+}

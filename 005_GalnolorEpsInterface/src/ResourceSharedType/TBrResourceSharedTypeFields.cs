@@ -1,0 +1,53 @@
+namespace Galnolor.EpsInterface.ResourceSharedType
+{
+	using System.Runtime.Serialization;
+	using Galnolor.CoCommon;
+	using Galnolor.CoBusiness;
+
+	/// <summary>
+	/// Field list for shared types; entries are field values, so the copy adds them without
+	/// cloning.
+	/// </summary>
+	public class TBrResourceSharedTypeFields : TBoFields<BrResourceSharedTypeField>
+	{
+		//构造函数
+		public TBrResourceSharedTypeFields ()
+			: base ()
+		{
+		}
+		public TBrResourceSharedTypeFields (params BrResourceSharedTypeField[] fields)
+			: this ()
+		{
+			// 检查参数
+			if ( fields != null )
+			{
+				// Fields are added in argument order; a null array gives an empty list.
+				for (int i = 0; i < fields.Length; ++i)
+					this.Add(fields[i]);
+			}
+		}
+		public TBrResourceSharedTypeFields (TBrResourceSharedTypeFields reference)
+			: this ()
+		{
+			// 检查参数
+			if ( reference != null )
+			{
+				// Each field value is copied into the new list in the same order as the source.
+				for (int i = 0; i < reference.Count; ++i)
+					this.Add(reference[i]);
+			}
+		}
+
+		//序列化支持
+        protected TBrResourceSharedTypeFields(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) {
+        }
+
+		//克隆
+		public override object Clone ()
+		{
+			// Clone builds a new list, so adding or removing fields in it leaves the source
+			// unchanged.
+			return new TBrResourceSharedTypeFields(this);
+		}
+	}
+}

@@ -1,0 +1,71 @@
+using System.Runtime.Serialization;
+using Galnolor.CoCommon;
+using Galnolor.CoBusiness;
+
+namespace Galnolor.EpsInterface.StudentArchives
+{
+    /// <summary>
+    /// 学生专业字段
+    /// </summary>
+    public class TBrSduentSpecialtyFields : TBoFields<BrSduentSpecialtyField>
+    {
+        #region  构造方法
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        public TBrSduentSpecialtyFields()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        public TBrSduentSpecialtyFields(params BrSduentSpecialtyField[] fields)
+            : this()
+        {
+            // A null array leaves the group empty; fields are added in the given order.
+            if (fields != null)
+                for (int i = 0; i < fields.Length; i++)
+                    base.Add(fields[i]);
+        }
+
+        /// <summary>
+        ///  构造方法
+        /// </summary>
+        public TBrSduentSpecialtyFields(TBrSduentSpecialtyFields reference)
+            : this()
+        {
+            // A null source yields an empty group rather than an exception.
+            if (reference == null)
+                return;
+
+            // Fields are copied as they are, without cloning, preserving their order.
+            for (int i = 0; i < reference.Count; i++)
+                base.Add(reference[i]);
+        }
+
+        /// <summary>
+        ///  构造方法
+        /// </summary>
+        protected TBrSduentSpecialtyFields(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+        #endregion
+
+        #region Operate Methods
+
+        /// <summary>
+        ///  复制
+        /// </summary>
+        public override object Clone()
+        {
+            // Clone goes through the copy constructor, keeping the same fields in the same order.
+            return new TBrSduentSpecialtyFields(this);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+
+using Galnolor.CoCommon;
+using Galnolor.CoDatabase;
+using Galnolor.CoBusiness;
+
+namespace Galnolor.EpsInterface.TeachersTurnInformation
+{	
+	/// <summary>
+	/// 教职工转岗信息排序集
+	/// </summary>
+	public class TBrTeachersTurnInformationOrders : TBoFieldOrders<BrTeachersTurnInformationField, TBrTeachersTurnInformationOrder>, ICloneable
+	{
+		#region 构造函数
+		/// <summary>
+		/// 缺省构造函数
+		/// </summary>
+		public TBrTeachersTurnInformationOrders()
+		{
+		}
+
+		/// <summary>
+		/// 搜索指定排序的构造函数
+		/// </summary>
+		/// <param name="orders">排序数组</param>
+		public TBrTeachersTurnInformationOrders(params TBrTeachersTurnInformationOrder[] orders)
+			: this()
+		{
+			// A null array leaves the set empty instead of throwing, so callers may pass null for
+			// "no sort".
+			if (orders != null)
+			{
+				// Array order is the sort priority; the passed order instances are kept, not
+				// copied, so later changes to them show up here.
+				for (int i = 0; i < orders.Length; i++)
+					Add(orders[i]);
+			}
+		}
+		
+		/// <summary>
+		/// 复制指定排序集对象的构造函数
+		/// </summary>
+		/// <param name="reference">排序集对象</param>
+		public TBrTeachersTurnInformationOrders(TBrTeachersTurnInformationOrders reference)
+			: this()
+		{
+			// A null reference yields an empty set rather than an exception.
+			if (reference != null)
+			{
+				// Each order is cloned so the new set and the source can be changed independently.
+				for (int i = 0; i < reference.Count; i++)
+					Add((TBrTeachersTurnInformationOrder)reference[i].Clone());
+			}
+		}
+		
+        /// <summary>
+        /// 用序列化信息初始化对象的构造函数
+        /// </summary>
+        /// <param name="info">序列化信息</param>
+        /// <param name="context">序列上下文环境</param>
+        public TBrTeachersTurnInformationOrders(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+
+		/// <summary>
+		/// 创建与该对象相同类型的对象
+		/// </summary>
+		/// <returns>与该实例相同类型的对象</returns>
+		public override object Clone()
+		{
+			// Clone goes through the copy constructor, so the result owns separate order objects.
+			return new TBrTeachersTurnInformationOrders(this);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,13 @@
+namespace Galnolor.SoFileService
+{
+   /// <summary>
+   /// Url parameter of file
+   /// </summary>
+   public class TSoFileUrlParam
+   {
+      /// <summary>
+      /// Mark
+      /// </summary>
+      public const string FILEMARK = "alrf";
+  }
+}
