@@ -21,6 +21,13 @@ namespace Galnolor.CoBusiness
 		}
 
 		/// <summary>
+		/// Copy constructor for derived records; the base holds no state of its own to copy.
+		/// </summary>
+		protected TBoDatum(TBoDatum reference)
+		{
+		}
+
+		/// <summary>
 		/// Constructor that the runtime calls to rebuild the object from binary serialization data.
 		/// </summary>
 		protected TBoDatum(SerializationInfo info, StreamingContext context) :
@@ -114,26 +121,26 @@ namespace Galnolor.CoBusiness
 
         protected void JsonSetBooleanType(Hashtable element, string strKeyName, CoBooleanType value)
         {
-            if (value == CoBooleanType.Null) return;
+            if (value == CoBooleanType.Unknown) return;
             element.Add(strKeyName, ((Int32)value).ToString());
         }
 
         protected CoBooleanType JsonGetBooleanType(Hashtable element, string strKeyName)
         {
             if (element.ContainsKey(strKeyName)) return (CoBooleanType)Int32.Parse((string)element[strKeyName]);
-            return CoBooleanType.Null;
+            return CoBooleanType.Unknown;
         }
 
         protected void JsonSetSexType(Hashtable element, string strKeyName, CoSexType value)
         {
-            if (value == CoSexType.Null) return;
+            if (value == CoSexType.Unknown) return;
             element.Add(strKeyName, ((Int32)value).ToString());
         }
 
         protected CoSexType JsonGetSexType(Hashtable element, string strKeyName)
         {
             if (element.ContainsKey(strKeyName)) return (CoSexType)Int32.Parse((string)element[strKeyName]);
-            return CoSexType.Null;
+            return CoSexType.Unknown;
         }
 
         protected void JsonSetStringArray(Hashtable element, string strKeyName, string[] array)

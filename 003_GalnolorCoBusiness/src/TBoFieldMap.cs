@@ -4,8 +4,6 @@ using System.Security.Cryptography;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCrypto;
-using Galnolor.CoBusiness.Methods;
-using Galnolor.CoBusiness.Str;
 using System.Runtime.Serialization;
 namespace Galnolor.CoBusiness
 {

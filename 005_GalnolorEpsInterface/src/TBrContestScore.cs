@@ -30,7 +30,7 @@ namespace
 			m_nLevelSteps = Int32.MinValue;
 			m_strExpertsMan = string.Empty;
 			m_nWorkScore = Int32.MinValue;
-			m_IsFail = CoBooleanType.None;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// The four From/To dates are not set here, but a DateTime field defaults to
 			// DateTime.MinValue, so all six dates start equal.

@@ -5,8 +5,6 @@ using Galnolor.Kernel.Data;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForNetwork;
-using Galnolor.CoCommon.ForPattern;
-using Galnolor.CoCommon.ForException;
 
 namespace Galnolor.SoAuthenticService
 {

@@ -3,8 +3,6 @@ using Galnolor.Kernel.Data;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForNetwork;
-using Galnolor.CoCommon.ForPattern;
-using Galnolor.CoCommon.ForException;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.CoBusiness;
 using System.Web;
@@ -633,11 +631,11 @@ namespace Galnolor.SoAuthenticService
 		/// <param name="strSiteCode">系统代码</param>
 		/// <param name="userCodes">用户代码集</param>
 		/// <returns>关联对照列表集</returns>
-		public TSoAuthContrasts ReadRelateUserMappings( string strSiteCode, string [] userCodes )
+		public TSoAuthUserMappings ReadRelateUserMappings( string strSiteCode, string [] userCodes )
 		{
 			string	strJsonParam = TCoJsonHelper.JsonStringArrayToString( userCodes, false );
 			string	strJson = (string)CallMethod( "ReadRelateUserMappings", new object [] { strSiteCode, strJsonParam } );
-			return strJson != null ? TSoAuthContrasts.JsonParse( strJson ) : null;
+			return strJson != null ? TSoAuthUserMappings.JsonParse( strJson ) : null;
 		}
 
 		/// <summary>

@@ -8,8 +8,6 @@ using Galnolor.CoCommon.Security;
 using Galnolor.CoCommon.ForComponent;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForProcessor;
-using Galnolor.CoCommon.ForAssist;
-using Galnolor.CoCommon.ForAdoNet;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;

@@ -29,7 +29,7 @@ namespace Galnolor.SoFileService
         /// Defaults to plain HTTP; use the other constructor to choose the scheme.
         /// </summary>
         public TSoFileBalanceService(string strAddress)
-            : base(BoHsScheme.HTTP, strAddress, WSD_VIRTUALURL, WSD_CLASSNAME)
+            : base(BoHsScheme.Http, strAddress, WSD_VIRTUALURL, WSD_CLASSNAME)
         {
         }
         #endregion

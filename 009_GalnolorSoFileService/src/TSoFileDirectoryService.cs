@@ -36,7 +36,7 @@ namespace Galnolor.SoFileService
 		/// <exception cref="System.ArgumentException"></exception>
 		/// <exception cref="System.ArgumentNullException"></exception>
       public TSoFileDirectoryService(string strAddress)
-         : base(BoHsScheme.Default, strAddress, WSD_VIRTUALURL, WSD_CLASSNAME)
+         : base(BoHsScheme.Http, strAddress, WSD_VIRTUALURL, WSD_CLASSNAME)
 		{
 		}
       /// <summary>

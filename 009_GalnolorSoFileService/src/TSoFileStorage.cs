@@ -4,7 +4,6 @@ using System.Collections;
 using Galnolor.CoDatabase;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoBusiness.ForAffair;
 
 using Galnolor.CoBusiness.HttpService;
 

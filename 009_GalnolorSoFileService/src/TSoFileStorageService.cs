@@ -34,7 +34,7 @@ namespace Galnolor.SoFileService
 		/// <exception cref="System.ArgumentException"></exception>
 		/// <exception cref="System.ArgumentNullException"></exception>
 		public TSoFileStorageService(string strAddress)
-         : base(BoHsScheme.Default, strAddress, WSD_VIRTUALURL, WSD_CLASSNAME)
+         : base(BoHsScheme.Http, strAddress, WSD_VIRTUALURL, WSD_CLASSNAME)
 		{
 		}
 

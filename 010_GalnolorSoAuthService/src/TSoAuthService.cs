@@ -45,7 +45,7 @@ namespace Galnolor.SoAuthService
                 throw new ArgumentException();
             }
 
-            m_Scheme = BoHsScheme.http;
+            m_Scheme = BoHsScheme.Http;
             m_strAddress = strAddress;
 
             this.m_strWebRootUrl = GetSchemeName() + "://" + strAddress;
@@ -70,7 +70,7 @@ namespace Galnolor.SoAuthService
         {
             switch (m_Scheme)
             {
-                case BoHsScheme.https:
+                case BoHsScheme.Https:
                     return SCHEME_HTTPS;
             }
             // Any scheme other than https maps to http.
@@ -170,43 +170,33 @@ namespace Galnolor.SoAuthService
             string strResult = "";
             switch (type)
             {
-                case TBoType.VOID:
+                case TBoType.Null:
                     { strResult = ""; break; }
-                case TBoType.STRING:
+                case TBoType.String:
                     { strResult = result.ToString(); break; }
-                case TBoType.INT32:
-                    { strResult = result.ToString(); break; }
-                case TBoType.GUID:
-                    { strResult = result.ToString(); break; }
-                case TBoType.RECORDSET:
-                    { strResult = result.ToString(); break; }
-                case TBoType.SINGLETABLE:
-                    { strResult = result.ToString(); break; }
-                case TBoType.STRUCT:
-                    { strResult = result.ToString(); break; }
-                case TBoType.MULITBINARY:
+                case TBoType.Int:
                     { strResult = result.ToString(); break; }
                 // The cast requires a boxed int, so a boxed bool here throws InvalidCastException;
                 // true is sent as 1 if passed as int 1.
-                case TBoType.BOOLEAN:
+                case TBoType.Boolean:
                     { strResult = ((int)result).ToString(); break; }
                 // Uses the current culture's date format, so the text varies with the server's
                 // regional settings.
-                case TBoType.DATETIME:
+                case TBoType.DateTime:
                     { strResult = ((DateTime)result).ToString(); break; }
-                case TBoType.OBJECTREF:
+                case TBoType.Json:
                     if (result == null)
                     {
-                        // The type tag is switched to VOID here, so a null reference replies as
-                        // VOID with an empty value rather than as OBJECTREF.
-                        type = TBoType.VOID;
+                        // The type tag is switched to Null here, so a null reference replies as
+                        // Null with an empty value rather than as Json.
+                        type = TBoType.Null;
                     }
                     else
                     {
                         strResult = result.ToString();
                     }
                     break;
-                case TBoType.INT64:
+                case TBoType.Long:
                     { strResult = result.ToString(); break; }
                 
                 default:
@@ -214,7 +204,7 @@ namespace Galnolor.SoAuthService
             }
 
             // The reply is the numeric type tag, the split character, then the value; for example
-            // INT32 with 42 gives the tag number, the separator and "42".
+            // Int with 42 gives the tag number, the separator and "42".
             return ((int)type).ToString() + TMethodParameter.SplitChar + strResult;
         }
     }

@@ -39,11 +39,17 @@ namespace update {
 
             string[] strArgs = System.Environment.GetCommandLineArgs();
             if (strArgs != null && strArgs.Length >= 3) {
-                for (int i = 0; i < strArgs.Length; i++) {
-                    if (strArgs[i].ToString() == "-p") {
-                        string jsonString = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(strArgs[i + 1].ToString()));
-                        m_updateInfo = new TUpdateInfo(jsonString);
+                // A -p that is not base64 of the JSON leaves no update info, so the message below shows.
+                try {
+                    for (int i = 0; i < strArgs.Length; i++) {
+                        if (strArgs[i].ToString() == "-p") {
+                            string jsonString = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(strArgs[i + 1].ToString()));
+                            m_updateInfo = new TUpdateInfo(jsonString);
+                        }
                     }
+                }
+                catch (Exception) {
+                    m_updateInfo = null;
                 }
             }
             if (m_updateInfo == null || m_updateInfo.DownloadUrl == null || m_updateInfo.DownloadUrl.Length == 0) {

@@ -24,8 +24,13 @@ namespace Galnolor.CoCommon.ForAffair
 
 		public static DateTime StrToDateTime( string value )
 		{
+			return StrToDateTime( value, DateTime.MinValue );
+		}
+
+		public static DateTime StrToDateTime( string value, DateTime defaultValue )
+		{
 			DateTime result;
-			return DateTime.TryParse( ( value ?? "" ).Trim(), out result ) ? result : DateTime.MinValue;
+			return DateTime.TryParse( ( value ?? "" ).Trim(), out result ) ? result : defaultValue;
 		}
 	}
 }

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Threading;
-using Galnolor.SoFileService.Client;
 
 namespace PostTrainingResourceClient.Biz
 {

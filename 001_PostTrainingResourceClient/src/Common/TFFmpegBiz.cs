@@ -12,7 +12,7 @@ namespace PostTrainingResourceClient.Common
     {
         public string GetDetail(FileInfo fileInfo)
         {
-            string convertcmd = " -i \"" + fileInfo.FullName + " ";
+            string convertcmd = " -i \"" + fileInfo.FullName + "\" ";
             this.ExecuteCommand(convertcmd);
             return "finish";
         }
@@ -25,9 +25,7 @@ namespace PostTrainingResourceClient.Common
         /// </summary>
         public int CheckVideo(FileInfo fileInfo)
         {
-            // The opening quote around the path is never closed, so the path is handed over
-            // unbalanced.
-            string convertcmd = " -i \"" + fileInfo.FullName + " ";
+            string convertcmd = " -i \"" + fileInfo.FullName + "\" ";
             this.ExecuteCommand(convertcmd);
             //Stream #0:0: Video: h264 (High), yuv420p, 720x540, 750 kb/s, 25 fps, 25 tbr, 1k tbn, 2k tbc
             

@@ -121,6 +121,8 @@ namespace PostTrainingResourceClient.Common
             // open connection.
             string dbLocation = Application.StartupPath + "\\data.db";
             string m_strDBLinkDefiner = "Data Source=" + dbLocation;
+            // A missing database is created from the schema shipped beside the program.
+            bool bCreate = !System.IO.File.Exists(dbLocation);
             SQLiteConnection con = new SQLiteConnection(m_strDBLinkDefiner);
             if (con == null)
                 return null;
@@ -129,6 +131,11 @@ namespace PostTrainingResourceClient.Common
                 con.Close();
             }
             con.Open();
+            if (bCreate)
+            {
+                SQLiteCommand cmd = new SQLiteCommand(System.IO.File.ReadAllText(Application.StartupPath + "\\data.sql"), con);
+                cmd.ExecuteNonQuery();
+            }
             return con;
         }
     }

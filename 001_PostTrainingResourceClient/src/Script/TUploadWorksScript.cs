@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Galnolor.Kernel.Data;
-using Galnolor.SoFileService.Client.Common;
-using Galnolor.SoFileService.Client.Services;
 using PostTrainingResourceClient.Common;
 using PostTrainingResourceClient.Model;
-using Galnolor.SoFileService.Model;
 using PostTrainingResourceClient.Biz;
 using PostTrainingResourceClient.CustomControl;
 

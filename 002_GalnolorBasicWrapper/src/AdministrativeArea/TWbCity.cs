@@ -48,15 +48,15 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         {
             switch (nMethod)
             {
-                case WbWsmethodType.CreateData:
+                case WbWsmethodType.Create:
                     return "CreateCityInfo";
-                case WbWsmethodType.UpdateData:
+                case WbWsmethodType.Update:
                     return "UpdateCityInfo";
-                case WbWsmethodType.ReadData:
+                case WbWsmethodType.Read:
                     return "ReadCityInfo";
-                case WbWsmethodType.ReadDataByCode:
+                case WbWsmethodType.ReadByCode:
                     return "ReadCityInfoByCode";
-                case WbWsmethodType.DeleteData:
+                case WbWsmethodType.Delete:
                     return "DeleteCityInfo";
             }
             return "";
@@ -162,7 +162,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
                 else if (bFullContent)
                 {
                     //整体刷新
-                    if (bi.IsDelete != CoBooleanType.None) m_Pool.AddOrModifyCity(bi.SerialID, bi.CityID,
+                    if (bi.IsDelete != CoBooleanType.Unknown) m_Pool.AddOrModifyCity(bi.SerialID, bi.CityID,
                         bi.CityName, bi.CityUpID, bi.CityUpIDNumber, bi.CityPath, bi.CityType, bi.CityTypeNumber,
                         bi.ShortName, bi.Spell, bi.AreaID, bi.PostCode, bi.IsFail);
                     else m_Pool.ModifyCity(bi.SerialID, bi.CityID, bi.CityName, bi.CityUpID, bi.CityUpIDNumber,

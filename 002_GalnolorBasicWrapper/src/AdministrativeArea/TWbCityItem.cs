@@ -43,7 +43,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             m_strAreaID = "";
             m_strPostCode = "";
             // The validity flag starts as Boolean_NA, neither valid nor failed, until it is set.
-            m_bIsFail = CoBooleanType.Boolean_NA;
+            m_bIsFail = CoBooleanType.Unknown;
         }
         /// <summary>
         /// This constructor does not run the default constructor, so it relies on Copy setting

@@ -57,13 +57,13 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             {
                 case WbWsmethodType.Create:
                     return @"CreateDistrictInfo";
-                case WbWsmethodType.Read:
+                case WbWsmethodType.Update:
                     return @"UpdateDistrictInfo";
-                case WbWsmethodType.Write:
+                case WbWsmethodType.Read:
                     return @"ReadDistrictInfo";
-                case WbWsmethodType.Delete:
+                case WbWsmethodType.ReadByCode:
                     return @"ReadDistrictInfoByCode";
-                case WbWsmethodType.Browse:
+                case WbWsmethodType.Delete:
                     return @"DeleteDistrictInfo";
                 default:
                     return @"";

@@ -11,7 +11,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
     public class TWbDistrictItem:ICloneable
     {
         /// <summary>
-        /// Integer fields start at int.MinValue, strings at empty and IsFail at CoBooleanType.None,
+        /// Integer fields start at int.MinValue, strings at empty and IsFail at CoBooleanType.Unknown,
         /// so a new item holds these until each property is set.
         /// </summary>
         private int m_nSerialID = int.MinValue;
@@ -26,7 +26,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         private string m_strSpell = "";
         private string m_strAreaID = "";
         private string m_strPostCode = "";
-        private CoBooleanType m_bIsFail = CoBooleanType.None;
+        private CoBooleanType m_bIsFail = CoBooleanType.Unknown;
 
         public TWbDistrictItem()
         {

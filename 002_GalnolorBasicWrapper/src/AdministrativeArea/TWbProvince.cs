@@ -182,7 +182,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
                     {
                         // A known delete flag allows insert-or-update. A Null flag only updates an
                         // item that already exists.
-                        if( info.IsDelete != CoBooleanType.Null )
+                        if( info.IsDelete != CoBooleanType.Unknown )
                             m_Pool.AddOrModifyProvince( info.SerialID,
                                 info.ProvinceID, info.ProvinceName,
                                 info.ProvinceUpID, info.ProvinceUpIDNumber,

@@ -29,7 +29,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             m_strSpell = "";
             m_strAreaID = "";
             m_strPostCode = "";
-            m_bIsFail = CoBooleanType.Default;
+            m_bIsFail = CoBooleanType.Unknown;
         }
         /// <summary>
         /// 构造方法。

@@ -49,7 +49,7 @@ namespace Galnolor.BasicWrapper.ApplicationSite
                     return "UpdateDataAppSiteConfig";
                 case WbWsmethodType.Read:
                     return "ReadDataAppSiteConfig";
-                case WbWsmethodType.ReadSingle:
+                case WbWsmethodType.ReadByCode:
                     // No single-record read method is named for sites, so lookups go through the
                     // pool rather than a per-key service call.
                     return "";                    
@@ -201,7 +201,7 @@ namespace Galnolor.BasicWrapper.ApplicationSite
                 string strSpaceTypes = this.GetSpaceTypes( infosRelation, info.SiteCode );
 
                 // Records flagged as deleted leave the pool instead of being updated.
-                if( info.IsDelete == CoBooleanType.btTrue )
+                if( info.IsDelete == CoBooleanType.True )
                 {
                     m_Pool.RemoveAppSite( info.SiteCode );
                     continue;

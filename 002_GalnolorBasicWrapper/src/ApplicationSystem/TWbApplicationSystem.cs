@@ -34,16 +34,16 @@ namespace Galnolor.BasicWrapper.ApplicationSystem
                 case WbWsmethodType.Create:
                     return "CreateDataAppSysConfig";
 
-                case WbWsmethodType.Modify:
+                case WbWsmethodType.Update:
                     return "UpdateDataAppSysConfig";
 
                 case WbWsmethodType.Read:
                     return "ReadDataAppSysConfig";
 
-                case WbWsmethodType.TryRead:
+                case WbWsmethodType.ReadByCode:
                     return "";
 
-                case WbWsmethodType.Remove:
+                case WbWsmethodType.Delete:
                     return "DeleteDataAppSysConfig";
             }
 
@@ -110,7 +110,7 @@ namespace Galnolor.BasicWrapper.ApplicationSystem
                 TBrDataAppSysConfig info = infos[i];
                 // Deleted records are dropped from the pool whether or not the full field set came
                 // back.
-                if (info.IsDelete == CoBooleanType.Yes)
+                if (info.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveAppSys(info.AppCode);
                 else if (bWholeFields)
                 {

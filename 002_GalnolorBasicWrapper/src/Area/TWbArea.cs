@@ -57,9 +57,9 @@ namespace Galnolor.BasicWrapper.Area
                     return "UpdateAreaInfo";
                 case WbWsmethodType.Read:
                     return "ReadAreaInfo";
-                case WbWsmethodType.ReadByKey:
+                case WbWsmethodType.ReadByCode:
                     return "ReadAreaInfoByCode";
-                case WbWsmethodType.DeleteByKey:
+                case WbWsmethodType.Delete:
                     return "DeleteAreaInfo";
                 default:
                     return "";
@@ -133,7 +133,7 @@ namespace Galnolor.BasicWrapper.Area
             for (int index = 0; index < infos.Count; index++)
             {
                 TBrAreaInfo objInfo = infos[index];
-                if (objInfo.IsDelete == CoBooleanType.YES)
+                if (objInfo.IsDelete == CoBooleanType.True)
                 {
                     m_Pool.RemoveArea(objInfo.AreaCode);
                     continue;
@@ -142,7 +142,7 @@ namespace Galnolor.BasicWrapper.Area
                 {
                 	// Insertion requires the delete flag to have been returned. With the flag
                 	// Nothing the entry only updates an item that is already cached.
-                	if(objInfo.IsDelete != CoBooleanType.Nothing)
+                	if(objInfo.IsDelete != CoBooleanType.Unknown)
                     	m_Pool.AddOrModifyArea(objInfo.AreaCode, objInfo.AreaName, objInfo.ParentCode, objInfo.AreaType, objInfo.IsFail);
             		else
                     	m_Pool.ModifyArea(objInfo.AreaCode, objInfo.AreaName, objInfo.ParentCode, objInfo.AreaType, objInfo.IsFail);
@@ -361,7 +361,7 @@ namespace Galnolor.BasicWrapper.Area
             base.RefreshPool();
             // Passing false keeps only entries whose IsFail is NO, so entries whose flag is
             // Nothing are excluded too.
-            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetAreas(CoBooleanType.NO);
+            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetAreas(CoBooleanType.False);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Galnolor.BasicWrapper.Area {
             m_strAreaName = "";
             m_strParentCode = "";
             m_nAreaType   = CoEnumerateInteger.Unknown;
-            m_bIsFail       = CoBooleanType.Null;
+            m_bIsFail       = CoBooleanType.Unknown;
         }
 
         /// <summary>

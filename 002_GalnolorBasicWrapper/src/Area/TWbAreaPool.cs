@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForDataType;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
 using System.Collections.Specialized;
@@ -304,7 +303,7 @@ namespace Galnolor.BasicWrapper.Area
         public TWbAreaItem[] GetAreas(CoBooleanType IsFail)
         {
             // Nothing means no filter, so every area is returned.
-            if (IsFail == CoBooleanType.Nothing)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetAreas();
             this.BeginRead();
             List<TWbAreaItem> objResult = new List<TWbAreaItem>();

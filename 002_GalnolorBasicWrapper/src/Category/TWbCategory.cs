@@ -47,7 +47,7 @@ namespace Galnolor.BasicWrapper.Category
 					return "UpdateCategoryInfo";
 				case WbWsmethodType.Read:
 					return "ReadCategoryInfo";
-				case WbWsmethodType.FastRead:
+				case WbWsmethodType.ReadByCode:
 					return "ReadCategoryInfoByCode";
 				case WbWsmethodType.Delete:
 					return "DeleteCategoryInfo";
@@ -143,7 +143,7 @@ namespace Galnolor.BasicWrapper.Category
 				
 				// Deletions are collected and applied after all updates, so a code that is both
 				// updated and deleted in one batch ends up removed.
-				if (info.IsDelete == CoBooleanType.ctYes)
+				if (info.IsDelete == CoBooleanType.True)
 					deleteList.Add(info.CategoryCode);
 				else
 				if (haveAll)
@@ -305,7 +305,7 @@ namespace Galnolor.BasicWrapper.Category
 			
 			// Without bHaveFail only categories whose IsFail is ctNo are returned.
 			if (!bHaveFail)
-				return m_Pool.GetCategorys(CoBooleanType.ctNo);
+				return m_Pool.GetCategorys(CoBooleanType.False);
 			else
 				return GetPoolEntityBriefs(null);
 		}

@@ -1,6 +1,5 @@
 using System;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForCollection;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.CommentInfo;
 using Galnolor.EpsInterface.Wrapper;

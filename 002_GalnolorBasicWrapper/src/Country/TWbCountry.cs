@@ -57,9 +57,9 @@ namespace Galnolor.BasicWrapper.Country
 					return "UpdateCountry";
 				case WbWsmethodType.Read:
 					return "ReadCountry";
-				case WbWsmethodType.ReadByKey:
+				case WbWsmethodType.ReadByCode:
 					return "ReadCountryByCode";
-				case WbWsmethodType.DeleteByKey:
+				case WbWsmethodType.Delete:
 					return "DeleteCountry";
 				default:
 					return "";
@@ -137,7 +137,7 @@ namespace Galnolor.BasicWrapper.Country
                 TBrCountry objInfo = infos[index];
                 // Entries flagged as deleted are removed from the pool, which keeps deletions made
                 // on the service side from surviving in the cache.
-                if (objInfo.IsDelete == CoBooleanType.YES)
+                if (objInfo.IsDelete == CoBooleanType.True)
                 {
                     m_Pool.RemoveCountry(objInfo.CountryCode);
                     continue;
@@ -147,7 +147,7 @@ namespace Galnolor.BasicWrapper.Country
                 	// Only an entry whose delete flag was actually returned may be inserted. With
                 	// the flag Nothing the entry only updates an item that is already cached and
                 	// never adds one.
-                	if(objInfo.IsDelete != CoBooleanType.Nothing)
+                	if(objInfo.IsDelete != CoBooleanType.Unknown)
                     	m_Pool.AddOrModifyCountry(objInfo.CountryCode, objInfo.CountryName, objInfo.EnglishName, objInfo.ShortName, objInfo.IsFail);
                     else
                     	m_Pool.ModifyCountry(objInfo.CountryCode, objInfo.CountryName, objInfo.EnglishName, objInfo.ShortName, objInfo.IsFail);
@@ -372,7 +372,7 @@ namespace Galnolor.BasicWrapper.Country
             base.RefreshPool();
             // Passing false keeps only entries whose IsFail is NO, so entries whose flag is
             // Nothing are dropped as well.
-            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetCountries(CoBooleanType.NO);
+            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetCountries(CoBooleanType.False);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Galnolor.BasicWrapper.Country
             m_strCountryName = "";
             m_strEnglishName = "";
             m_strShortName = "";
-            m_bIsFail = CoBooleanType.BT_False;
+            m_bIsFail = CoBooleanType.False;
         }
 
         /// <summary>

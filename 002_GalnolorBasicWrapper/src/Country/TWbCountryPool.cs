@@ -345,7 +345,7 @@ namespace Galnolor.BasicWrapper.Country
         public TWbCountryItem[] GetCountries(CoBooleanType IsFail)
         {
             /* 如果 IsFail 为缺省值 Any 则返回所有地区 */
-            if (IsFail == CoBooleanType.Any)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetCountries();
 
             BeginRead();

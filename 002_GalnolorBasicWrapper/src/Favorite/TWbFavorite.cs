@@ -38,7 +38,7 @@ namespace Galnolor.BasicWrapper.Favorite
                     return "UpdateFavoriteInfo";
                 case WbWsmethodType.Read:
                     return "ReadFavoriteInfo";
-                case WbWsmethodType.IRead:
+                case WbWsmethodType.ReadByCode:
                     return "ReadFavoriteInfoByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteFavoriteInfo";

@@ -31,7 +31,7 @@ namespace Galnolor.BasicWrapper.FileList
                     return "UpdateFileList";
                 case WbWsmethodType.Read:
                     return "ReadFileList";
-                case WbWsmethodType.ReadSingle:
+                case WbWsmethodType.ReadByCode:
                     return "ReadFileListByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteFileList";                   

@@ -66,7 +66,7 @@ namespace Galnolor.BasicWrapper.Holidays
                     return "UpdateHolidays";
                 case WbWsmethodType.Read:
                     return "ReadHolidays";
-                case WbWsmethodType.ReadByKeys:
+                case WbWsmethodType.ReadByCode:
                     return "ReadHolidaysByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteHolidays";

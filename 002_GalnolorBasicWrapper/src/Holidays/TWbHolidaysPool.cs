@@ -312,7 +312,7 @@ namespace Galnolor.BasicWrapper.Holidays
         {
             // bt_Null means no filter on the flag. The call is passed on before BeginRead, so the
             // read lock is not taken twice.
-            if ((int)IsFail == (int)CoBooleanType.bt_Null)
+            if ((int)IsFail == (int)CoBooleanType.Unknown)
                 return GetHolidayses();
             BeginRead();
             List<TWbHolidaysItem> ArrayList = new List<TWbHolidaysItem>();
@@ -333,7 +333,7 @@ namespace Galnolor.BasicWrapper.Holidays
         {
             // With bt_Null only the type filter applies. This is passed on before the read lock is
             // taken, as above.
-            if ((int)IsFail == (int)CoBooleanType.bt_Null)
+            if ((int)IsFail == (int)CoBooleanType.Unknown)
                 return GetHolidayses(HolidaysType);
             BeginRead();
             List<TWbHolidaysItem> ArrayList = new List<TWbHolidaysItem>();

@@ -161,8 +161,8 @@ namespace Galnolor.BasicWrapper.Purview
                     manage.UnitCode = KeyValue.Key;
                     manage.UnitType = new CoEnumerateInteger(KeyValue.Value);
                     manage.ManageCode = TCoStringAffair.GetUniqueId();
-                    manage.IsDelete = CoBooleanType.bFalse;
-                    manage.IsFail = CoBooleanType.bFalse;
+                    manage.IsDelete = CoBooleanType.False;
+                    manage.IsFail = CoBooleanType.False;
                     manage.MakeTime = DateTime.Now;
                     manage.EditTime = DateTime.Now;
                     if (!bo.CreatePurviewGroupManageUnit(manage))
@@ -196,8 +196,8 @@ namespace Galnolor.BasicWrapper.Purview
                     // back.
                     switch (IsPurview(borole, bo, dels[i]))
                     {
-                        case CoBooleanType.bTrue: break;
-                        case CoBooleanType.bFalse: adds.Add(dels[i]); break;
+                        case CoBooleanType.True: break;
+                        case CoBooleanType.False: adds.Add(dels[i]); break;
                         default: return false;
                     }
                 }
@@ -210,8 +210,8 @@ namespace Galnolor.BasicWrapper.Purview
                 {
                     switch (IsPurview(borole, bo, Members[i]))
                     {
-                        case CoBooleanType.bTrue: news.Add(Members[i]); break;
-                        case CoBooleanType.bFalse: adds.Add(Members[i]); break;
+                        case CoBooleanType.True: news.Add(Members[i]); break;
+                        case CoBooleanType.False: adds.Add(Members[i]); break;
                         default: return false;
                     }
                 }
@@ -311,13 +311,13 @@ namespace Galnolor.BasicWrapper.Purview
         {
             TBrAccessUserPurviewInfoSet userpurviews = ReadUserPurview(treatUser, strUserCode);
             if (userpurviews == null)
-                return CoBooleanType.bUndefined;
+                return CoBooleanType.Unknown;
             if (userpurviews.Count > 0)
-                return CoBooleanType.bTrue;
+                return CoBooleanType.True;
 
             string[] groupids = GetPurviewGroupCodes(treatGroup, strUserCode);
             if (groupids == null)
-                return CoBooleanType.bUndefined;
+                return CoBooleanType.Unknown;
 
             // Stops at the first group with a right; a failed read on any earlier group yields
             // bUndefined even if a later group would have answered true.
@@ -327,12 +327,12 @@ namespace Galnolor.BasicWrapper.Purview
                 gp.GroupId = groupids[i];
                 TBrPurviewGroupPurviewSet grouppurviews = treatGroup.ReadPurviewGroupPurview(gp, null, null, null);
                 if (grouppurviews == null)
-                    return CoBooleanType.bUndefined;
+                    return CoBooleanType.Unknown;
                 if (grouppurviews.Count > 0)
-                    return CoBooleanType.bTrue;
+                    return CoBooleanType.True;
             }
 
-            return CoBooleanType.bFalse;
+            return CoBooleanType.False;
         }
 
         /// <summary>
@@ -460,8 +460,8 @@ namespace Galnolor.BasicWrapper.Purview
                 // left at all.
                 switch (IsPurview(bo, groupBo, usersets[0].UserCode))
                 {
-                    case CoBooleanType.bTrue: break;
-                    case CoBooleanType.bFalse:
+                    case CoBooleanType.True: break;
+                    case CoBooleanType.False:
                         if (!SaveUserOperationSite(null, new string[] { usersets[0].UserCode }))
                         {
                             trans.Rollback();
@@ -838,8 +838,8 @@ namespace Galnolor.BasicWrapper.Purview
                 {
                     switch (IsPurview(borole, bo, sUsers[i]))
                     {
-                        case CoBooleanType.bTrue: break;
-                        case CoBooleanType.bFalse: dels.Add(sUsers[i]); break;
+                        case CoBooleanType.True: break;
+                        case CoBooleanType.False: dels.Add(sUsers[i]); break;
                         default: { trans.Rollback(); con.Close(); return false; }
                     }
                 }
@@ -1257,8 +1257,8 @@ namespace Galnolor.BasicWrapper.Purview
                     manage.UnitCode = KeyValue.Key;
                     manage.UnitType = new CoEnumerateInteger(KeyValue.Value);
                     manage.ManageCode = TCoStringAffair.GetUniqueId();
-                    manage.IsDelete = CoBooleanType.bFalse;
-                    manage.IsFail = CoBooleanType.bFalse;
+                    manage.IsDelete = CoBooleanType.False;
+                    manage.IsFail = CoBooleanType.False;
                     manage.MakeTime = DateTime.Now;
                     manage.EditTime = DateTime.Now;
                     if (!borolemanage.CreateAccessUserManageUnit(manage))
@@ -1277,7 +1277,7 @@ namespace Galnolor.BasicWrapper.Purview
             {
                 switch (IsPurview(borole, bogroup, strUserCode))
                 {
-                    case CoBooleanType.bTrue:
+                    case CoBooleanType.True:
                         if (!SaveUserOperationSite(new string[] { strUserCode }, null))
                         {
                             trans.Rollback();
@@ -1285,7 +1285,7 @@ namespace Galnolor.BasicWrapper.Purview
                             return false;
                         }
                         break;
-                    case CoBooleanType.bFalse:
+                    case CoBooleanType.False:
                         if (!SaveUserOperationSite(null, new string[] { strUserCode }))
                         {
                             trans.Rollback();

@@ -17,18 +17,17 @@ namespace Galnolor.BasicWrapper.ResourceIntegral
         { }
 
         /// <summary>
-        /// Every operation maps to an empty method name, so the generic add, clear, read, remove
-        /// and update calls name no remote method here.
+        /// Every operation maps to an empty method name, so the generic create, read, update
+        /// and delete calls name no remote method here.
         /// </summary>
         protected override string GetWsmethodName(WbWsmethodType method)
         {
             switch (method)
             {
-                case WbWsmethodType.AddItems: return "";
-                case WbWsmethodType.Clear: return "";
-                case WbWsmethodType.ReadItem: return "";
-                case WbWsmethodType.RemoveItems: return "";
-                case WbWsmethodType.UpdateItems: return "";
+                case WbWsmethodType.Create: return "";
+                case WbWsmethodType.Read: return "";
+                case WbWsmethodType.Delete: return "";
+                case WbWsmethodType.Update: return "";
                 default: return "";
             }
         }

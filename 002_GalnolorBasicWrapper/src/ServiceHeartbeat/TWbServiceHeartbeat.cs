@@ -31,16 +31,16 @@ namespace Galnolor.BasicWrapper.ServiceHeartbeat
                 case WbWsmethodType.Create:
                     return "CreateServiceHeartbeat";
 
-                case WbWsmethodType.Modify:
+                case WbWsmethodType.Update:
                     return "UpdateServiceHeartbeat";
 
                 case WbWsmethodType.Read:
                     return "ReadServiceHeartbeat";
 
-                case WbWsmethodType.TryRead:
+                case WbWsmethodType.ReadByCode:
                     return "ReadServiceHeartbeatByCode";
 
-                case WbWsmethodType.Remove:
+                case WbWsmethodType.Delete:
                     return "DeleteServiceHeartbeat";
             }
 

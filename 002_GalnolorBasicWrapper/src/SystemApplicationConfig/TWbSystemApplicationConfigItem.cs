@@ -24,7 +24,7 @@ namespace Galnolor.BasicWrapper.SystemApplicationConfig
             m_strWsPath = "";
             m_strIconPath = "";
             m_strSpaceTypes = "";
-            m_bIsFail = CoBooleanType.Default;
+            m_bIsFail = CoBooleanType.Unknown;
         }
         /// <summary>
         /// 构造方法。

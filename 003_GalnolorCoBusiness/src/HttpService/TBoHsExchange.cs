@@ -53,7 +53,7 @@ namespace Galnolor.CoBusiness.HttpService
 			return(TBoHsExchange.SCHEME_HTTP);
 		}
 
-		protected object CallMethod (string strMethodName, object[] parameters)
+		protected object CallMethod (string strMethodName, params object[] parameters)
 		{
 			return(TBoHttpService.CallMethod(this.m_strHttpServiceUrl, this.m_strClassName, strMethodName, parameters));
 		}

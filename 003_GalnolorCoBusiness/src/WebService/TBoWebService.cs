@@ -79,7 +79,7 @@ namespace Galnolor.CoBusiness.WebService
 			compileParams.GenerateInMemory = true;
 			compileParams.ReferencedAssemblies.Add("System.dll");
 			compileParams.ReferencedAssemblies.Add("System.Data.dll");
-			compileParams.ReferencedAssemblies.Add("System.XML.dll");
+			compileParams.ReferencedAssemblies.Add("System.Xml.dll");
 			compileParams.ReferencedAssemblies.Add("System.Web.Services.dll");
 			CodeCompileUnit[] units = new CodeCompileUnit[] { proxyUnit };
 			CompilerResults results = CodeDomProvider.

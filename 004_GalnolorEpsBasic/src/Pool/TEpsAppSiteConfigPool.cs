@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForObject;
 using Galnolor.CoCommon.ForThread;
-using Galnolor.CoCommon.ForCollections;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.EpsBasic.Pool

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.AccessUser
 {	/// <summary>
 	/// TAccessUserInfo记录集
 	/// </summary>
+	[System.Serializable]
 	public class TBrAccessUserInfoSet : TBoRecordSet<TBrAccessUserInfo>
 	{
 		/// <summary>

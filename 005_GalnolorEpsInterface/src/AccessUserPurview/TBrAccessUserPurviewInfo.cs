@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.AccessUserPurview
 	/// <summary>
 	/// 用户访问的权限信息类
 	/// </summary>
+	[Serializable]
 	public class TBrAccessUserPurviewInfo : TBoDatum
 	{                
 		#region 构造函数        

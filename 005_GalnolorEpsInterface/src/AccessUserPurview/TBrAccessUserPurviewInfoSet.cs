@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.AccessUserPurview
 	/// <summary>
 	/// TBrAccessUserPurviewInfoSet 的摘要说明。
 	/// </summary>
+	[Serializable]
 	public class TBrAccessUserPurviewInfoSet : TBoRecordSet<TBrAccessUserPurviewInfo> 
 	{
 		#region Constructors 构造方法

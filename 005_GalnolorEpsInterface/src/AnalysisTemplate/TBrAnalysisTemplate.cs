@@ -51,10 +51,10 @@ namespace Galnolor.EpsInterface.AnalysisTemplate
 			m_strGradeID = String.Empty;								// 年级ID
 			m_strCourseCode = String.Empty;								// 课程编号
 			m_strSubjectCode = String.Empty;							// 学科编号
-			// IsDelete and IsFail both start at CoBooleanType.Default, so a new template carries
+			// IsDelete and IsFail both start at CoBooleanType.Unknown, so a new template carries
 			// neither an explicit delete setting nor an explicit disable setting.
-			m_IsDelete = CoBooleanType.Default;							// 是否删除
-			m_IsFail = CoBooleanType.Default;							// 是否停用
+			m_IsDelete = CoBooleanType.Unknown;							// 是否删除
+			m_IsFail = CoBooleanType.Unknown;							// 是否停用
 			m_strMakeMan = String.Empty;								// 制单人
 			// MakeTime and EditTime are set to DateTime.MinValue. The four From/To bounds are not
 			// assigned but hold default(DateTime), the same value, so all six dates start equal.
@@ -72,7 +72,7 @@ namespace Galnolor.EpsInterface.AnalysisTemplate
 		{
 			// A null reference returns before any field is set. The default constructor's setup
 			// does not run, so the strings stay null rather than String.Empty, and both flags hold
-			// default(CoBooleanType) instead of CoBooleanType.Default.
+			// default(CoBooleanType) instead of CoBooleanType.Unknown.
 			if (reference == null)
 				return;
 

@@ -151,8 +151,8 @@ namespace Galnolor.EpsInterface.AnalysisTemplateList
 			m_strSubjectCode = string.Empty;
 			// Both flags start at BT_Invalid, so an untouched record can be told apart from one
 			// whose flags were set on purpose.
-			m_IsDelete = CoBooleanType.BT_Invalid;
-			m_IsFail = CoBooleanType.BT_Invalid;
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// MakeTime and EditTime start at DateTime.MinValue. The four From/To fields are not
 			// assigned here and keep default(DateTime), which is the same value.

@@ -36,7 +36,7 @@ namespace Galnolor.EpsInterface.AppConfig
 			m_strRemark = String.Empty;
 			// The From/To search bounds are not set here, so they keep default(DateTime), which is
 			// DateTime.MinValue, the same as MakeTime and EditTime.
-			m_IsDelete = CoBooleanType.meNone;
+			m_IsDelete = CoBooleanType.Unknown;
 		}
 
 		/// <summary>

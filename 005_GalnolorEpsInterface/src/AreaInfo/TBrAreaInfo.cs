@@ -18,6 +18,7 @@ namespace Galnolor.EpsInterface.AreaInfo
 	/// under the same name and in the same order in all three formats. A field added to one format
 	/// but not the others stops round trips from matching.
 	/// </summary>
+	[Serializable]
 	public class TBrAreaInfo : TBoDatum
 	{
 		/// <summary>

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.AreaInfo
 	/// <summary>
 	/// BrAreaInfo数据集合类	
 	/// </summary>
+	[System.Serializable]
 	public class TBrAreaInfoSet : TBoRecordSet<TBrAreaInfo>
 	{
 		/// <summary>

@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.AssetAllocationList
     /// <summary>
     /// 表 TBrAssetAllocationList 的数据对象.
     /// </summary>
+    [Serializable]
     public class TBrAssetAllocationList : TBoDatum
     {
         /// <summary>

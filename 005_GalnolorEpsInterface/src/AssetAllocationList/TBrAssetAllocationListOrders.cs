@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Runtime.Serialization;
 using Galnolor.CoCommon;
-using Galnolor.CoMetadata;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 

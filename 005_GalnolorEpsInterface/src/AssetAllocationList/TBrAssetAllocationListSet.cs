@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.AssetAllocationList
 	/// <summary>
 	/// BrAssetAllocationList数据集合类
 	/// </summary>
+	[System.Serializable]
 	public class TBrAssetAllocationListSet : TBoRecordSet<TBrAssetAllocationList>
 	{
 		/// <summary>

@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.AssetBaseInfo
 	/// Adding or renaming a field means editing the constructors, both binary methods, both XML
 	/// methods and both JSON methods together.
 	/// </summary>
+	[Serializable]
 	public class TBrAssetBaseInfo : TBoDatum
 	{
 		private string m_strCardCode;

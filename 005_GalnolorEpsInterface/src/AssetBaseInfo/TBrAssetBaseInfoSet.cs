@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.AssetBaseInfo
 	/// <summary>
     /// 资产基本信息表[BrAssetBaseInfo]资料集对象。
 	/// </summary>
+	[Serializable]
 	public class TBrAssetBaseInfoSet
         : TBoRecordSet<TBrAssetBaseInfo>
     {

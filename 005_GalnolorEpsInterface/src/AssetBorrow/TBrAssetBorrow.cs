@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.AssetBorrow
     /// <summary>
     /// 资产借用表
     /// </summary>
+    [Serializable]
     public class TBrAssetBorrow : TBoDatum
     {
         #region 构造函数

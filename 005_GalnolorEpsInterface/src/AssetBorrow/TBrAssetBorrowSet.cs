@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.AssetBorrow
     /// A set of borrow records. Copying clones each record, so changes to the copy do not reach the
     /// source.
     /// </summary>
+    [Serializable]
     public class TBrAssetBorrowSet : TBoRecordSet<TBrAssetBorrow>
     {
         public TBrAssetBorrowSet()

@@ -11,6 +11,7 @@ namespace Galnolor.EpsInterface.AssetCheck
 	/// <summary>
 	/// 资产盘点
 	/// </summary>
+	[Serializable]
 	public class TBrAssetCheck : TBoDatum
 	{
 		/// <summary>

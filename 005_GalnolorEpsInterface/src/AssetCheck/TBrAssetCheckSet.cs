@@ -5,6 +5,7 @@ namespace Galnolor.EpsInterface.AssetCheck
     /// <summary>
 	/// TBrAssetCheckSet的摘要说明。
 	/// </summary>
+    [System.Serializable]
     public class TBrAssetCheckSet : TBoRecordSet<TBrAssetCheck>
     {
         #region "构造函数"

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.AssetCheckList
 	/// <summary>
 	/// BrAssetCheckList数据类
 	/// </summary>
+	[Serializable]
 	public class TBrAssetCheckList : TBoDatum
 	{
 		#region 成员变量

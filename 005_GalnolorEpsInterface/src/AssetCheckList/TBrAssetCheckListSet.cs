@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.AssetCheckList
 	/// <summary>
     /// 资产盘点清单表[BrAssetCheckList]资料集对象。
 	/// </summary>
+	[Serializable]
 	public class TBrAssetCheckListSet
         : TBoRecordSet<TBrAssetCheckList>
     {

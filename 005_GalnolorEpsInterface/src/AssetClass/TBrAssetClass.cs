@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.AssetClass
     /// <summary>
     /// 资产分类
     /// </summary>
+    [System.Serializable]
     public class TBrAssetClass : TBoDatum
     {
         /// <summary>
@@ -49,8 +50,8 @@ namespace Galnolor.EpsInterface.AssetClass
             m_strParentClassCode = string.Empty;
             m_AssetsTypeCode = CoEnumerateInteger.Unknown;
             m_strClassName = string.Empty;
-            m_IsDelete = CoBooleanType.None;
-            m_IsFail = CoBooleanType.None;
+            m_IsDelete = CoBooleanType.Unknown;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             // FromMakeTime, ToMakeTime, FromEditTime and ToEditTime are not set here. They start
             // at default(DateTime), which equals DateTime.MinValue.

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.AssetClass
 	/// <summary>
 	/// TBrAssetClassSet 的摘要说明。
 	/// </summary>
+	[Serializable]
 	public class TBrAssetClassSet : TBoRecordSet<TBrAssetClass> 
 	{
 		#region Constructors 构造方法

@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.AssetConfig
     /// <summary>
     /// 资产配置记录集合类
     ///</summary>
+    [System.Serializable]
     public class TBrAssetConfigSet : TBoRecordSet<TBrAssetConfig>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.AssetConfig
 	///
 	/// TBrAssetConfig 实体类。资产配置
 	///
+	[Serializable]
 	public class TBrAssetConfig : TBoDatum
 	{
 		#region 字段

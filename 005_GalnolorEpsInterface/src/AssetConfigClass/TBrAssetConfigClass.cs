@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.AssetConfigClass {
     /// Name of TBrAssetConfigClass 
     /// Code Of TBrAssetConfigClass
     /// </summary>
+    [Serializable]
     public class TBrAssetConfigClass:TBoDatum {
         /// <summary>
         /// Only the property setters trim text. The deserializers and the JSON loader assign fields

@@ -11,6 +11,7 @@ namespace Galnolor.EpsInterface.AssetConfigClass
 	/// <summary>
 	/// TBrAssetConfigClassSet 的摘要说明。
 	/// </summary>
+	[Serializable]
 	public class TBrAssetConfigClassSet : TBoRecordSet<TBrAssetConfigClass>
 	{
         #region ========== 构造函数 ==========

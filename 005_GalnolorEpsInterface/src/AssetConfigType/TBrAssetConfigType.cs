@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.AssetConfigType {
     /// <summary>
     /// 台账品目基类
     /// </summary>
+    [Serializable]
     public class TBrAssetConfigType : TBoDatum {
         /// <summary>
         /// 类别编号

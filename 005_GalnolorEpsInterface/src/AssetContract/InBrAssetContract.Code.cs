@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Galnolor.CoCommon;	
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
-using Galnolor.CoDatabase.DbUtilities;
 using Galnolor.EpsInterface;
 namespace Galnolor.EpsInterface.AssetContract
 {

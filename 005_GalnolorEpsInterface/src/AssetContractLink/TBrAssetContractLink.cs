@@ -42,7 +42,7 @@ namespace Galnolor.EpsInterface.AssetContractLink
 			m_strContractId = String.Empty;
 			m_strCardCode = String.Empty;
 			// tb_NONE marks a record whose status has been neither success nor failure yet.
-			m_IsFail = CoBooleanType.tb_NONE;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// DateTime.MinValue stands for "not yet made"; EditTime below uses the same
 			// convention.

@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Runtime.Serialization;
 using Galnolor.CoCommon;
-using Galnolor.CoMetadata;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 
@@ -12,6 +11,7 @@ namespace Galnolor.EpsInterface.AssetGive {
 	/// <summary>
 	/// 资产赠送合并表对象集合
 	/// </summary>
+	[System.Serializable]
 	public class TBrAssetGiveSet : TBoRecordSet<TBrAssetGive> 
 	{
 		#region 构造函数

@@ -17,6 +17,7 @@ namespace Galnolor.EpsInterface.AssetHandler
 	/// Record set whose copy constructor deep-copies each element by cloning it, so the copy and
 	/// the source share no records.
 	/// </summary>
+	[Serializable]
 	public class TBrAssetHandlerSet : TBoRecordSet<TBrAssetHandler>
 	{
 		public TBrAssetHandlerSet()
@@ -318,6 +319,7 @@ namespace Galnolor.EpsInterface.AccessUser
 	/// Access-user record holding a user code and a description, kept in step across binary, XML
 	/// and JSON forms.
 	/// </summary>
+	[Serializable]
 	public class TBrAccessUserInfo : TBoDatum
 	{
 		#region variables

@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.AssetHandler
     /// Record for one asset handler. Every field is written and read by name in binary and JSON
     /// form, and by position in XML form, so the four save/load methods must list the same fields.
     /// </summary>
+    [Serializable]
     public class TBrAssetHandler : TBoDatum
     {
         private String m_strHandlerCode;

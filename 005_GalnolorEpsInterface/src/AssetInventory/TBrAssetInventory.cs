@@ -17,6 +17,7 @@ namespace Galnolor.EpsInterface.AssetInventory
 	/// <summary>
 	/// 盘点单,可用于存放盘点单的信息.
 	/// </summary>
+	[Serializable]
 	public class TBrAssetInventory : TBoDatum
 	{
 		/// <summary>

@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.AssetInventory
     /// <summary>
     /// 资产录入记录集合类
     ///</summary>
+    [System.Serializable]
     public class TBrAssetInventorySet : TBoRecordSet<TBrAssetInventory>
     {
         /// <summary>

@@ -11,6 +11,7 @@ namespace Galnolor.EpsInterface.AssetInventoryList
 	/// <summary>
 	/// 盘点清单模型
 	/// </summary>
+	[Serializable]
 	public class TBrAssetInventoryList : TBoDatum
 	{
 		#region 数据成员
@@ -89,7 +90,7 @@ namespace Galnolor.EpsInterface.AssetInventoryList
 			m_strInveCode = String.Empty;
 			m_strCardCode = String.Empty;
 			m_InveState = CoEnumerateInteger.Unknown;
-			m_IsFail = CoBooleanType.Illegality;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// The From/To range fields are not assigned here and keep the DateTime default,
 			// DateTime.MinValue.

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.AssetInventoryList
 	/// <summary>
 	/// BrAssetInventoryList数据集合类
 	/// </summary>
+	[System.Serializable]
 	public class TBrAssetInventoryListSet : TBoRecordSet<TBrAssetInventoryList>
 	{
 		/// <summary>

@@ -10,13 +10,13 @@ namespace Galnolor.EpsInterface.AssetLoss {
 	using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-	using Galnolor.EpsInterface.Login;
 
 	/// <summary>
 	/// Asset-loss record. Besides the record's own values, it carries From/To pairs for cost, loss
 	/// date, make time and edit time. The same twenty-one fields go through binary, XML and JSON
 	/// forms, so adding a field means changing every one of them.
 	/// </summary>
+	[Serializable]
 	public class TBrAssetLoss : TBoDatum {
 		private string m_strLossCode;
 		private string m_strCardCode;
@@ -51,11 +51,11 @@ namespace Galnolor.EpsInterface.AssetLoss {
 			m_decFromLossCost = decimal.MinValue;
 			m_decToLossCost = decimal.MinValue;
 			m_LossDate = DateTime.MinValue;
-			// CoBooleanType.Invalid marks the state flag as not set. It is separate from both true
+			// CoBooleanType.Unknown marks the state flag as not set. It is separate from both true
 			// and false.
-			m_LossState = CoBooleanType.Invalid;
+			m_LossState = CoBooleanType.Unknown;
 			m_strHandler = String.Empty;
-			m_IsFail = CoBooleanType.Invalid;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.AssetLoss
 	/// <summary>
 	/// TBrAssetLossSet 的摘要说明。
 	/// </summary>
+	[Serializable]
 	public class TBrAssetLossSet : TBoRecordSet<TBrAssetLoss> 
 	{
 		#region Constructors 构造方法

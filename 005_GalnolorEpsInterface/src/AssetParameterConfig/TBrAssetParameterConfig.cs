@@ -36,7 +36,7 @@ namespace Galnolor.EpsInterface.AssetParameterConfig
 			m_strParameterName = string.Empty;
 			m_strClassCode = string.Empty;
 			m_nOrders = int.MinValue;
-			m_IsFail = CoBooleanType.None;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using Galnolor.CoBusiness;
-using Galnolor.CoException;
 using Galnolor.CoCommon;
 
 namespace Galnolor.EpsInterface.AssetParameterConfig

@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.AssetRent
 	/// and JSON) list the fields in the same order, and the binary and JSON forms also share the
 	/// same key names.
 	/// </summary>
+	[Serializable]
 	public class TBrAssetRent : TBoDatum
 	{
 		protected override void Deserialize(SerializationInfo info, StreamingContext context)

@@ -1,6 +1,5 @@
 using System.Data.SqlTypes;
 using Galnolor.CoBusiness;
-using Galnolor.CoException;
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
 

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.AssetRent
     /// <summary>
     /// Eps物业租赁资产集;
     /// </summary>
+    [System.Serializable]
     public class TBrAssetRentSet : TBoRecordSet<TBrAssetRent>
     {
         public TBrAssetRentSet()

@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.AssetRepair
 	/// and both JSON methods. A field added or renamed here must be added or renamed in all of
 	/// them.
 	/// </summary>
+	[Serializable]
 	public class TBrAssetRepair : TBoDatum
 	{
 		private string m_strRepairCode;

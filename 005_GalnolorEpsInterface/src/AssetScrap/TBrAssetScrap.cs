@@ -82,8 +82,8 @@ namespace Galnolor.EpsInterface.AssetScrap
 			m_strExamineCode    = string.Empty;
             m_strExamineMan     = string.Empty;
             m_ExamineTime       = DateTime.MinValue;
-            // IsFail starts as CoBooleanType.Option rather than a definite yes or no.
-            m_IsFail            = CoBooleanType.Option;
+            // IsFail starts as CoBooleanType.Unknown rather than a definite yes or no.
+            m_IsFail            = CoBooleanType.Unknown;
             m_strMakeMan        = string.Empty;
             m_MakeTime          = DateTime.MinValue;
             m_strEditMan        = string.Empty;

@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.AssetTransfer
     /// <summary>
     /// 转移记录对象,继承自TBoDatum
     ///</summary>
+    [Serializable]
     public class TBrAssetTransfer : TBoDatum
     {
         /// <summary>

@@ -23,10 +23,10 @@ namespace Galnolor.EpsInterface.AssetTransfer
 		/// <param name="order">排序方法</param>
 		public TBrAssetTransferOrder(BrAssetTransferField field,BoOrderEnum order)
 																			: this()
-																			{m_OrderField			= field;
+																			{OrderField			= field;
 																			// The field and direction are stored without
 																			// validation.
-																			m_OrderType				= order;}
+																			OrderType				= order;}
 		/// <summary>
 		/// 构造函数
 		/// </summary>
@@ -36,10 +36,10 @@ namespace Galnolor.EpsInterface.AssetTransfer
 
 																			 // When the reference is null the body returns early,
 																			 // and the base default order values remain.
-																			 m_OrderField			= reference.m_OrderField;
+																			 OrderField			= reference.OrderField;
 																			 // These two members are all this class adds. Copying
 																			 // them makes Clone a full copy.
-																			 m_OrderType			= reference.m_OrderType;}
+																			 OrderType			= reference.OrderType;}
 		/// <summary>
 		/// 构造函数
 		/// 用于系列化

@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Runtime.Serialization;
 using Galnolor.CoCommon;
-using Galnolor.CoMetadata;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 
@@ -12,6 +11,7 @@ namespace Galnolor.EpsInterface.AssetTransfer {
 	/// <summary>
 	/// 资产调拨表对象集合
 	/// </summary>
+	[System.Serializable]
 	public class TBrAssetTransferSet : TBoRecordSet<TBrAssetTransfer> 
 	{
 		#region 构造函数

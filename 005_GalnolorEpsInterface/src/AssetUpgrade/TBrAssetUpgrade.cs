@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.AssetUpgrade
     /// <summary>
     ///功能说明：资产类型实例-升级
     /// </summary>
+    [Serializable]
     public class TBrAssetUpgrade : TBoDatum
     {
 		/// <summary>
@@ -133,9 +134,9 @@ namespace Galnolor.EpsInterface.AssetUpgrade
             m_UpgradeDate = DateTime.MinValue;
 			m_strSchoolYear = string.Empty;
 			m_strSchoolTerm = string.Empty;
-            // IsFail starts as CoBooleanType.Null, meaning not yet known, instead of true or
+            // IsFail starts as CoBooleanType.Unknown, meaning not yet known, instead of true or
             // false.
-            m_IsFail = CoBooleanType.Null;
+            m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.AssetUpgrade
 	/// <summary>
 	/// 资产升级集,可用于存放资产升级记录以用来查询、添加、修改、删除操作.
 	/// </summary>
+	[System.Serializable]
 	public class TBrAssetUpgradeSet : TBoRecordSet<TBrAssetUpgrade>
 	{
 		/// <summary>

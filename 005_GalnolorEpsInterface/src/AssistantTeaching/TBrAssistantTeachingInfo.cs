@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.AssistantTeaching
 	/// <summary>
 	/// 单位资料信息
 	/// </summary>
+	[Serializable]
 	public class TBrAssistantTeachingInfo : TBoDatum
 	{
 		#region 字段...

@@ -12,6 +12,7 @@ namespace  Galnolor.EpsInterface.AssistantTeaching{
 	/// <summary>
 	/// TBrAssistantTeachingInfoSet 课堂辅导记录集
 	/// </summary>
+	[System.Serializable]
 	public class TBrAssistantTeachingInfoSet : TBoRecordSet<TBrAssistantTeachingInfo>
 	{
 			

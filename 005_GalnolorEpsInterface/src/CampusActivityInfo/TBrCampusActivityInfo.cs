@@ -70,7 +70,7 @@ namespace Galnolor.EpsInterface.CampusActivityInfo
             this.m_strSchoolTerm = string.Empty;
             this.m_strSchoolYear = string.Empty;
             this.m_strRecordCode = string.Empty;
-            this.m_IsFail = CoBooleanType.NULL;
+            this.m_IsFail = CoBooleanType.Unknown;
             this.m_strMakeMan = string.Empty;
             this.m_MakeTime = DateTime.MinValue;
             this.m_strEditMan = string.Empty;
@@ -82,7 +82,7 @@ namespace Galnolor.EpsInterface.CampusActivityInfo
         {
             // With a null reference the new object keeps the type defaults, not the values set by
             // the parameterless constructor. Strings are null rather than empty, and IsFail is the
-            // enum's zero value instead of an explicit CoBooleanType.NULL.
+            // enum's zero value instead of an explicit CoBooleanType.Unknown.
             if (reference == null) { return; }
             // Values are copied through the getters, which return them as stored, so nothing is
             // trimmed again and null fields stay null. No deep copy is needed: strings are
@@ -353,7 +353,7 @@ namespace Galnolor.EpsInterface.CampusActivityInfo
 
         /// <summary>
         /// IsFail uses CoBooleanType rather than bool, so besides a set value it can hold
-        /// CoBooleanType.NULL, which is what the parameterless constructor gives it.
+        /// CoBooleanType.Unknown, which is what the parameterless constructor gives it.
         /// </summary>
         public CoBooleanType IsFail
         {

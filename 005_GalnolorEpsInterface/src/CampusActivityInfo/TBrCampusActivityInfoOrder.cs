@@ -23,10 +23,10 @@ namespace Galnolor.EpsInterface.CampusActivityInfo
 		/// <param name="order">排序方法</param>
 		public TBrCampusActivityInfoOrder(BrCampusActivityInfoField field,BoOrderEnum order)
 																			: this()
-																			{m_OrderField			= field;
+																			{OrderField			= field;
 																			// Field and direction are taken as they are. No
 																			// combination is rejected here.
-																			m_OrderType				= order;}
+																			OrderType				= order;}
 		/// <summary>
 		/// 构造函数
 		/// </summary>
@@ -37,11 +37,11 @@ namespace Galnolor.EpsInterface.CampusActivityInfo
 																			 // With a null reference the body returns early, so
 																			 // the order keeps the base default field and
 																			 // direction.
-																			 m_OrderField			= reference.m_OrderField;
+																			 OrderField			= reference.OrderField;
 																			 // These two members are the whole state this class
 																			 // adds. Copying them is enough for Clone to return
 																			 // an independent order.
-																			 m_OrderType			= reference.m_OrderType;}
+																			 OrderType			= reference.OrderType;}
 		/// <summary>
 		/// 构造函数
 		/// 用于系列化

@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.CampusActivityInfo {
     using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-    using Galnolor.EpsInterface.Login;
 
     /// <summary>
     /// 校园活动排序集合

@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.ChapterInfo
     /// date-range filters beside the single MakeTime and EditTime values. Binary, XML and JSON
     /// forms must all list the same fields in the same order.
     /// </summary>
+    [Serializable]
     public class TBrChapterInfo : TBoDatum
     {
         private string m_strChapterId;
@@ -41,7 +42,7 @@ namespace Galnolor.EpsInterface.ChapterInfo
         #region Constructor
 
         /// <summary>
-        /// Empty strings, int.MinValue and CoBooleanType.Null are the "not set" markers. The four
+        /// Empty strings, int.MinValue and CoBooleanType.Unknown are the "not set" markers. The four
         /// range bounds are not assigned here, so they start at the DateTime default, which equals
         /// DateTime.MinValue.
         /// </summary>
@@ -57,8 +58,8 @@ namespace Galnolor.EpsInterface.ChapterInfo
             // int.MinValue marks an unset sort order, so a real order of 0 stays distinct from
             // "not given".
             m_nSortOrder = int.MinValue;
-            m_IsDelete = (CoBooleanType)CoBooleanType.Null;
-            m_IsFail = (CoBooleanType)CoBooleanType.Null;
+            m_IsDelete = (CoBooleanType)CoBooleanType.Unknown;
+            m_IsFail = (CoBooleanType)CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -48,8 +48,8 @@ namespace Galnolor.EpsInterface.ChapterPracticeInfo
 			m_strCourseCode = String.Empty;								// 课程流水号
 			m_strMaterialCode = String.Empty;							// 教材流水号
 			m_strChapterCode = String.Empty;							// 章节流水号
-			// IsFail starts at CoBooleanType.Default, not at an explicit yes or no.
-			m_IsFail = CoBooleanType.Default;							// 是否停用
+			// IsFail starts at CoBooleanType.Unknown, not at an explicit yes or no.
+			m_IsFail = CoBooleanType.Unknown;							// 是否停用
 			m_strMakeMan = String.Empty;								// 制单人
 			// MakeTime and EditTime are set to DateTime.MinValue here. The four From/To bounds are
 			// not assigned but hold default(DateTime), which is the same value, so all six dates
@@ -68,7 +68,7 @@ namespace Galnolor.EpsInterface.ChapterPracticeInfo
 		{
 			// A null reference returns before any field is set. The default constructor's setup
 			// does not run, so the strings stay null rather than String.Empty, and IsFail holds
-			// default(CoBooleanType) instead of CoBooleanType.Default.
+			// default(CoBooleanType) instead of CoBooleanType.Unknown.
 			if (reference == null)
 				return;
 

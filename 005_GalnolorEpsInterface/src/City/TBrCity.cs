@@ -58,7 +58,7 @@ namespace Galnolor.EpsInterface.City
 			m_strAreaID = string.Empty;
 			m_strPostCode = string.Empty;
 			// tNone is the neutral starting value, distinct from either yes or no.
-			m_IsFail = CoBooleanType.tNone;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// The From/To time fields are not set here. As DateTime fields they already default to
 			// DateTime.MinValue, the same as MakeTime and EditTime.
@@ -66,7 +66,7 @@ namespace Galnolor.EpsInterface.City
 			m_strEditMan = string.Empty;
 			m_EditTime = DateTime.MinValue;
 			m_strRemark = string.Empty;
-			m_IsDelete = CoBooleanType.tNone;
+			m_IsDelete = CoBooleanType.Unknown;
 		}
 
 		public TBrCity( TBrCity reference )

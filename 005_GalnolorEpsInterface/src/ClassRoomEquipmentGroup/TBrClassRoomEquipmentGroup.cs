@@ -56,8 +56,8 @@ namespace Galnolor.EpsInterface.ClassRoomEquipmentGroup
             m_strContrastCode = string.Empty;
             m_strClassRoomCode = string.Empty;
             m_strGroupId = string.Empty;
-            // IsFail starts as CoBooleanType.None, leaving it neither true nor false until set.
-            m_IsFail = CoBooleanType.None;
+            // IsFail starts as CoBooleanType.Unknown, leaving it neither true nor false until set.
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.ClasseRoomEquipment {
     using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-    using Galnolor.EpsInterface.Login;
 
     /// <summary>
     /// 班级设备租赁排序对象

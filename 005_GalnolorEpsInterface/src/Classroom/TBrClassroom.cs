@@ -31,7 +31,7 @@ namespace Galnolor.EpsInterface.Classroom
             m_strFloor = string.Empty;
             m_strProperty = string.Empty;
             m_strClassID = string.Empty;
-            m_IsFail = CoBooleanType.CoDefault;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             // FromMakeTime, ToMakeTime, FromEditTime and ToEditTime are not assigned here. Their
             // default is already DateTime.MinValue, the same start value as the dates that are
@@ -40,7 +40,7 @@ namespace Galnolor.EpsInterface.Classroom
             m_strEditMan = string.Empty;
             m_EditTime = DateTime.MinValue;
             m_strRemark = string.Empty;
-            m_IsDelete = CoBooleanType.CoDefault;
+            m_IsDelete = CoBooleanType.Unknown;
         }
 
         /// <summary>

@@ -35,9 +35,9 @@ namespace Galnolor.EpsInterface.ClassroomApplicationConfig
 			m_nShowOrder=int.MinValue;
 			m_nIsAllApply=int.MinValue;
 			m_strClassroomList=string.Empty;
-			// Both flags start as CoBooleanType.Null, not as a true or false value.
-			m_IsStart=CoBooleanType.Null;
-			m_IsFail=CoBooleanType.Null;
+			// Both flags start as CoBooleanType.Unknown, not as a true or false value.
+			m_IsStart=CoBooleanType.Unknown;
+			m_IsFail=CoBooleanType.Unknown;
 			m_strMakeMan=string.Empty;
 			m_MakeTime=DateTime.MinValue;
 			m_strEditMan=string.Empty;

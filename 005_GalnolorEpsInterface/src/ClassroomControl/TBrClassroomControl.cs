@@ -32,7 +32,7 @@ namespace Galnolor.EpsInterface.ClassroomControl
 			// DateTime.MinValue, so every date in a new instance starts at the same value.
 			this.m_StartDate = System.DateTime.MinValue;
 			this.m_EndDate = System.DateTime.MinValue;
-			this.m_IsFail = Galnolor.CoDatabase.CoBooleanType.CoV_All;
+			this.m_IsFail = Galnolor.CoDatabase.CoBooleanType.Unknown;
 			this.m_strMakeMan = string.Empty;
 			this.m_MakeTime = System.DateTime.MinValue;
 			this.m_strEditMan = string.Empty;

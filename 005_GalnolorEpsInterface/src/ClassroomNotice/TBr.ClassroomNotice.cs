@@ -65,7 +65,7 @@ namespace Galnolor.EpsInterface.ClassroomNotice
 			m_StartDate = System.DateTime.MinValue;
 			m_EndDate = System.DateTime.MinValue;
 			m_strClassroomList = string.Empty;
-			m_IsFail = CoBooleanType.NotSet;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = System.DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -23,12 +23,12 @@ namespace Galnolor.EpsInterface.ClassroomNotice
 		/// <param name="order">排序方法</param>
 		public TBrClassroomNoticeOrder(BrClassroomNoticeField field,BoOrderEnum order)
 																			: this()
-																			{m_OrderField			= field;
+																			{OrderField			= field;
 																			// The field and direction are stored as given.
 																			// Nothing here checks that the pair is valid, so any
 																			// BrClassroomNoticeField and BoOrderEnum combination
 																			// is accepted.
-																			m_OrderType				= order;}
+																			OrderType				= order;}
 		/// <summary>
 		/// 构造函数
 		/// </summary>
@@ -39,11 +39,11 @@ namespace Galnolor.EpsInterface.ClassroomNotice
 																			 // A null reference returns early from the body. The
 																			 // result is then whatever the base default
 																			 // constructor left in both members.
-																			 m_OrderField			= reference.m_OrderField;
+																			 OrderField			= reference.OrderField;
 																			 // Only these two members are copied. That is all the
 																			 // state this class adds, so Clone below yields an
 																			 // independent copy.
-																			 m_OrderType			= reference.m_OrderType;}
+																			 OrderType			= reference.OrderType;}
 		/// <summary>
 		/// 构造函数
 		/// 用于系列化

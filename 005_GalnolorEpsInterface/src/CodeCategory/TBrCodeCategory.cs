@@ -67,7 +67,7 @@ namespace Galnolor.EpsInterface.CodeCategory
             m_strEditMan = string.Empty;
             m_EditTime = DateTime.MinValue;
             m_strRemark = string.Empty;
-            m_IsDelete = CoBooleanType.None;
+            m_IsDelete = CoBooleanType.Unknown;
         }
 
         /// <summary>

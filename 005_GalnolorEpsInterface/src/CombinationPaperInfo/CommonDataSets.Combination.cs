@@ -301,6 +301,7 @@ namespace Galnolor.EpsInterface.AssetScrap
     /// 
     /// 
     /// </summary>
+    [Serializable]
     public class TBrAssetScrapSet : TBoRecordSet<TBrAssetScrap>
     {
         public TBrAssetScrapSet() : base()

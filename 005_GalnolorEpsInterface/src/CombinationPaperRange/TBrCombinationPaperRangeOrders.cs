@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.CombinationPaperRange {
     using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-    using Galnolor.EpsInterface.Login;
 
     /// <summary>
     /// 组合试卷范围排序集合

@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.CombinationPaperRange {
 	using Galnolor.CoCommon;	
     using Galnolor.CoBusiness;
     using Newtonsoft.Json;
-	using Galnolor.EpsInterface.Login;
 	using Galnolor.CoDatabase;
 
 	/// <summary>

@@ -129,9 +129,9 @@ namespace Galnolor.EpsInterface.CombinationPaperType
 			m_nFromQuestionNumber = Int32.MinValue;
 			m_nToQuestionNumber = Int32.MinValue;
 			m_strTypeIntroduce = string.Empty;
-			// IsFail starts at CoBooleanType.MinValue rather than at a true or false value, so
+			// IsFail starts at CoBooleanType.Unknown rather than at a true or false value, so
 			// code reading it has three states to handle.
-			m_IsFail = CoBooleanType.MinValue;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

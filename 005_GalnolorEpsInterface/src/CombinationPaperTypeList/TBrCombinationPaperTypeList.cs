@@ -50,7 +50,7 @@ namespace Galnolor.EpsInterface.CombinationPaperTypeList
 			m_strTypeCode = String.Empty;  //题型编号
 			m_strChapterCode = String.Empty;  //章节编号
 			m_nQuestionNumber = int.MinValue;  //试题数量
-			m_IsFail = CoBooleanType.Null;  //删除状态
+			m_IsFail = CoBooleanType.Unknown;  //删除状态
 			m_strMakeMan = String.Empty;  //建档人
 			m_MakeTime = DateTime.MinValue;  //建档时间
 			m_strEditMan = String.Empty;  //修改人

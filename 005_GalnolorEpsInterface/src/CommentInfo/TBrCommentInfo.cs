@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 
 namespace Galnolor.EpsInterface.CommentInfo {
 	//评论信息
+	[Serializable]
 	public class TBrCommentInfo : TBoDatum {
 		/// <summary>
 		/// Each point value (mark, comment date, audit time, make time, edit time) has a From/To

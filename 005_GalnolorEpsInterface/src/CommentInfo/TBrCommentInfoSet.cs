@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.CommentInfo
     /// CommentInfo结果集类型
     /// 内部集成List[CommentInfo]
     /// </summary>
+    [System.Serializable]
     public class TBrCommentInfoSet : TBoRecordSet<TBrCommentInfo>
     {
         public TBrCommentInfoSet()

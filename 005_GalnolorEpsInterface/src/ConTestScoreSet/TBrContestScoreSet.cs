@@ -49,7 +49,7 @@ namespace Galnolor.EpsInterface.ConTestScoreSet
 			m_strGroupCode = String.Empty;  //所属小组
 			m_strLevelCode = String.Empty;  //抽档等级
 			m_strExpertsMan = String.Empty;  //专家
-			m_IsFail = CoBooleanType.Null;  //删除状态
+			m_IsFail = CoBooleanType.Unknown;  //删除状态
 			m_strMakeMan = String.Empty;  //建档人
 			m_MakeTime = DateTime.MinValue;  //建档时间
 			m_strEditMan = String.Empty;  //修改人

@@ -47,7 +47,7 @@ namespace Galnolor.EpsInterface.ContestAuditmanSet
 			m_strGroupCode = string.Empty;
 			m_strAuditmanCode = string.Empty;
 			// BT_Binary is only the starting value; every copy and load path replaces it.
-			m_IsFail = CoBooleanType.BT_Binary;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

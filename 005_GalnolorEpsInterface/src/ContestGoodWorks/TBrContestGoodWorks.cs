@@ -45,7 +45,7 @@ namespace Galnolor.EpsInterface.ContestGoodWorks
 			m_strWorksCode = string.Empty;
 			// BT_Binary is only the starting value of IsFail; every copy and load path overwrites
 			// it.
-			m_IsFail = CoBooleanType.BT_Binary;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

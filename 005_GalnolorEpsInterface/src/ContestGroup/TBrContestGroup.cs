@@ -44,8 +44,8 @@ namespace Galnolor.EpsInterface.ContestGroup
             m_strActivityCode = String.Empty;
             m_strGroupName = String.Empty;
             m_strGroupDiscriere = String.Empty;
-            m_IsAll = CoBooleanType._DEFAULT;
-            m_IsFail = CoBooleanType._DEFAULT;
+            m_IsAll = CoBooleanType.Unknown;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             // The From/To range fields are not set here and keep default(DateTime), which is
             // DateTime.MinValue, the same as MakeTime and EditTime.

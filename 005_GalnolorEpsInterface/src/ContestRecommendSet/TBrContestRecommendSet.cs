@@ -63,9 +63,9 @@ namespace Galnolor.EpsInterface.ContestRecommendSet
 			m_nToRecommendNumber = int.MinValue;
 			// The flags start as Unknown rather than a true or false value, so "never set" stays
 			// apart from "set to false".
-			m_IsAll = CoBooleanType.CoBooleanType_Unknown;
+			m_IsAll = CoBooleanType.Unknown;
 			m_strRecommendDiscriere= string.Empty;
-			m_IsFail = CoBooleanType.CoBooleanType_Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan= string.Empty;
 			// The From/To time bounds are not assigned here. As DateTime fields they hold
 			// default(DateTime), which equals DateTime.MinValue, the same as MakeTime and

@@ -31,11 +31,11 @@ namespace Galnolor.EpsInterface.ContestSignUpCondition
             	
 			m_strGroupCode = string.Empty;
             	
-			m_IsAll = CoBooleanType.CoNull;
+			m_IsAll = CoBooleanType.Unknown;
             	
 			m_strConditionDescription = string.Empty;
             	
-			m_IsFail = CoBooleanType.CoNull;
+			m_IsFail = CoBooleanType.Unknown;
             	
 			m_strMakeMan = string.Empty;
             	

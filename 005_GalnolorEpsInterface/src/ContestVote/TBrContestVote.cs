@@ -69,7 +69,7 @@ namespace Galnolor.EpsInterface.ContestVote
             m_nLevelSteps = int.MinValue;
             m_strVoteMan = string.Empty;
             m_VoteTime = DateTime.MinValue;
-            m_IsFail = CoBooleanType.Empty;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

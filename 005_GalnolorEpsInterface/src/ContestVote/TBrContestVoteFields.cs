@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.ContestVote {
     using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-    using Galnolor.EpsInterface.Login;
 
     /// <summary>
     /// 竞赛作品投票字段集

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.Interface;
 using Galnolor.CoBusiness;
 
 namespace Galnolor.EpsInterface.ContestVoteSet
@@ -68,7 +67,7 @@ namespace Galnolor.EpsInterface.ContestVoteSet
             this.m_nFromVoteNumber = int.MinValue;
             this.m_nToVoteNumber = int.MinValue;
             // IsFail starts at btNone rather than at a yes or no value.
-            this.m_IsFail = CoBooleanType.btNone;
+            this.m_IsFail = CoBooleanType.Unknown;
             this.m_strMakeMan = string.Empty;
             this.m_MakeTime = System.DateTime.MinValue;
             this.m_strEditMan = string.Empty;

@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.ContestWorks {
 	using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-	using Galnolor.EpsInterface.Login;
 
 	/// <summary>
 	/// 竞赛作品排序对象

@@ -1,14 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.Data.SqlTypes;
-using Galnolor.EpsParam;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface;
-using Galnolor.CoLicense;
 using Newtonsoft.Json;
-using Galnolor.CommonTools;
 namespace Galnolor.EpsInterface.ConvertFile
 {
 	/// <summary>

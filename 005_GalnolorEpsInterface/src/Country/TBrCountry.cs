@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.Country
 	/// <summary>
 	/// 国家实体
 	/// </summary>
+	[Serializable]
 	public	class TBrCountry : TBoDatum
 	{
 		#region 成员变量
@@ -46,13 +47,13 @@ namespace Galnolor.EpsInterface.Country
 			m_strCountryName			= string.Empty; //国家名称
 			m_strEnglishName			= string.Empty; //国家英文名
 			m_strShortName				= string.Empty;　//简称
-			m_IsFail					= CoBooleanType._NULL;
+			m_IsFail					= CoBooleanType.Unknown;
 			m_strMakeMan				= string.Empty;
 			m_MakeTime					= DateTime.MinValue;
 			m_strEditMan				= string.Empty;
 			m_EditTime					= DateTime.MinValue;
 			m_strRemark					= string.Empty;
-			m_IsDelete					= CoBooleanType._NULL;
+			m_IsDelete					= CoBooleanType.Unknown;
 		}
 		/// <summary>
 		/// 拷贝构造函数

@@ -6,6 +6,7 @@ using Galnolor.CoDatabase;
 
 namespace Galnolor.EpsInterface.Country
 {
+    [System.Serializable]
     public class TBrCountrySet : TBoRecordSet<TBrCountry>
     {
         #region Constructors

@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.CourseChangeLesson {
     using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-    using Galnolor.EpsInterface.Login;
 
     /// <summary>
     /// 课程调课申请排序集合

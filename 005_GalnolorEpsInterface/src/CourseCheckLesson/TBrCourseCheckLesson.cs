@@ -69,7 +69,7 @@ namespace Galnolor.EpsInterface.CourseCheckLesson
             m_strLeaderCode = string.Empty;
             m_strExecutorCode = string.Empty;
             m_strCheckExplain = string.Empty;
-            m_IsFail = CoBooleanType.None;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

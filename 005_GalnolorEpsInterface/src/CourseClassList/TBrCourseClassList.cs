@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.Database;
 
 namespace Galnolor.EpsInterface.CourseClassList
 {

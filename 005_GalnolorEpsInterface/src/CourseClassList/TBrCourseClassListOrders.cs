@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.CourseClassList {
     using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-    using Galnolor.EpsInterface.Login;
 
     /// <summary>
     /// 班级课表定义排序集合

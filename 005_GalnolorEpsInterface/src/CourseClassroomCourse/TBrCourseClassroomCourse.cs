@@ -5,7 +5,6 @@ using System.Collections;
 using System.Text;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Galnolor.CoObject;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 using Newtonsoft.Json;

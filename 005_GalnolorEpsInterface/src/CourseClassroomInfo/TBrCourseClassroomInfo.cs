@@ -50,7 +50,7 @@ namespace Galnolor.EpsInterface.CourseClassroomInfo
 			m_strCourseCodeList = string.Empty;
 			m_strSchoolYearCode = string.Empty;
 			m_strSchoolTermCode = string.Empty;
-			m_IsFail = CoBooleanType.btNull;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -5,7 +5,6 @@ namespace Galnolor.EpsInterface.CourseCurriculum {
 	using Galnolor.CoBusiness;
     using Galnolor.CoDatabase;
     using Newtonsoft.Json;
-	using Galnolor.EpsInterface.Login;
 
 	/// <summary>
 	/// 课程表定义排序对象

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.Serialization;
 using System.Data.SqlTypes;
-using Galnolor.EpsParam;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface;
-using Galnolor.CoLicense;
 namespace Galnolor.EpsInterface.CourseCurriculum
 {
 	public class TBrCourseCurriculumOrders: TBoFieldOrders<BrCourseCurriculumField, TBrCourseCurriculumOrder>

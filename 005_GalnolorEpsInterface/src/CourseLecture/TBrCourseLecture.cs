@@ -64,9 +64,9 @@ namespace Galnolor.EpsInterface.CourseLecture
 			m_strYuanShiCourseCode = string.Empty;
 			m_strClassID = string.Empty;
 			m_strLessonsCode = string.Empty;
-			// IsFail starts as CoBooleanType.Null, so a new record holds neither a true nor a
+			// IsFail starts as CoBooleanType.Unknown, so a new record holds neither a true nor a
 			// false value until one is assigned.
-			m_IsFail = CoBooleanType.Null;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

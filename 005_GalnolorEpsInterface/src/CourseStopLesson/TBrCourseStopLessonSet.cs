@@ -2,11 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Galnolor.CoBusiness;
-using Galnolor.CoCommon.CoFile;
-using Galnolor.CoCommon.CoLogging;
-using Galnolor.CoCommon.CoMessaging;
-using Galnolor.CoCommon.CoUtility;
-using Galnolor.CoCommon.CoXml;
 
 namespace Galnolor.EpsInterface.CourseStopLesson
 {

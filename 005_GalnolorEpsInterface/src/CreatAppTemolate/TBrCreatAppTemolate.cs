@@ -55,7 +55,7 @@ namespace Galnolor.EpsInterface.CreatAppTemolate
             m_strTablePackage = string.Empty;
             m_strViewPackage = string.Empty;
             m_strStoragePackage = string.Empty;
-            m_IsFail = CoBooleanType.bNull;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -58,10 +58,10 @@ namespace Galnolor.EpsInterface.Department
 			m_nFromMemberOrder = Int32.MinValue;
 			m_nToMemberOrder = Int32.MinValue;
 			m_strMemberCode = string.Empty;
-			m_IsMain = CoBooleanType.CoInvalid;
-			m_IsOfficial = CoBooleanType.CoInvalid;
-			m_IsDelete = CoBooleanType.CoInvalid;
-			m_IsFail = CoBooleanType.CoInvalid;
+			m_IsMain = CoBooleanType.Unknown;
+			m_IsOfficial = CoBooleanType.Unknown;
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -52,7 +52,7 @@ namespace Galnolor.EpsInterface.DigTeacherHandbook
 			m_strContent = String.Empty;
 			m_InfoType = CoEnumerateInteger.Unknown;
 			m_strClassCode = String.Empty;
-			m_IsFail = CoBooleanType.None;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -229,6 +229,9 @@ namespace Galnolor.EpsInterface.DigTemplate
 			m_strTemplateContent	= info.GetString("TemplateContent");
 			m_strTemplateFileList	= info.GetString("TemplateFileList");
 			m_strTableName			= info.GetString("TableName");
+			m_strSchoolYearCode		= info.GetString("SchoolYearCode");
+			m_strSchoolTermCode		= info.GetString("SchoolTermCode");
+			m_TemplateStatus		= (CoEnumerateInteger)info.GetValue("TemplateStatus", typeof(CoEnumerateInteger));
 			m_IsFail				= (CoBooleanType)info.GetValue("IsFail", typeof(CoBooleanType)); 
 			m_strMakeMan			= info.GetString("MakeMan");
 			m_MakeTime				= info.GetDateTime("MakeTime");
@@ -253,6 +256,9 @@ namespace Galnolor.EpsInterface.DigTemplate
 			info.AddValue("TemplateContent", m_strTemplateContent, typeof(string));
 			info.AddValue("TemplateFileList", m_strTemplateFileList, typeof(string));
 			info.AddValue("TableName", m_strTableName, typeof(string));
+			info.AddValue("SchoolYearCode", m_strSchoolYearCode, typeof(string));
+			info.AddValue("SchoolTermCode", m_strSchoolTermCode, typeof(string));
+			info.AddValue("TemplateStatus", m_TemplateStatus, typeof(CoEnumerateInteger));
 			info.AddValue("IsFail", m_IsFail, typeof(CoBooleanType));
 			info.AddValue("MakeMan", m_strMakeMan, typeof(string));
 			info.AddValue("MakeTime", m_MakeTime, typeof(DateTime));

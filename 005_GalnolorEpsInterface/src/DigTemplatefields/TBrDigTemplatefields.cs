@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using Galnolor.CoDatabase;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
-using Galnolor.EpsInterfaceConfig;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

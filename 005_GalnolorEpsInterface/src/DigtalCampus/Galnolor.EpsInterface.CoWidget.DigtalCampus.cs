@@ -44,7 +44,7 @@ namespace Galnolor.EpsInterface.DigtalCampus
             // The order starts at Int32.MinValue rather than 0, so a SeriaNumber of 0 can be told
             // apart from one that was never assigned.
             m_nSeriaNumber = Int32.MinValue;
-            m_IsFail = CoBooleanType.CoNullBoolean;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = String.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = String.Empty;

@@ -33,9 +33,9 @@ namespace Galnolor.EpsInterface.District
 			m_strSpell = string.Empty;
 			m_strAreaID = string.Empty;
 			m_strPostCode = string.Empty;
-			// The flags start at CoBooleanType.None, which is distinct from either a yes or a no
+			// The flags start at CoBooleanType.Unknown, which is distinct from either a yes or a no
 			// value.
-			m_IsFail = CoBooleanType.None;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// FromMakeTime, ToMakeTime, FromEditTime and ToEditTime are not assigned in this
 			// constructor. They keep default(DateTime), which is the same value as
@@ -44,7 +44,7 @@ namespace Galnolor.EpsInterface.District
 			m_strEditMan = string.Empty;
 			m_EditTime = System.DateTime.MinValue;
 			m_strRemark = string.Empty;
-			m_IsDelete = CoBooleanType.None;
+			m_IsDelete = CoBooleanType.Unknown;
 		}
 		//----------------------------------------------------------------------
 		public TBrDistrict (TBrDistrict reference)

@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.EducationBureau{
     /// <summary>
     /// 教育局信息数据类。
     /// </summary>
+    [Serializable]
     public class TBrEducationBureauInfo: TBoDatum{
         /// <summary>
         /// Each field is stored by key in the binary form, by key in the JSON form and by position

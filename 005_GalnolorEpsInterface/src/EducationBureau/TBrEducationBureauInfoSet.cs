@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.EducationBureau
     /// <summary>
     /// 业务接口教育局信息集合
     /// </summary>
+    [System.Serializable]
     public class TBrEducationBureauInfoSet : TBoRecordSet<TBrEducationBureauInfo>
     {
 

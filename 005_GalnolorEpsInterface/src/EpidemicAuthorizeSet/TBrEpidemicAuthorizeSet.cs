@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Collections;
 
 using Galnolor.CoBusiness;
-using Galnolor.CoSession;
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
 
@@ -47,7 +46,7 @@ namespace Galnolor.EpsInterface.EpidemicAuthorizeSet
 			m_strAuthorizeMan = string.Empty;
 			m_strAuthorizeRange = string.Empty;
 			m_AuthorizeType = CoEnumerateInteger.Unknown;
-            m_IsFail = CoBooleanType.None;
+            m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

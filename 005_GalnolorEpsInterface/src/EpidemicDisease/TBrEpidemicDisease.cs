@@ -10,7 +10,6 @@ using System.Collections;
 using Galnolor.CoDatabase;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
-using Galnolor.EpsInterface.SystemCode;
 
 namespace Galnolor.EpsInterface.EpidemicDisease
 {
@@ -80,23 +79,23 @@ namespace Galnolor.EpsInterface.EpidemicDisease
 			m_strDiseaseAnotherName		= string.Empty;
 			m_strDiseaseTypeCode		= string.Empty;
 			m_strKeywords				= string.Empty;
-			m_ProneMonth1				= CoBooleanType.None;
-			m_ProneMonth2				= CoBooleanType.None;
-			m_ProneMonth3				= CoBooleanType.None;
-			m_ProneMonth4				= CoBooleanType.None;
-			m_ProneMonth5				= CoBooleanType.None;
-			m_ProneMonth6				= CoBooleanType.None;
-			m_ProneMonth7				= CoBooleanType.None;
-			m_ProneMonth8				= CoBooleanType.None;
-			m_ProneMonth9				= CoBooleanType.None;
-			m_ProneMonth10				= CoBooleanType.None;
-			m_ProneMonth11				= CoBooleanType.None;
-			m_ProneMonth12				= CoBooleanType.None;
+			m_ProneMonth1				= CoBooleanType.Unknown;
+			m_ProneMonth2				= CoBooleanType.Unknown;
+			m_ProneMonth3				= CoBooleanType.Unknown;
+			m_ProneMonth4				= CoBooleanType.Unknown;
+			m_ProneMonth5				= CoBooleanType.Unknown;
+			m_ProneMonth6				= CoBooleanType.Unknown;
+			m_ProneMonth7				= CoBooleanType.Unknown;
+			m_ProneMonth8				= CoBooleanType.Unknown;
+			m_ProneMonth9				= CoBooleanType.Unknown;
+			m_ProneMonth10				= CoBooleanType.Unknown;
+			m_ProneMonth11				= CoBooleanType.Unknown;
+			m_ProneMonth12				= CoBooleanType.Unknown;
 			m_strDiseaseSymptom			= string.Empty;
 			m_strPrecautionary			= string.Empty;
 			m_strTreatment				= string.Empty;
 			m_strEmergency				= string.Empty;
-			m_IsFail					= CoBooleanType.None;
+			m_IsFail					= CoBooleanType.Unknown;
 			m_strMakeMan				= string.Empty;
 			// FromMakeTime, ToMakeTime, FromEditTime and ToEditTime are not assigned here. As
 			// value-type fields they still start at default(DateTime), which equals

@@ -4,7 +4,6 @@ namespace Galnolor.EpsInterface.EpidemicDisease {
 	using System.Drawing.Design;
 	using System.Runtime.Serialization;
 	using Galnolor.CoCommon;
-	using Galnolor.CoExceptions;
 	using Galnolor.CoBusiness;
 	
 	/// <summary>

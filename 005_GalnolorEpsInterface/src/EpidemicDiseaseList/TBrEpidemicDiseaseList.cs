@@ -263,7 +263,7 @@ namespace Galnolor.EpsInterface.EpidemicDiseaseList
             m_strProneCrowdCode = System.String.Empty;
             // IsFail starts at ALL. The null path of the copy constructor leaves it at the enum
             // default instead.
-            m_IsFail = CoBooleanType.ALL;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = System.String.Empty;
             // The From/To bounds are not set here. As DateTime fields they start at
             // default(DateTime), which equals DateTime.MinValue, the same value MakeTime and

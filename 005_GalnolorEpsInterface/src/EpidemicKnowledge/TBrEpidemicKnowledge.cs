@@ -50,7 +50,7 @@ namespace Galnolor.EpsInterface.EpidemicKnowledge
 			this.m_strKnowledgeTypeCode = String.Empty;
 			this.m_strKeywords = String.Empty;
 			this.m_strKnowledgeContent = String.Empty;
-			this.m_IsFail = CoBooleanType.bt_Negative;
+			this.m_IsFail = CoBooleanType.False;
 			this.m_strMakeMan = String.Empty;
 			this.m_MakeTime = DateTime.MinValue;
 			this.m_strEditMan = String.Empty;

@@ -39,7 +39,7 @@ namespace Galnolor.EpsInterface.EpidemicKnowledgeList
             m_strKnowledgeCode = string.Empty;
             m_strDiseaseCode = string.Empty;
             // IsFail starts as CoNull until it is set or loaded.
-            m_IsFail = CoBooleanType.CoNull;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

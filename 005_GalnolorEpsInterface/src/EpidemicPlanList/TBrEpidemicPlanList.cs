@@ -28,7 +28,7 @@ namespace Galnolor.EpsInterface.EpidemicPlanList
 			m_strListCode=String.Empty;
 			m_strPlanCode=String.Empty;
 			m_strDiseaseCode=String.Empty;
-			m_IsFail=CoBooleanType.bt_Empty;
+			m_IsFail=CoBooleanType.Unknown;
 			m_strMakeMan=String.Empty;
 			m_MakeTime=DateTime.MinValue;
 			m_strEditMan=String.Empty;

@@ -29,7 +29,7 @@ namespace Galnolor.EpsInterface.EpidemicWarningInfo
 			m_strWarningTitle=String.Empty;
 			m_strWarningContent=String.Empty;
 			m_WarningDate=DateTime.MinValue;
-			m_IsFail=CoBooleanType.bt_Empty;
+			m_IsFail=CoBooleanType.Unknown;
 			m_strMakeMan=String.Empty;
 			m_MakeTime=DateTime.MinValue;
 			m_strEditMan=String.Empty;

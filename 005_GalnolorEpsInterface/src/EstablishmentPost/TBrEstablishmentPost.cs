@@ -118,7 +118,7 @@ namespace Galnolor.EpsInterface.EstablishmentPost
 			m_decProportion = Decimal.MinValue;
 			m_decFromProportion = Decimal.MinValue;
 			m_decToProportion = Decimal.MinValue;
-			m_IsFail = CoBooleanType.PrivateUnknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// The From/To make and edit times are not assigned here. They keep default(DateTime),
 			// which equals DateTime.MinValue, so they start at the same value as MakeTime and

@@ -70,7 +70,7 @@ namespace Galnolor.EpsInterface.ExamAddScoreRegist
 			m_decToAddScore = Decimal.MinValue;
 			m_strAddScoreType = String.Empty;
 			m_strAddScoreReson = String.Empty;
-			m_IsFail = CoBooleanType.CONST_VarInvalid;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// The From and To time bounds are not assigned here. As DateTime fields they keep
 			// default(DateTime), which equals DateTime.MinValue, the same value MakeTime and

@@ -63,8 +63,8 @@ namespace Galnolor.EpsInterface.ExamAnalysis
 			m_strSchoolYearID		= string.Empty;
 			m_strSchoolTermID		= string.Empty;
 			m_strTemplateCode		= string.Empty;
-			m_IsDelete		= CoBooleanType.None;
-			m_IsFail		= CoBooleanType.None;
+			m_IsDelete		= CoBooleanType.Unknown;
+			m_IsFail		= CoBooleanType.Unknown;
 			m_strMakeMan		= string.Empty;
 			m_MakeTime		= DateTime.MinValue;
 			m_strEditMan		= string.Empty;

@@ -70,8 +70,8 @@ namespace Galnolor.EpsInterface.ExamAnalysisList
 			m_strTeacherCode 								= String.Empty;
 			m_strInComment 									= String.Empty;
 			m_nState 										= Int32.MinValue;
-			m_IsDelete 										= CoBooleanType.Default;
-			m_IsFail 										= CoBooleanType.Default;
+			m_IsDelete 										= CoBooleanType.Unknown;
+			m_IsFail 										= CoBooleanType.Unknown;
 			m_strMakeMan 									= String.Empty;
 			// Dates start at DateTime.MinValue. The From/To range fields are not assigned here,
 			// but default(DateTime) is the same value, so all six dates start equal.

@@ -52,7 +52,7 @@ namespace Galnolor.EpsInterface.ExamClass
 			m_strRemark                                         = String.Empty;
 			// Inital Private Bool Fields
 			// Inital Private Enum Fields
-			m_IsFail                                            = CoBooleanType.UnKnown;
+			m_IsFail                                            = CoBooleanType.Unknown;
 			// Inital Private DateTime Fields
 			m_MakeTime                                          = DateTime.MinValue;
 			// DateTime.MinValue is the starting value of every date, both the stored times and the

@@ -60,7 +60,7 @@ namespace Galnolor.EpsInterface.ExamCourse
 			m_decMinimumScore		= decimal.MinValue;
 			m_decFromMinimumScore		= decimal.MinValue;
 			m_decToMinimumScore		= decimal.MinValue;
-			m_IsFail			= CoBooleanType.None;
+			m_IsFail			= CoBooleanType.Unknown;
 			m_strMakeMan			= string.Empty;
 			// The From/To time bounds are not assigned here, but as fields they still start at
 			// DateTime.MinValue, the same as MakeTime and EditTime.

@@ -32,9 +32,9 @@ namespace Galnolor.EpsInterface.ExamImportList
 			m_strExamCode			= string.Empty;
 			m_strStudentCode		= string.Empty;
 			m_strCourseCode			= string.Empty;
-			m_IsNeedEdit			= CoBooleanType.CoNull;
+			m_IsNeedEdit			= CoBooleanType.Unknown;
 			m_strScore				= string.Empty;
-			m_IsFail				= CoBooleanType.CoNull;
+			m_IsFail				= CoBooleanType.Unknown;
 			m_strMakeMan			= string.Empty;
 			m_MakeTime				= DateTime.MinValue;
 			m_strEditMan			= string.Empty;

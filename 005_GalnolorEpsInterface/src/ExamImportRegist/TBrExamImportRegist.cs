@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
-using Galnolor.Commons;
 
 namespace Galnolor.EpsInterface.ExamImportRegist
 {
@@ -33,7 +32,7 @@ namespace Galnolor.EpsInterface.ExamImportRegist
 			m_strSchoolCode = string.Empty;
             m_strClassCode = string.Empty;
 			m_ImportState = CoEnumerateInteger.Unknown;
-			m_IsFail = CoBooleanType.All;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 

@@ -137,7 +137,7 @@ namespace Galnolor.EpsInterface.ExamInfo
         {
                 m_strExamCode = string.Empty;
                 m_strExamName = string.Empty;
-                m_ExamStyle = CoBooleanType.NullValue;
+                m_ExamStyle = CoBooleanType.Unknown;
                 m_ExamType = CoEnumerateInteger.Unknown;
                 m_strSchoolYearID = string.Empty;
                 m_strSchoolTermID = string.Empty;
@@ -146,7 +146,7 @@ namespace Galnolor.EpsInterface.ExamInfo
                 m_ExamState = CoEnumerateInteger.Unknown;
                 m_ExamDate = DateTime.MinValue;
                 m_strExamInfo = string.Empty;
-                m_IsFail = CoBooleanType.NullValue;
+                m_IsFail = CoBooleanType.Unknown;
                 m_strMakeMan = string.Empty;
                 m_MakeTime = DateTime.MinValue;
                 m_strEditMan = string.Empty;

@@ -51,7 +51,7 @@ namespace Galnolor.EpsInterface.ExamSchool
 			m_strExamSchoolID = string.Empty;
 			m_strExamCode = string.Empty;
 			m_strSchoolCode = string.Empty;
-			m_IsFail = CoBooleanType.Empty;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

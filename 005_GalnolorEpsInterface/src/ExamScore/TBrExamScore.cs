@@ -311,9 +311,9 @@ namespace Galnolor.EpsInterface.ExamScore
             m_nToClassRanking = int.MinValue;
             // NoneBoolean is the starting state of all three flags, separate from any value a
             // caller assigns.
-            m_IsJiedu = CoBooleanType.NoneBoolean;
-            m_IsEffect = CoBooleanType.NoneBoolean;
-            m_IsFail = CoBooleanType.NoneBoolean;
+            m_IsJiedu = CoBooleanType.Unknown;
+            m_IsEffect = CoBooleanType.Unknown;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             // Only MakeTime and EditTime are assigned here. Their from/to bounds keep the default
             // DateTime, which equals DateTime.MinValue, so all six dates start at the same value.

@@ -74,8 +74,8 @@ namespace Galnolor.EpsInterface.ExamScoreChange
 			m_strHandler = string.Empty;
 			m_strChangeResult = string.Empty;
 			m_strChangeInfo = string.Empty;
-			// Starts as CoBooleanType.Null rather than a true or false value.
-			m_IsFail = CoBooleanType.Null;
+			// Starts as CoBooleanType.Unknown rather than a true or false value.
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// DateTime.MinValue marks a time that was never set. The four From/To range fields are
 			// not assigned here, but default(DateTime) equals DateTime.MinValue, so all six dates

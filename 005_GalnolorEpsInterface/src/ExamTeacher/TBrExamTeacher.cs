@@ -93,7 +93,7 @@ namespace Galnolor.EpsInterface.ExamTeacher
 			m_strClassCode = string.Empty;			//班级编号
 			m_strCourseCode = string.Empty;			//课程编号
 			m_strTeacherCode = string.Empty;		//教师编号
-			m_IsFail = CoBooleanType.Invalid;		//不合规(0-合规,1-不合规,-1-未知)
+			m_IsFail = CoBooleanType.Unknown;		//不合规(0-合规,1-不合规,-1-未知)
 			m_strMakeMan = string.Empty;			//创建人
 			m_MakeTime = DateTime.MinValue;			//创建时间
 			m_strEditMan = string.Empty;			//最后修改人

@@ -60,7 +60,7 @@ namespace Galnolor.EpsInterface.ExamWarning
 			m_strClassCode = string.Empty;			//班级编号
 			m_strSubjectCode = string.Empty;			//课程编号
 			m_strWarningContext = string.Empty;			//预警内容
-			m_IsFail = CoBooleanType.Invalid;			//不合规(1-不合规,0-合规,-1-不设置)
+			m_IsFail = CoBooleanType.Unknown;			//不合规(1-不合规,0-合规,-1-不设置)
 			m_strMakeMan = string.Empty;			//创建人
 			m_MakeTime = DateTime.MinValue;			//创建时间
 			m_strEditMan = string.Empty;			//最后修改人

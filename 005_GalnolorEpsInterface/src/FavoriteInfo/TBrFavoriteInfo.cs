@@ -15,6 +15,7 @@ namespace Galnolor.EpsInterface.FavoriteInfo
     /// <summary>
     /// 收藏夹信息 business object.
     /// </summary>
+    [Serializable]
     public class TBrFavoriteInfo : TBoDatum
     {
         #region Constructor

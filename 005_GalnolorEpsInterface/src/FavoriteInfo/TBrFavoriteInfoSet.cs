@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.FavoriteInfo
     /// <summary>
     ///	实现FavoriteInfo实体集合类。
     /// </summary>
+    [Serializable]
     public class TBrFavoriteInfoSet : TBoRecordSet<TBrFavoriteInfo>
     {
         /// <summary>

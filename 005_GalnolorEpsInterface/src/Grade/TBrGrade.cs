@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.Grade
     /// Grade business object carrying a grade's identity, school stage, name, status flags and
     /// audit fields, with binary, XML and JSON round-trips that must all list the same fields.
     /// </summary>
+    [Serializable]
     public class TBrGrade : TBoDatum
     {
         #region Constructor

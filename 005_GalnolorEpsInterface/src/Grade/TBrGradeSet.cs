@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.Grade
 	/// <summary>
 	/// ³É¼¨ ¼¯ºÏ
 	/// </summary>
+	[System.Serializable]
 	public class TBrGradeSet : TBoRecordSet<TBrGrade>
 	{
 		public TBrGradeSet()

@@ -40,7 +40,7 @@ namespace Galnolor.EpsInterface.GuidanceFeedback
 		{
 			m_strFeedbackCode = string.Empty;
 			m_strTrainingCode = string.Empty;
-			m_IsFail = CoBooleanType.None;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -19,8 +19,6 @@ namespace Galnolor.EpsInterface.HomeWorkAssign
  
  using Galnolor.CoCommon;
  using Galnolor.CoDatabase;
- using Galnolor.CoDatabase.Interface;
- using Galnolor.CoDatabase.Implement;
  using Galnolor.CoBusiness;
 
  #endregion
@@ -60,8 +58,8 @@ namespace Galnolor.EpsInterface.HomeWorkAssign
 			m_EndTime = DateTime.MinValue;
 			m_FinishTime = DateTime.MinValue;
 			m_strCorrectManCode = string.Empty;
-			m_IsRelease = CoBooleanType.Sel_NA;
-			m_IsFail = CoBooleanType.Sel_NA;
+			m_IsRelease = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

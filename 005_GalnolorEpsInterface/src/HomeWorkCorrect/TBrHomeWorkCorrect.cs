@@ -68,8 +68,8 @@ namespace Galnolor.EpsInterface.HomeWorkCorrect
             m_strCorrectContent = string.Empty;
             m_strAnnexCode = string.Empty;
             m_CorrectTime = DateTime.MinValue;
-            m_IsUseful = CoBooleanType.Undefined;
-            m_IsFail = CoBooleanType.Undefined;
+            m_IsUseful = CoBooleanType.Unknown;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -55,7 +55,7 @@ namespace Galnolor.EpsInterface.HomeWorkRelevance
             m_MakeTime = DateTime.MinValue; // 编制时间
             m_strEditMan = string.Empty; // 修改人
             // A new record starts with IsFail as BNull, which is neither 0 (valid) nor 1 (void).
-            m_IsFail = CoBooleanType.BNull; // 是否作废
+            m_IsFail = CoBooleanType.Unknown; // 是否作废
             m_EditTime = DateTime.MinValue; // 修改时间
             m_strRemark = string.Empty; // 备注
 

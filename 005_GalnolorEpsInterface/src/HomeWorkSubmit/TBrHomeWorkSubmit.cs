@@ -49,7 +49,7 @@ namespace Galnolor.EpsInterface.HomeWorkSubmit
             m_strAnnexCode = string.Empty;
             m_strForeAnnexCode = string.Empty;
             m_SubmitTime = DateTime.MinValue;
-            m_IsFail = CoBooleanType.Failure;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

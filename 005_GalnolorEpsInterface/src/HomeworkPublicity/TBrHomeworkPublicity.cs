@@ -47,7 +47,7 @@ namespace Galnolor.EpsInterface.HomeworkPublicity
             m_MakeTime = DateTime.MinValue; ;
             // IsFail starts as Null, a third state separate from true and false, which marks the
             // flag as not yet set.
-            m_IsFail = CoBooleanType.Null;
+            m_IsFail = CoBooleanType.Unknown;
             m_strEditMan = String.Empty;
             m_EditTime = DateTime.MinValue; ;
             m_strRemark = String.Empty;

@@ -102,7 +102,7 @@ namespace Galnolor.EpsInterface.HomeworkWarning
 			m_strStudentCode = string.Empty;
 			m_strParentCode = string.Empty;
 			m_strWarningContext = string.Empty;
-			m_IsFail = CoBooleanType.Null;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// The four From/To range fields are not set here. As DateTime fields they already
 			// equal default(DateTime), that is DateTime.MinValue, matching MakeTime and EditTime.
@@ -119,7 +119,7 @@ namespace Galnolor.EpsInterface.HomeworkWarning
 		{
 			// There is no chaining to the parameterless constructor. A null reference leaves null
 			// strings and IsFail at the enum's zero value instead of string.Empty and
-			// CoBooleanType.Null, so the codes of such a copy read as null.
+			// CoBooleanType.Unknown, so the codes of such a copy read as null.
 			if(reference == null)
 				return;
 			

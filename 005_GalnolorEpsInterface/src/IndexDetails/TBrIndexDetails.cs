@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.IndexDetails
 	/// Holds one reported index value with its creator and editor data, plus From/To bounds on the
 	/// value and on both times that only serve as query ranges.
 	/// </summary>
+	[Serializable]
 	public class TBrIndexDetails : TBoDatum
 	{
 		private string m_strIndexDetailsCode;

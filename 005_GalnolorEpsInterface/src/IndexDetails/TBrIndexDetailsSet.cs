@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.IndexDetails
     /// <summary>
     /// [功能描述]完成指标详表参数设置集对象TBrIndexDetailsSet。
     /// </summary>
+    [System.Serializable]
     public class TBrIndexDetailsSet : TBoRecordSet<TBrIndexDetails>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.IndexInformation
 	/// <summary>
 	/// ¶ÑÖÈ(MT_RIndexInformation) ÄÚÈÝ
 	/// </summary>
+	[Serializable]
 	public class TBrIndexInformation : TBoDatum
 	{
 		/// <summary>

@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.IndexInformation
     /// <summary>
     /// タイトル : 知识点索引信息 TBrIndexInformationSet
     /// </summary>
+    [System.Serializable]
     public class TBrIndexInformationSet : TBoRecordSet<TBrIndexInformation>
     {
         #region methods

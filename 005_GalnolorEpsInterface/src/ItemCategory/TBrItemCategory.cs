@@ -39,8 +39,8 @@ namespace Galnolor.EpsInterface.ItemCategory
             m_strEditMan = string.Empty;
             m_EditTime = System.DateTime.MinValue;
 			m_strRemark = string.Empty;
-			// IsDelete starts as CoBooleanType.Null rather than a true or false value.
-			m_IsDelete = CoBooleanType.Null;
+			// IsDelete starts as CoBooleanType.Unknown rather than a true or false value.
+			m_IsDelete = CoBooleanType.Unknown;
 		}		
 		
 		/// <summary>

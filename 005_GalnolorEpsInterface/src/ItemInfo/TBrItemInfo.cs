@@ -45,7 +45,7 @@ namespace Galnolor.EpsInterface.ItemInfo
 			m_strRemark = string.Empty;
 			// UNSET marks the deletion flag as not yet decided, as distinct from an explicit true
 			// or false.
-			m_IsDelete = CoBooleanType.UNSET;
+			m_IsDelete = CoBooleanType.Unknown;
 		}
 
 		/// <summary>

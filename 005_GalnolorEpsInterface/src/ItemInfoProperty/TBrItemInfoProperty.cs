@@ -64,7 +64,7 @@ namespace Galnolor.EpsInterface.ItemInfoProperty
 			m_strEditMan = String.Empty ;
 			m_EditTime = DateTime.MinValue ;
 			m_strRemark = String.Empty ;
-			m_IsDelete = CoBooleanType.m_enumNull ;
+			m_IsDelete = CoBooleanType.Unknown ;
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace Galnolor.EpsInterface.KnotesForeExerInfo
             m_strMaterialcode = string.Empty; // 资料编号
             m_strChapterCode = string.Empty; // 章节编码
             // A new record starts with IsFail as BNull, which is neither 0 (valid) nor 1 (void).
-            m_IsFail = CoBooleanType.BNull; // 是否作废
+            m_IsFail = CoBooleanType.Unknown; // 是否作废
             m_strMakeMan = string.Empty; // 编制人
             m_MakeTime = DateTime.MinValue; // 编制时间
             m_strEditMan = string.Empty; // 修改人

@@ -28,7 +28,7 @@ namespace Galnolor.EpsInterface.KnotesForeExerList
             //  - 课后练习ID
             m_strForeexerID = string.Empty;
             //  - 题号
-            m_QuesTionNumber = CoBooleanType.Boolean_Default;
+            m_QuesTionNumber = CoBooleanType.Unknown;
             //  - 题目编号
             m_strQuesTionCode = string.Empty;
             //  - 课程编码
@@ -44,11 +44,11 @@ namespace Galnolor.EpsInterface.KnotesForeExerList
             //  - 正确答案
             m_strCorrectAnswer = string.Empty;
             //  - 答题结果
-            m_ForeexerResult = CoBooleanType.Boolean_Default;
+            m_ForeexerResult = CoBooleanType.Unknown;
             //  - 状态
-            m_State = CoBooleanType.Boolean_Default;
+            m_State = CoBooleanType.Unknown;
             //  - 是否通过
-            m_IsFail = CoBooleanType.Boolean_Default;
+            m_IsFail = CoBooleanType.Unknown;
             //  - 制卡人CODE
             m_strMakeMan = string.Empty;
             //  - 制卡时间
@@ -152,7 +152,7 @@ namespace Galnolor.EpsInterface.KnotesForeExerList
         {
             get { return m_QuesTionNumber; }
             // The value is stored without validation. The parameterless constructor starts it at
-            // CoBooleanType.Boolean_Default, and all four serialization paths carry it under the
+            // CoBooleanType.Unknown, and all four serialization paths carry it under the
             // key "QuesTionNumber", keeping that exact casing.
             set { m_QuesTionNumber = value; }
         }
@@ -239,7 +239,7 @@ namespace Galnolor.EpsInterface.KnotesForeExerList
         public CoBooleanType IsFail
         {
             get { return m_IsFail; }
-            // Stored without validation; it starts at CoBooleanType.Boolean_Default and travels
+            // Stored without validation; it starts at CoBooleanType.Unknown and travels
             // under the key "IsFail" in all four formats.
             set { m_IsFail = value; }
         }

@@ -52,7 +52,7 @@ public class TBrKnotesForePlanList : TBoDatum
 		m_nToForeNum=int.MinValue;
 		m_strQuestionCode=string.Empty;
 		m_strAnswer=string.Empty;
-		m_IsFail=CoBooleanType.Null;
+		m_IsFail=CoBooleanType.Unknown;
 		m_strMakeMan=string.Empty;
 		m_MakeTime=DateTime.MinValue;
 		m_strEditMan=string.Empty;

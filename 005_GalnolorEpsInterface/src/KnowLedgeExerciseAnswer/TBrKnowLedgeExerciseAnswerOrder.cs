@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.QueryMaker;
 
 namespace Galnolor.EpsInterface.KnowLedgeExerciseAnswer
 {

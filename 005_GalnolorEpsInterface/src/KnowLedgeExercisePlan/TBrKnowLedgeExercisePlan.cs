@@ -51,11 +51,11 @@ namespace Galnolor.EpsInterface.KnowLedgeExercisePlan
 			m_strChapterCode = string.Empty;
 			m_strTitle = string.Empty;
 			m_strPurpose = string.Empty;
-			m_IsShare = CoBooleanType.bDefault;
+			m_IsShare = CoBooleanType.Unknown;
 			// Starts at Int32.MinValue, not 0, so a real count of zero stays distinct from the
 			// default.
 			m_nTotalNum = Int32.MinValue;
-			m_IsFail = CoBooleanType.bDefault;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

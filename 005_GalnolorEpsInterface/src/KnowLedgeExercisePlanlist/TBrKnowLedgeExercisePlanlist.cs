@@ -88,7 +88,7 @@ namespace Galnolor.EpsInterface.KnowLedgeExercisePlanlist
 			m_nExerciseNum = int.MinValue;
 			m_strQuestionCode = string.Empty;
 			m_strAnswer = string.Empty;
-			m_IsFail = CoBooleanType.Null;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// The four From/To range fields are not assigned here. As DateTime fields they already
 			// hold default(DateTime), which is DateTime.MinValue, the same start value MakeTime
@@ -106,7 +106,7 @@ namespace Galnolor.EpsInterface.KnowLedgeExercisePlanlist
 		{
 			// This constructor does not chain to the parameterless one. A null reference therefore
 			// leaves CLR defaults: null strings, ExerciseNum 0 and IsFail at the enum's zero
-			// value, instead of string.Empty, int.MinValue and CoBooleanType.Null.
+			// value, instead of string.Empty, int.MinValue and CoBooleanType.Unknown.
 			if(reference == null)
 				return;
 			

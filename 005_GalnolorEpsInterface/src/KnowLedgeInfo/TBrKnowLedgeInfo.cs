@@ -35,6 +35,7 @@ namespace Galnolor.EpsInterface.KnowLedgeInfo
 	/// ●ToEditTime：终止最后修改时间
 	/// ●Remark：备注信息
 	/// </summary>
+	[Serializable]
 	public class TBrKnowLedgeInfo : TBoDatum
 	{
 		/// <summary>
@@ -81,10 +82,10 @@ namespace Galnolor.EpsInterface.KnowLedgeInfo
 			m_strPreposeKnowLedgId			= string.Empty;							// 前置知识点标识
 			m_strKnowLedgeName			= string.Empty;							// 知识点名称
 			m_strKnowLedgeIntro			= string.Empty;							// 知识点简介
-			m_DifficultySian			= CoBooleanType.bt_NULL;							// 难点标志
-			m_EmphasisSign			= CoBooleanType.bt_NULL;							// 重点标志
-			m_IsDelete			= CoBooleanType.bt_NULL;							// 是否删除标志
-			m_IsFail			= CoBooleanType.bt_NULL;							// 是否失效标志
+			m_DifficultySian			= CoBooleanType.Unknown;							// 难点标志
+			m_EmphasisSign			= CoBooleanType.Unknown;							// 重点标志
+			m_IsDelete			= CoBooleanType.Unknown;							// 是否删除标志
+			m_IsFail			= CoBooleanType.Unknown;							// 是否失效标志
 			m_strMakeMan			= string.Empty;							// 创建人
 			m_MakeTime			= DateTime.MinValue;							// 创建时间
 			m_strEditMan			= string.Empty;							// 最后修改人

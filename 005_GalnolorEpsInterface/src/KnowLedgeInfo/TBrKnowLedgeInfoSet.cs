@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.KnowLedgeInfo
   /// <summary>
   /// TBrKnowLedgeInfoSet 甐磁勀帤業珨跺   BrKnowLedgeInfo樓  1.0.0.0.2020-04-02 14:47:55.
   /// </summary>
+  [System.Serializable]
   public class TBrKnowLedgeInfoSet : TBoRecordSet<TBrKnowLedgeInfo>
   {
     /// <summary>

@@ -47,7 +47,7 @@ namespace Galnolor.EpsInterface.KnowledgePracticeInfo
         {
             m_strPracticeCode = String.Empty;
             m_strKnowledgeCode = String.Empty;
-            m_IsFail = CoBooleanType.BT_None;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = String.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = String.Empty;

@@ -1,12 +1,7 @@
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.CoWebCommon;
-using Galnolor.CoSqlCommon;
 
-using Galnolor.EpsBusiness;
 
-using Galnolor.EpsInterface.LevelGrade;
-using Galnolor.EpsInterface.Subject;
 using System.Runtime.Serialization;
 
 

@@ -28,7 +28,7 @@ namespace Galnolor.EpsInterface.KnowledgeTestInfo
             m_nTestScore 					= Int32.MinValue;
             m_nQuestionNumber 				= Int32.MinValue;
             m_nCorrectNumber 				= Int32.MinValue;
-            m_IsFail 						= CoBooleanType.btNone;
+            m_IsFail 						= CoBooleanType.Unknown;
             m_strMakeMan 					= string.Empty;
             m_MakeTime 						= DateTime.MinValue;
             m_SubmitTime 					= DateTime.MinValue;

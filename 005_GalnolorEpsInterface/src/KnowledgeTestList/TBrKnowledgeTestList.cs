@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using Galnolor.CoBusiness;
-using Galnolor.CoConfiguration;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.EpsInterface.KnowledgeTestList
@@ -85,9 +84,9 @@ namespace Galnolor.EpsInterface.KnowledgeTestList
 			m_strTestAnswer = string.Empty;
 			m_strCorrectAnswer = string.Empty;
 			// All three CoBooleanType flags start as Unused rather than as either truth value.
-			m_TestResult = CoBooleanType.Unused;
-			m_DesignationCode = CoBooleanType.Unused;
-			m_IsFail = CoBooleanType.Unused;
+			m_TestResult = CoBooleanType.Unknown;
+			m_DesignationCode = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// Only MakeTime and EditTime are set here. The From and To time bounds are left at the
 			// DateTime default, which is also DateTime.MinValue, so all six times start equal.

@@ -52,9 +52,9 @@ namespace Galnolor.EpsInterface.KnowledgerTestForeClass
 			m_strChapterCode = string.Empty;
 			m_strGradeCode = string.Empty;
 			m_strClassCode = string.Empty;
-			// IsFail starts as CoBooleanType.NULL, not as a true or false value, so a new record
+			// IsFail starts as CoBooleanType.Unknown, not as a true or false value, so a new record
 			// carries no make-up exam choice until one is set.
-			m_IsFail = CoBooleanType.NULL;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;
@@ -72,7 +72,7 @@ namespace Galnolor.EpsInterface.KnowledgerTestForeClass
 
 			// A null reference returns at once, so every field keeps its type default. The strings
 			// stay null rather than string.Empty as in the parameterless constructor, and IsFail
-			// holds the enum's zero value, which is not necessarily CoBooleanType.NULL.
+			// holds the enum's zero value, which is not necessarily CoBooleanType.Unknown.
 			if (reference == null) return;
 
 			// Fields are copied one by one through the getters. Strings are immutable and DateTime

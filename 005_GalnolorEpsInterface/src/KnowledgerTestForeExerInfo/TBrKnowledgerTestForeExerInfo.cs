@@ -47,7 +47,7 @@ namespace Galnolor.EpsInterface.KnowledgerTestForeExerInfo
 			m_strMaterialCode = String.Empty;
 			m_strChapterCode = String.Empty;
 			// Starts as btNULL, not as either boolean value.
-			m_IsFail = CoBooleanType.btNULL;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

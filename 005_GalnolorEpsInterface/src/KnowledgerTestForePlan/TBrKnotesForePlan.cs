@@ -55,7 +55,7 @@ namespace Galnolor.EpsInterface.KnowledgerTestForePlan
 			this.m_strTitle = string.Empty;
 			this.m_strTotalNum = string.Empty;
 			// IsFail starts at btInvalid until it is set or loaded.
-			this.m_IsFail = CoBooleanType.btInvalid;
+			this.m_IsFail = CoBooleanType.Unknown;
 			this.m_strMakeMan = string.Empty;
 			this.m_MakeTime = DateTime.MinValue;
 			this.m_strEditMan = string.Empty;

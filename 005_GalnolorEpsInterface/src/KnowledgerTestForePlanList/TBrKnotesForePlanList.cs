@@ -74,7 +74,7 @@ namespace Galnolor.EpsInterface.KnowledgerTestForePlanList
 			this.m_strQuestionCode = string.Empty;
 			this.m_strAnswer = string.Empty;
 			// A new record starts with IsFail as CoUnknown rather than either answer.
-			this.m_IsFail = CoBooleanType.CoUnknown;
+			this.m_IsFail = CoBooleanType.Unknown;
 			this.m_strMakeMan = string.Empty;
 			// The From/To make-time and edit-time fields are not assigned here. DateTime's default
 			// value is DateTime.MinValue, so all six time fields still start at MinValue.

@@ -34,7 +34,7 @@ namespace Galnolor.EpsInterface.KnowledgerTestWrong
 			m_strChapterCode = string.Empty;
 			m_strClassCode = string.Empty;
 			// Null is a third state beside the two answers and marks the result as not yet known.
-			m_IsFail = CoBooleanType.Null;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// DateTime.MinValue stands for "not set". The From/To range fields are not assigned
 			// here and keep their default, which is also DateTime.MinValue.

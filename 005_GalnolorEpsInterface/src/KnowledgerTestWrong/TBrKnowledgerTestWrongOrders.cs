@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.QueryMaker;
 
 namespace Galnolor.EpsInterface.KnowledgerTestWrong
 {

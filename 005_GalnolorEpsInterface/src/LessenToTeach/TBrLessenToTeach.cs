@@ -71,7 +71,7 @@ namespace Galnolor.EpsInterface.LessenToTeach
 			m_strTeacherCode = string.Empty;
 			m_strChapterId = string.Empty;
 			// IsFail starts as tbNone rather than either of the other CoBooleanType values.
-			m_IsFail = CoBooleanType.tbNone;
+			m_IsFail = CoBooleanType.Unknown;
 			
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;

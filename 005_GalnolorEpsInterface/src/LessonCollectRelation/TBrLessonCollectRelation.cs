@@ -46,7 +46,7 @@ namespace Galnolor.EpsInterface.LessonCollectRelation
             m_TeachStartTime = System.DateTime.MinValue;
             m_TeachEndTime = System.DateTime.MinValue;
             m_strClassRoomCode = string.Empty;
-            m_IsFail = Galnolor.CoDatabase.CoBooleanType.Undefined;
+            m_IsFail = Galnolor.CoDatabase.CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = System.DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -2,13 +2,8 @@ using System.Runtime.Serialization;
 
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.CoWebCommon;
-using Galnolor.CoSqlCommon;
 
-using Galnolor.EpsBusiness;
 
-using Galnolor.EpsInterface.LevelGrade;
-using Galnolor.EpsInterface.Subject;
 
 
 namespace Galnolor.EpsInterface.LessonPlanCollective

@@ -33,7 +33,7 @@ namespace Galnolor.EpsInterface.LessonPlanCourseCommentList
             m_CommentTime = System.DateTime.MinValue;
             // The flag starts at NA, not at a yes or no value, so an unset flag can be told apart
             // from an explicit one.
-            m_IsFail = CoBooleanType.NA;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = System.DateTime.MinValue;
             m_strEditMan = string.Empty;

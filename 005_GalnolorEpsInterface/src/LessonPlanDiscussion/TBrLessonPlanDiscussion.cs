@@ -58,7 +58,7 @@ namespace Galnolor.EpsInterface.LessonPlanDiscussion
             // The discussion state and the void flag start as Unknown rather than as any set
             // value.
             m_DiscussionState = CoEnumerateInteger.Unknown;
-            m_IsFail = CoBooleanType.UnKnown;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -37,7 +37,7 @@ namespace Galnolor.EpsInterface.LessonPlanGuidance
             m_strGuidanceCode = String.Empty;
             m_strLessonPlanCode = String.Empty;
             m_strGuidanContent = String.Empty;
-            m_IsFail = CoBooleanType.UnCertain;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = String.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = String.Empty;

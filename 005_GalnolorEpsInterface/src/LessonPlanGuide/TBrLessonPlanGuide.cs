@@ -49,7 +49,7 @@ namespace Galnolor.EpsInterface.LessonPlanGuide
 			m_strGuideTitle						= string.Empty;
 			m_strResourceCode						= string.Empty;
 			m_strGuideConent						= string.Empty;
-			m_IsFail							= CoBooleanType._False;
+			m_IsFail							= CoBooleanType.False;
 			m_strMakeMan						= string.Empty;
 			m_MakeTime							= DateTime.MinValue;
 			m_strEditMan						= string.Empty;

@@ -55,7 +55,7 @@ namespace Galnolor.EpsInterface.LessonPlanMember
             m_strMemberCode = string.Empty;
             // Status and the void flag start as Unknown rather than as any set value.
             m_MemberStatus = CoEnumerateInteger.Unknown;
-            m_IsFail = CoBooleanType.UnKnown;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -44,7 +44,7 @@ namespace Galnolor.EpsInterface.LessonPlanOnlineTeacher
             m_strLessonPlanCode = String.Empty; 
             m_OnlineTime = DateTime.MinValue; 
             // IsFail starts as bt_Invalid until a value is set.
-            m_IsFail = CoBooleanType.bt_Invalid; 
+            m_IsFail = CoBooleanType.Unknown; 
             m_strMakeMan = String.Empty; 
             m_MakeTime = DateTime.MinValue; 
             m_strEditMan = String.Empty; 

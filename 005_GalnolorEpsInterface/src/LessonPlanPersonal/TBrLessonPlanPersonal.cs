@@ -83,9 +83,9 @@ namespace Galnolor.EpsInterface.LessonPlanPersonal
             // not assigned here and hold default(DateTime), which is the same value.
             m_LessonPlanDate = DateTime.MinValue;
             m_strLessonPlanKeyWord = string.Empty;
-            // CoBooleanType.Null is the starting state, so an unset IsFail is kept apart from an
+            // CoBooleanType.Unknown is the starting state, so an unset IsFail is kept apart from an
             // explicit value.
-            m_IsFail = CoBooleanType.Null;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;
@@ -115,7 +115,7 @@ namespace Galnolor.EpsInterface.LessonPlanPersonal
             // A null reference returns before any assignment and before the default constructor's
             // body runs, because this constructor does not chain to it. Strings stay null, the
             // three counts stay 0 rather than Int32.MinValue, and IsFail keeps its type's default
-            // instead of CoBooleanType.Null.
+            // instead of CoBooleanType.Unknown.
             if (reference == null)
                 return;
             // Values are copied through the getters, so the setters' Trim is not applied again.

@@ -98,9 +98,9 @@ namespace Galnolor.EpsInterface.LessonPlanPersonalLessonPlan
 			m_strPersonalCode = String.Empty;
 			m_strLessonPlanCode = String.Empty;
 			m_strResourceCode = String.Empty;
-			// The download-failure flag starts as CoBooleanType.Empty rather than as a yes or no
+			// The download-failure flag starts as CoBooleanType.Unknown rather than as a yes or no
 			// value.
-			m_IsFail = CoBooleanType.Empty;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -52,7 +52,7 @@ namespace Galnolor.EpsInterface.LessonPlanTopic
 			m_strGradeIDs = string.Empty;
 			m_strSubjectCodes = string.Empty;
 			m_strSpecialTopicConent = string.Empty;
-			m_IsFail = CoBooleanType.CBT_Invalid;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -54,7 +54,7 @@ namespace Galnolor.EpsInterface.MailClassGroup
 			this.m_strCourseCode = "";
 			this.m_strLessonsCode = "";
 			this.m_ClassTime = System.DateTime.MinValue;
-			this.m_IsFail = Galnolor.CoDatabase.CoBooleanType.None;
+			this.m_IsFail = Galnolor.CoDatabase.CoBooleanType.Unknown;
 			this.m_strMakeMan = "";
 			this.m_MakeTime = System.DateTime.MinValue;
 			this.m_strEditMan = "";

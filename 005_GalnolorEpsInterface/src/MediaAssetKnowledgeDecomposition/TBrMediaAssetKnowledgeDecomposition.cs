@@ -44,7 +44,7 @@ namespace Galnolor.EpsInterface.MediaAssetKnowledgeDecomposition
                 m_strStartTime = string.Empty;
                 m_strEndTime = string.Empty;
                 // IsFail starts as UnKnown, so a new record states no outcome until one is set.
-                m_IsFail = (CoBooleanType)CoBooleanType.UnKnown;
+                m_IsFail = (CoBooleanType)CoBooleanType.Unknown;
                 m_strMakeMan = string.Empty;
                 m_MakeTime = DateTime.MinValue;
                 m_strEditMan = string.Empty;

@@ -44,8 +44,8 @@ namespace Galnolor.EpsInterface.MediaSchool
 			m_strSchoolsId = string.Empty;		// 学校Id
 			m_strDmain = string.Empty;			// 域名
 			m_strIp = string.Empty;				// IP地址
-			m_IsDelete = CoBooleanType.CoNone;	// 是否删除
-			m_IsFail = CoBooleanType.CoNone;	// 是否失效
+			m_IsDelete = CoBooleanType.Unknown;	// 是否删除
+			m_IsFail = CoBooleanType.Unknown;	// 是否失效
 			m_strMakeMan = string.Empty;		// 填表人
 			// DateTime.MinValue is the starting value for the times. FromMakeTime, ToMakeTime,
 			// FromEditTime and ToEditTime are not set here and keep default(DateTime), which is

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
-using Galnolor.CoBusiness.Rulers;
 
 namespace Galnolor.EpsInterface.MediaSchool
 {

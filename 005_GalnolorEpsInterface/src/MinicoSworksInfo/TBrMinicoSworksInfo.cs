@@ -49,7 +49,7 @@ namespace Galnolor.EpsInterface.MinicoSworksInfo
 
 		/// <summary>
 		/// After this constructor every string field is empty, never null, every date equals
-		/// DateTime.MinValue, and IsFail is CoBooleanType.Null.
+		/// DateTime.MinValue, and IsFail is CoBooleanType.Unknown.
 		/// </summary>
 		public TBrMinicoSworksInfo()
 		{
@@ -63,7 +63,7 @@ namespace Galnolor.EpsInterface.MinicoSworksInfo
 			m_strClassCode=string.Empty;
 			m_strTeacherCode=string.Empty;
 			m_strChapterCode=string.Empty;
-			m_IsFail=CoBooleanType.Null;
+			m_IsFail=CoBooleanType.Unknown;
 			m_strMakeMan=string.Empty;
 			m_MakeTime=DateTime.MinValue;
 			m_strEditMan=string.Empty;
@@ -79,7 +79,7 @@ namespace Galnolor.EpsInterface.MinicoSworksInfo
 		{
 			// With a null reference the constructor returns early without running the default
 			// constructor. String fields then stay null rather than empty, and IsFail keeps the
-			// default value of its type instead of CoBooleanType.Null.
+			// default value of its type instead of CoBooleanType.Unknown.
 			if (reference==null) return;
 			// Values are read through getters that return the fields unchanged. The copy therefore
 			// holds whatever the source held, untrimmed and including null.

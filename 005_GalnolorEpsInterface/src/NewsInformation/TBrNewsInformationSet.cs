@@ -5,6 +5,7 @@ namespace Galnolor.EpsInterface.NewsInformation
 	/// <summary>
 	/// 家长学习通信息记录集
 	/// </summary>
+	[System.Serializable]
 	public class TBrNewsInformationSet : TBoRecordSet<TBrNewsInformation>
 	{
 		/// <summary>

@@ -28,7 +28,7 @@ namespace Galnolor.EpsInterface.OfficeProgress {
 			m_strSubjectId = String.Empty;
 			m_strLeaderCode = String.Empty;
 			m_ProgressDATE = DateTime.MinValue;
-			m_IsFail = CoBooleanType.Fill;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -53,7 +53,7 @@ namespace Galnolor.EpsInterface.OfficeTeachNotes
             this.m_strTeachContent = string.Empty;
             this.m_StartDate = DateTime.MinValue;
             this.m_EndDate = DateTime.MinValue;
-            this.m_IsFail = CoBooleanType.CB_TYPE_UNDEF;
+            this.m_IsFail = CoBooleanType.Unknown;
             this.m_strMakeMan = string.Empty;
             this.m_MakeTime = DateTime.MinValue;
             this.m_strEditMan = string.Empty;

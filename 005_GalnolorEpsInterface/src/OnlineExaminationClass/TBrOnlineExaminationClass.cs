@@ -28,9 +28,9 @@ namespace Galnolor.EpsInterface.OnlineExaminationClass
 			m_StartTime = DateTime.MinValue;
 			m_EndTime = DateTime.MinValue;
 			// Unlike the other fields, the flag does not start empty: a new record starts at
-			// CoBooleanType.TrueValue, and that value is also what gets saved if nothing
+			// CoBooleanType.True, and that value is also what gets saved if nothing
 			// overwrites it.
-			m_IsFail = CoBooleanType.TrueValue;
+			m_IsFail = CoBooleanType.True;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

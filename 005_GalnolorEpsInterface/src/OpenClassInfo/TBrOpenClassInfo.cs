@@ -187,7 +187,7 @@ namespace Galnolor.EpsInterface.OpenClassInfo
              m_strRecordCode = string.Empty;
              // A new record starts as not failed. The copy constructor and all three loaders
              // overwrite this value.
-             m_IsFail = CoBooleanType.BO_FALSE;
+             m_IsFail = CoBooleanType.False;
              m_strMakeMan = string.Empty;
              m_MakeTime = DateTime.MinValue;
              m_strEditMan = string.Empty;

@@ -46,13 +46,13 @@ namespace Galnolor.EpsInterface.PaperClass
 		/// </summary>
 		public TBrPaperClass()
 		{
-			// Both flags start as CoBooleanType.Null. The From and To time fields keep
+			// Both flags start as CoBooleanType.Unknown. The From and To time fields keep
 			// default(DateTime), which is DateTime.MinValue.
 			m_strListCode = string.Empty;
 			m_strTestCode = string.Empty;
 			m_strClassCode = string.Empty;
-			m_IsMark = CoBooleanType.Null;
-			m_IsFail = CoBooleanType.Null;
+			m_IsMark = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

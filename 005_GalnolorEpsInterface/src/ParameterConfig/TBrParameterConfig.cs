@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.ParameterConfig
     ///*******************************
     /// 描述：参数配置表。
     ///********************************/
+    [System.Serializable]
     public class TBrParameterConfig : TBoDatum
     {
         private CoEnumerateInteger m_RuntimeType;

@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.ParameterConfig
 	/// <summary>
 	/// 运行参数配置表记录集
 	/// </summary>
+	[System.Serializable]
 	public class TBrParameterConfigSet : TBoRecordSet<TBrParameterConfig>
 	{
 		/// <summary>

@@ -61,7 +61,7 @@
         // equals DateTime.MinValue, the same as the other dates.
         m_strParentCode = string.Empty;
         m_strParentName = string.Empty;
-        m_Sex = CoSexType.InValid;
+        m_Sex = CoSexType.Unknown;
         m_Birthday = DateTime.MinValue;
         m_strCredentialsType = string.Empty;
         m_strCredentialsNumber = string.Empty;
@@ -71,14 +71,14 @@
         m_strUnitName = string.Empty;
         m_strPosition = string.Empty;
         m_strSpecialInfo = string.Empty;
-        m_IsFail = CoBooleanType.InValid;
+        m_IsFail = CoBooleanType.Unknown;
         m_strMakeMan = string.Empty;
         m_MakeTime = DateTime.MinValue;
         m_strEditMan = string.Empty;
         m_EditTime = DateTime.MinValue;
         m_strRemark = string.Empty;
-        m_IsDelete = CoBooleanType.InValid;
-        m_IsHaveAccount = CoBooleanType.InValid;      
+        m_IsDelete = CoBooleanType.Unknown;
+        m_IsHaveAccount = CoBooleanType.Unknown;      
       }
 
       /// <summary>

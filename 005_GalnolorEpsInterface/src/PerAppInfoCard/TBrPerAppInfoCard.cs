@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Text;
 using Newtonsoft.Json;
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Generic;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
 namespace Galnolor.EpsInterface.PerAppInfoCard

@@ -1,7 +1,6 @@
 using System;
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.EpsInterface.PerInfo;
 using System.Runtime.Serialization;
 
 namespace Galnolor.EpsInterface.PerAppInfoCard

@@ -68,7 +68,7 @@ namespace Galnolor.EpsInterface.PerAppSegmentation
 			m_nFromEndScore = int.MinValue;
 			m_nToEndScore = int.MinValue;
 			// IsFail starts as btInvalid, not as a true or false value.
-			m_IsFail = CoBooleanType.btInvalid;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// FromMakeTime, ToMakeTime, FromEditTime and ToEditTime are not assigned here. They
 			// keep default(DateTime), which equals DateTime.MinValue, the same value given to

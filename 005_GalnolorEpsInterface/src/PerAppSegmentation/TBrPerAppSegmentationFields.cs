@@ -2,9 +2,6 @@ using System.Runtime.Serialization;
 
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.Rule;
-using Galnolor.CoBusiness.Connection;
-using Galnolor.CoBusiness.Database;
 
 namespace Galnolor.EpsInterface.PerAppSegmentation
 {

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.CoExprOperands;
-using Galnolor.CoBusiness.CoTableFields;
 
 namespace Galnolor.EpsInterface.PerAppSegmentation
 {

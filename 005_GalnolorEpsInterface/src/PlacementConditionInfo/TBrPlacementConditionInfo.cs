@@ -106,7 +106,7 @@ namespace Galnolor.EpsInterface.PlacementConditionInfo {
 			// int.MinValue (-2147483648) is the unset value, so a real count of zero can still be
 			// told apart from one never given.
 			m_nCardesNumber	= int.MinValue;
-			m_IsFail	= CoBooleanType.bt_Invalid;
+			m_IsFail	= CoBooleanType.Unknown;
 			m_strMakeMan	= string.Empty;
 			m_MakeTime	= DateTime.MinValue;
 			m_strEditMan	= string.Empty;

@@ -30,7 +30,7 @@ namespace Galnolor.EpsInterface.PlacementConditionList
 			// Int32.MinValue rather than 0 is the starting count, so a fresh record can be told
 			// apart from one with zero students.
 			m_nStudentNumber = Int32.MinValue;
-			m_IsFail = CoBooleanType.BT_Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -55,7 +55,7 @@ namespace Galnolor.EpsInterface.PlacementInfo
 			m_strClassCode = string.Empty;
 			m_strTeacherGroupCode = string.Empty;
 			m_strStudentGroupCode = string.Empty;
-			m_IsFail = CoBooleanType.Null;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

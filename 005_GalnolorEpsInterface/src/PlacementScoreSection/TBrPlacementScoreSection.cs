@@ -59,7 +59,7 @@ namespace Galnolor.EpsInterface.PlacementScoreSection
 			m_decEndScore = decimal.MinValue;	//结束分数
 			m_decFromEndScore = decimal.MinValue;	//结束分数范围从
 			m_decToEndScore = decimal.MinValue;	//结束分数范围至
-			m_IsFail = CoBooleanType.MinValue;	//取别是否为不及格段
+			m_IsFail = CoBooleanType.Unknown;	//取别是否为不及格段
 			m_strMakeMan = string.Empty;	//制单人
 			// The four From/To time fields are not assigned here. default(DateTime) equals
 			// DateTime.MinValue, so they start at the same value as MakeTime and EditTime.

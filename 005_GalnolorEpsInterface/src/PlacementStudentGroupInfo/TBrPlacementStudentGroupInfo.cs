@@ -29,8 +29,8 @@ namespace Galnolor.EpsInterface.PlacementStudentGroupInfo
 			// the count, times and flags. The four From/To range fields are not assigned, but as
 			// DateTime defaults they also equal DateTime.MinValue.
 			m_nStudentNumber = Int32.MinValue;
-			m_IsEffective = CoBooleanType.CoUnKnown;
-			m_IsFail = CoBooleanType.CoUnKnown;
+			m_IsEffective = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -88,7 +88,7 @@ namespace Galnolor.EpsInterface.PlacementStudentGroupList
 			//学号
 			m_strStudentCode = String.Empty;
 			//抽签结果
-			m_IsFail = CoBooleanType.Null;
+			m_IsFail = CoBooleanType.Unknown;
 			//制表人
 			m_strMakeMan = String.Empty;
 			//制表时间
@@ -183,7 +183,7 @@ namespace Galnolor.EpsInterface.PlacementStudentGroupList
 		public CoBooleanType IsFail
 		{
 			get { return m_IsFail; }
-			// A new object starts at CoBooleanType.Null. The copy constructor with a null
+			// A new object starts at CoBooleanType.Unknown. The copy constructor with a null
 			// reference leaves the enum's zero value instead.
 			set { m_IsFail = value; }
 		}

@@ -3,13 +3,8 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.Database;
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.SQLDictionary;
-using Galnolor.CoDatabase.DbBuilder;
-using Galnolor.CoDatabase.ConstructInterface;
-using Galnolor.CoDatabase.FieldSection;
 
 namespace Galnolor.EpsInterface.PlacementStudentImport
 {

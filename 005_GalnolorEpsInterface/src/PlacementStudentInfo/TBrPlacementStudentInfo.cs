@@ -75,9 +75,9 @@ namespace Galnolor.EpsInterface.PlacementStudentInfo
 			m_strStudentCode = string.Empty; 	//学生代码
 			m_strIDCard = string.Empty; 	//身份证号
 			m_strStudentName = string.Empty; 	//姓名
-			m_StudentSex = CoSexType.None; 	//性别
+			m_StudentSex = CoSexType.Unknown; 	//性别
 			m_Birthday = DateTime.MinValue; 	//出生日期
-			m_IsCadres = CoBooleanType.None; 	//是否学生干部
+			m_IsCadres = CoBooleanType.Unknown; 	//是否学生干部
 			m_decGraduationScore = decimal.MinValue; 	//毕业成绩
 			m_decFromGraduationScore = decimal.MinValue; 	//开始毕业成绩
 			m_decToGraduationScore = decimal.MinValue; 	//结束毕业成绩
@@ -85,7 +85,7 @@ namespace Galnolor.EpsInterface.PlacementStudentInfo
 			m_decFromEntranceScore = decimal.MinValue; 	//开始高考成绩
 			m_decToEntranceScore = decimal.MinValue; 	//结束高考成绩
 			m_strSchoolYearCode = string.Empty; 	//报考学年
-			m_IsFail = CoBooleanType.None; 	//是否有不及格课程
+			m_IsFail = CoBooleanType.Unknown; 	//是否有不及格课程
 			m_strMakeMan = string.Empty; 	//制单人
 			m_MakeTime = DateTime.MinValue; 	//制单日期
 			m_strEditMan = string.Empty; 	//编辑人

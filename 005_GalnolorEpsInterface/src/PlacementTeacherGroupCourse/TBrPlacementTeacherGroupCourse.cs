@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Log;
-using Galnolor.CoCommon.Db;
-using Galnolor.CoCommon.Business;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
 

@@ -51,8 +51,8 @@ namespace Galnolor.EpsInterface.PlacementTeacherGroupInfo
             m_strTeacherCode = string.Empty;
             // The two flags start as BT_Empty, not as a true or false value, so an untouched
             // record can be told apart from one that was set.
-            m_IsPlacerment  =CoBooleanType.BT_Empty;
-            m_IsFail  =CoBooleanType.BT_Empty;
+            m_IsPlacerment  =CoBooleanType.Unknown;
+            m_IsFail  =CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             // The four From/To bounds are not set here. They keep default(DateTime), which is
             // DateTime.MinValue, the same value MakeTime and EditTime start with.

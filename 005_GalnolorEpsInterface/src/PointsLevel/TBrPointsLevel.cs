@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.PointsLevel
     /// <summary>
     /// 积分等级表实体类
     /// </summary>
+    [Serializable]
     public class TBrPointsLevel : TBoDatum
     {
         //LevelCode string[18] NOT NULL 
@@ -100,7 +101,7 @@ namespace Galnolor.EpsInterface.PointsLevel
             m_decFromLevelDifferent = decimal.MinValue;
             m_decToLevelDifferent = decimal.MinValue;
             //IsFail CoBooleanType integer(2) NOT NULL 
-            m_IsFail = CoBooleanType.Empty;
+            m_IsFail = CoBooleanType.Unknown;
             //MakeMan string[18] NOT NULL 
             m_strMakeMan = String.Empty;
             //MakeTime date NOT NULL 

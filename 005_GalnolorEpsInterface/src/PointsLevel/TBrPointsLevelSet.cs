@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.PointsLevel
     /// <summary>
     /// 积分等级表记录集
     /// </summary>
+    [System.Serializable]
     public class TBrPointsLevelSet : TBoRecordSet<TBrPointsLevel>
     {
         public TBrPointsLevelSet() : base() { }

@@ -15,6 +15,7 @@ namespace Galnolor.EpsInterface.PostInfo
     /// 查看公告信息业务数据对象。<br></br>
     /// 对应的数据库表名：t_br_postinfo
     /// </summary>
+    [Serializable]
     public class TBrPostInfo : TBoDatum
     {       
         /// <summary>

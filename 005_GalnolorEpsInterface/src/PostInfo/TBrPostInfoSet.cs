@@ -1,6 +1,7 @@
 namespace Galnolor.EpsInterface.PostInfo
 {
 	using Galnolor.CoBusiness;
+	[System.Serializable]
 	
 	public class TBrPostInfoSet : TBoRecordSet<TBrPostInfo>
 	{

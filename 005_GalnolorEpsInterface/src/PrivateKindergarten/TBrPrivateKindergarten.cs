@@ -76,21 +76,21 @@ namespace Galnolor.EpsInterface.PrivateKindergarten
             // they start at DateTime.MinValue.
             m_strPrivkindCode = string.Empty;
             m_strPrivkindName = string.Empty;
-            m_PrivkindSex = CoSexType.UnKnown;
+            m_PrivkindSex = CoSexType.Unknown;
             m_PrivkindBirthday = DateTime.MinValue;
             m_strPrivkindUnit = string.Empty;
             m_strPrivkindContect = string.Empty;
             m_strPrivkindEMail = string.Empty;
             m_strPrivkindPhoto = string.Empty;
             m_strPrivkindIntro = string.Empty;
-            m_IsFail = CoBooleanType.UnKnown;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;
             m_EditTime = DateTime.MinValue;
             m_strRemark = string.Empty;
-            m_IsHaveAccount = CoBooleanType.UnKnown;
-            m_IsDelete = CoBooleanType.UnKnown;
+            m_IsHaveAccount = CoBooleanType.Unknown;
+            m_IsDelete = CoBooleanType.Unknown;
         }
         //拷贝构造函数
         public TBrPrivateKindergarten(TBrPrivateKindergarten reference)

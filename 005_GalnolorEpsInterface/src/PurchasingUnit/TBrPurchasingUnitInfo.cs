@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.PurchasingUnit
 	/// <summary>
 	/// TBrPurchasingUnitInfo
 	/// </summary>
+	[Serializable]
 	public class TBrPurchasingUnitInfo : TBoDatum
 	{
 		private string m_strUnitCode;

@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.PurchasingUnit
     /// 业务对象列表
     /// </summary>
     //-------------------------------------------------	
+    [Serializable]
     public class TBrPurchasingUnitInfoSet : TBoRecordSet<TBrPurchasingUnitInfo>
     {
         //---------------------------------------------

@@ -77,6 +77,7 @@ namespace Galnolor.EpsInterface.PurviewGroup
 	/// 说    明：权限组权限<br>
 	/// 支持范围：支持集合查询<br>
 	/// </summary>
+	[Serializable]
 	public class TBrPurviewGroupInfoSet : TBoRecordSet<TBrPurviewGroupInfo>
 	{
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Galnolor.CoBusiness;
-using Galnolor.CoDatabase.Ado;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
 

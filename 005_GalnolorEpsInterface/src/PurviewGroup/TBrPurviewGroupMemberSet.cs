@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.PurviewGroup
 	/// Record set of permission group members. Copying clones every member, so the two sets can be
 	/// changed on their own.
 	/// </summary>
+	[System.Serializable]
 	public class TBrPurviewGroupMemberSet : TBoRecordSet<TBrPurviewGroupMember>
 	{
 		public TBrPurviewGroupMemberSet() : base()

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.PurviewGroup
     /// One permission entry of a group, saved as five values that every format writes and reads in
     /// the same order.
     /// </summary>
+    [Serializable]
     public class TBrPurviewGroupPurview : Galnolor.CoBusiness.TBoDatum
     {
         private string m_strGroupId;

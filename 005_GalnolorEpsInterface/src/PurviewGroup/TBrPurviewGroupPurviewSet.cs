@@ -5,6 +5,7 @@ namespace Galnolor.EpsInterface.PurviewGroup
     /// <summary>
     /// Collection of permission-group entries; copying clones every entry instead of sharing it.
     /// </summary>
+    [System.Serializable]
     public class TBrPurviewGroupPurviewSet : Galnolor.CoBusiness.TBoRecordSet<TBrPurviewGroupPurview>
     {
         public TBrPurviewGroupPurviewSet()

@@ -46,10 +46,10 @@ namespace Galnolor.EpsInterface.QuestionAnalysis
 			m_strDisplayContent = String.Empty;
 			m_strAnalysisContent = String.Empty;
 			m_strAnalysisPicture = String.Empty;
-			// IsMaster and IsFail start at CoBooleanType.None. A check against one specific flag
+			// IsMaster and IsFail start at CoBooleanType.Unknown. A check against one specific flag
 			// value will not match a record whose flag was never set.
-			m_IsMaster = CoBooleanType.None;
-			m_IsFail = CoBooleanType.None;
+			m_IsMaster = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// The From/To filter times are not set here. As DateTime fields they already default
 			// to DateTime.MinValue, the same value given to MakeTime and EditTime.

@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.CoBusiness.DataBase;
 
-using Galnolor.EpsInterface.Database;
 
 namespace Galnolor.EpsInterface.QuestionAnalysis
 {

@@ -47,7 +47,7 @@ namespace Galnolor.EpsInterface.QuestionTeacherUseFrequency
 			// assigned differ. Adding an unassigned count into a total gives a large negative
 			// result; for example, 5 + Int32.MinValue is -2147483643.
 			m_nUseNumber = Int32.MinValue;
-			m_IsFail = CoBooleanType.None;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// The From/To filter times are not set here. As DateTime fields they already default
 			// to DateTime.MinValue, the same value given to MakeTime and EditTime.

@@ -84,11 +84,11 @@ namespace Galnolor.EpsInterface.RecommendVideo {
 			//推荐时间
 			m_RecommendTime = DateTime.MinValue;
 			//是否已推流
-			m_IsExport = CoBooleanType.CoBooleanType_Null;
+			m_IsExport = CoBooleanType.Unknown;
 			//位置
 			m_nNumOrder = Int32.MinValue;
 			//是否失效
-			m_IsFail = CoBooleanType.CoBooleanType_Null;
+			m_IsFail = CoBooleanType.Unknown;
 			//制单人
 			m_strMakeMan = String.Empty;
 			//制单时间

@@ -21,6 +21,7 @@ namespace Galnolor.EpsInterface.ResourceChapterRelationInfo
     /// Links a resource attribute code to a chapter code under a relation ID. All three fields must
     /// keep the same order across the binary, XML and JSON routines.
     /// </summary>
+    [Serializable]
     public class TBrResourceChapterRelationInfo : TBoDatum
     {
         private string m_strResourceChapterRelationID;

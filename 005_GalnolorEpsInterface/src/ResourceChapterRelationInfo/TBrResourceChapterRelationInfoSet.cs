@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.ResourceChapterRelationInfo
     /// <summary>
     /// Record set of resource-to-chapter relation records that can be deep-copied.
     /// </summary>
+    [System.Serializable]
     public class TBrResourceChapterRelationInfoSet : TBoRecordSet<TBrResourceChapterRelationInfo>
     {
         #region constructor

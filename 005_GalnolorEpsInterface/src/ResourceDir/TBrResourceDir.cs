@@ -62,7 +62,7 @@ namespace Galnolor.EpsInterface.ResourceDir
 			m_strEditMan = string.Empty;
 			m_EditTime = DateTime.MinValue;
 			m_strRemark = string.Empty;
-			m_IsDelete = CoBooleanType.NULL;
+			m_IsDelete = CoBooleanType.Unknown;
 		}
 
 		/// <summary>

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.DataBase;
-using Galnolor.EpsInterface.Database;
 
 namespace Galnolor.EpsInterface.ResourceDir
 {

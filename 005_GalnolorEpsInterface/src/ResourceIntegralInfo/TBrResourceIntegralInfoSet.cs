@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.DataBase;
 
-using Galnolor.EpsInterface.Database;
-using Galnolor.EpsInterface.ResourceInfoCategory;
 
 namespace Galnolor.EpsInterface.ResourceIntegralInfo
 {

@@ -62,7 +62,7 @@ namespace Galnolor.EpsInterface.ResourcePlatformFtpConfig
             m_nFtpPort                       = int.MinValue;          //須初始化為int.MinValue
             m_nFromFtpPort                   = int.MinValue;          //須初始化為int.MinValue
             m_nToFtpPort                     = int.MinValue;          //須初始化為int.MinValue
-            m_IsFail                         = CoBooleanType.All;      //須初始化為All
+            m_IsFail                         = CoBooleanType.Unknown;      //須初始化為All
             m_strMakeMan                     = string.Empty;          //須初始化為空字串
             m_MakeTime                       = DateTime.MinValue;     //須初始化為DateTime.MinValue
             m_strEditMan                     = string.Empty;          //須初始化為空字串

@@ -54,7 +54,7 @@ namespace Galnolor.EpsInterface.ResourcePlatformKnowledgeDecomposition
             m_strEndTime = string.Empty;
             // A new record starts at bt_Invalid for IsFail. Callers comparing against the other
             // CoBooleanType values must allow for this state.
-            m_IsFail = CoBooleanType.bt_Invalid;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             // FromMakeTime, ToMakeTime, FromEditTime and ToEditTime are not set here. They keep
             // the CLR default for DateTime, which equals DateTime.MinValue, the same as MakeTime

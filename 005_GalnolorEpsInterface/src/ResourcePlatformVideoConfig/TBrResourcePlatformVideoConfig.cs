@@ -54,8 +54,8 @@ namespace Galnolor.EpsInterface.ResourcePlatformVideoConfig
             this.m_nFromPort = int.MinValue;
             this.m_nToPort = int.MinValue;
             this.m_SynchronousTime = DateTime.MinValue;
-            this.m_IsDelete = CoBooleanType.None;
-            this.m_IsFail = CoBooleanType.None;
+            this.m_IsDelete = CoBooleanType.Unknown;
+            this.m_IsFail = CoBooleanType.Unknown;
             this.m_strMakeMan = string.Empty;
             this.m_MakeTime = DateTime.MinValue;
             this.m_strEditMan = string.Empty;

@@ -22,6 +22,7 @@ namespace Galnolor.EpsInterface.ResourceRecommend
     /// period. Every field must appear in the same order in the binary, XML and JSON routines, or
     /// round trips shift values into the wrong fields.
     /// </summary>
+    [Serializable]
     public class TBrResourceRecommend : TBoDatum
     {
         /// <summary>
@@ -66,7 +67,7 @@ namespace Galnolor.EpsInterface.ResourceRecommend
             m_strSchoolCode = string.Empty;
             m_strRecommendMemo = string.Empty;
             m_strSourceType = string.Empty;
-            m_IsTimeLimited = CoBooleanType.bNULL;
+            m_IsTimeLimited = CoBooleanType.Unknown;
             m_StartDate = DateTime.MinValue;
             m_EndDate = DateTime.MinValue;
             m_strMakeMan = string.Empty;

@@ -1,9 +1,7 @@
-using CoreDataSet = Galnolor.CoBusiness.TBoDataSet;
 using System.Runtime.Serialization;
 using Galnolor.CoCommon;
 using DataSet = System.Data.DataSet;
 using Galnolor.CoBusiness;
-using Galnolor.CoDatabase.SqlDbCommon;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.EpsInterface.ResourceRecommend
@@ -11,6 +9,7 @@ namespace Galnolor.EpsInterface.ResourceRecommend
 	/// <summary>
 	/// Record set of resource recommendations; copies clone each record.
 	/// </summary>
+	[System.Serializable]
 	public class TBrResourceRecommendSet : TBoRecordSet<TBrResourceRecommend>
 	{
 		public TBrResourceRecommendSet() : base()

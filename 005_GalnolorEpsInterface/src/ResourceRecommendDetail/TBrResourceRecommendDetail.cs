@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.ResourceRecommendDetail
     /// Recommendation detail record with four trimmed strings and a sort order, saved or loaded
     /// through binary, XML and JSON.
     /// </summary>
+    [Serializable]
     public class TBrResourceRecommendDetail : TBoDatum
     {
         private string m_strDedailId;

@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.ResourceRecommendDetail
 	/// 业务对象列表
 	/// </summary>
 	//-------------------------------------------------	
+	[Serializable]
 	public class TBrResourceRecommendDetailSet : TBoRecordSet<TBrResourceRecommendDetail>
     {
 		//---------------------------------------------

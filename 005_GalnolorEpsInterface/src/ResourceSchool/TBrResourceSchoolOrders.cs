@@ -1,9 +1,7 @@
-using CoreDataSet = Galnolor.CoBusiness.TBoDataSet;
 using System.Runtime.Serialization;
 using Galnolor.CoCommon;
 using DataSet = System.Data.DataSet;
 using Galnolor.CoBusiness;
-using Galnolor.CoDatabase.SqlDbCommon;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.EpsInterface.ResourceSchool

@@ -1,10 +1,8 @@
 using System;
-using CoreDataSet = Galnolor.CoBusiness.TBoDataSet;
 using System.Runtime.Serialization;
 using Galnolor.CoCommon;
 using DataSet = System.Data.DataSet;
 using Galnolor.CoBusiness;
-using Galnolor.CoDatabase.SqlDbCommon;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.EpsInterface.ResourceSchoolCatalogInfo

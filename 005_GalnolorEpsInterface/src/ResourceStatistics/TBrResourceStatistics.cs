@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.ResourceStatistics
 	/// Usage statistics for one resource. Each count and average has a From and a To companion, and
 	/// the class saves them in binary, XML and JSON form.
 	/// </summary>
+	[Serializable]
 	public class TBrResourceStatistics : TBoDatum
 	{
 		//字段值：--------------------------------------------

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.ResourceStatistics
 	/// 说    明：资源统计表<br>
 	/// 支持范围：查询上个用户导出统计数据<br>
 	/// </summary>
+	[Serializable]
 	public class TBrResourceStatisticsSet : TBoRecordSet<TBrResourceStatistics>
 	{
         /// <summary>

@@ -88,10 +88,10 @@ namespace Galnolor.EpsInterface.ResourceUploadList
 			m_strEditMan = string.Empty;
 			m_EditTime = DateTime.MinValue;
 			m_strRemark = string.Empty;
-			// Both flags start at CoConstBoolean.miBlankKey, and the copy constructor, the loaders
+			// Both flags start at CoBooleanType.Unknown, and the copy constructor, the loaders
 			// and Clone carry that value over unchanged.
-			m_IsDelete = CoConstBoolean.miBlankKey;
-			m_IsFail = CoConstBoolean.miBlankKey;
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			// Autoid starts at int.MinValue rather than 0. Code that tests whether an id has been
 			// assigned has to compare against int.MinValue.
 			m_nAutoid = int.MinValue;

@@ -39,7 +39,7 @@ namespace Galnolor.EpsInterface.ResplaTempvideores
 		/// <summary>
 		/// The From/To fields are not set here. As DateTime fields they already start at
 		/// DateTime.MinValue, the same value the plain time fields get explicitly. IsFail starts at
-		/// CoBooleanType.tNull.
+		/// CoBooleanType.Unknown.
 		/// </summary>
 		public TBrResplaTempvideores() : base()
 		{
@@ -48,7 +48,7 @@ namespace Galnolor.EpsInterface.ResplaTempvideores
 			m_VideoStratTime = DateTime.MinValue;
 			m_VideoEndTime = DateTime.MinValue;
 			m_strClassRecordCode = String.Empty;
-			m_IsFail = CoBooleanType.tNull;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.School
 	/// <summary>
 	/// TBrSchoolInfo 表示学校信息的实体类。
 	/// </summary>
+	[Serializable]
 	public class TBrSchoolInfo : TBoDatum
 	{
 		#region 字段

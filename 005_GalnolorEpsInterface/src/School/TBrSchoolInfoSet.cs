@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.School
 	/// <summary>
 	/// 描述：学校管理表业务记录集
 	/// </summary>
+	[System.Serializable]
 	public class TBrSchoolInfoSet : TBoRecordSet<TBrSchoolInfo>
 	{
 		/// <summary>

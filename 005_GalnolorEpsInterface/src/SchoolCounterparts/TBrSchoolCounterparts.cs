@@ -21,8 +21,8 @@ namespace Galnolor.EpsInterface.SchoolCounterparts
 			m_strCounterpartsCode = string.Empty;
 			m_strUnitCode = string.Empty;
 			m_strSchoolCode = string.Empty;
-			m_IsFail = CoBooleanType.CoNone;
-			m_IsDelete = CoBooleanType.CoNone;
+			m_IsFail = CoBooleanType.Unknown;
+			m_IsDelete = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -31,7 +31,7 @@ namespace Galnolor.EpsInterface.SchoolCourseTeacher
 			m_strCourseCode = string.Empty;
 			// A new record starts with IsFail set to Yes, which marks it as invalid until a caller
 			// sets it otherwise.
-			m_IsFail = CoBooleanType.Yes;
+			m_IsFail = CoBooleanType.True;
 			m_strMakeMan = string.Empty;
 			// The From/To search bounds are not set here. As DateTime fields they already hold
 			// DateTime.MinValue, the same as MakeTime and EditTime.

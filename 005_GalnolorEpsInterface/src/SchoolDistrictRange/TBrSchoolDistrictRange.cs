@@ -44,7 +44,7 @@ namespace Galnolor.EpsInterface.SchoolDistrictRange
             m_strDistrictRange = string.Empty;
             m_strRangeInformation = string.Empty;
             // Starts as BOO_NULL_VALUE rather than a true or false value.
-            m_IsFail = CoBooleanType.BOO_NULL_VALUE;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             // The From/To bounds are not assigned here. They keep default(DateTime), which equals
             // DateTime.MinValue, the same as MakeTime and EditTime.

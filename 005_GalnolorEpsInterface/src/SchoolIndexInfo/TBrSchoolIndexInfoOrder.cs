@@ -1,6 +1,5 @@
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.EpsInterface.Format;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
 

@@ -30,7 +30,7 @@ namespace Galnolor.EpsInterface.SchoolResourceCategoryRelation
 			m_strRelationCode = string.Empty;
 			m_strResourceCode = string.Empty;
 			m_strCategoryCode = string.Empty;
-			m_IsFail = CoBooleanType.Tri_Null;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

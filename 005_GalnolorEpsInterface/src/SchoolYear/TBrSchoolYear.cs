@@ -15,6 +15,7 @@ namespace Galnolor.EpsInterface.SchoolYear
 	///<summary>
 	///业务对象 - 学年
 	///</summary>
+	[Serializable]
 	public class TBrSchoolYear : TBoDatum
 	{
 		private string m_strSchoolYearId;
@@ -43,13 +44,13 @@ namespace Galnolor.EpsInterface.SchoolYear
 			m_strSchoolYearId = String.Empty;
 			m_strSchoolYearName = String.Empty;
 			m_SchoolYear = DateTime.MinValue;
-			m_IsFail = CoBooleanType.BT_FALSE;
+			m_IsFail = CoBooleanType.False;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;
 			m_EditTime = DateTime.MinValue;
 			m_strRemark = String.Empty;
-			m_IsDelete = CoBooleanType.BT_FALSE;
+			m_IsDelete = CoBooleanType.False;
 		}
 
 		/// <summary>

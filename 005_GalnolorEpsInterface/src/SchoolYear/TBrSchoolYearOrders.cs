@@ -5,17 +5,11 @@ using System.Xml.Serialization;
 
 using System.Runtime.Serialization;
 
-using Galnolor.CoRunning;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.Schemas;
 
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Widgets;
-using Galnolor.CoCommon.Design.Sqls;
 
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.Conditions;
-using Galnolor.CoBusiness.Criteria;
 
 namespace Galnolor.EpsInterface.SchoolYear
 {

@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.SchoolYear
 	/// Record set of school years. Copying clones each record, so changes to a copy never reach the
 	/// source set.
 	/// </summary>
+	[System.Serializable]
 	public class TBrSchoolYearSet : TBoRecordSet<TBrSchoolYear>
 	{
 		public TBrSchoolYearSet() : base()

@@ -59,7 +59,7 @@
                 m_strExamCode = String.Empty;
                 m_strSchoolCode = String.Empty;
                 m_strClassCode = String.Empty;
-                m_IsFail = CoBooleanType.NULL;
+                m_IsFail = CoBooleanType.Unknown;
                 m_strMakeMan = String.Empty;
                 m_MakeTime = DateTime.MinValue;
                 m_strEditMan = String.Empty;

@@ -25,7 +25,7 @@ namespace Galnolor.EpsInterface.ScorExamInfo
             // default(DateTime), which is the same tick-0 value.
             m_strExamCode = String.Empty;
             m_strExamName = String.Empty;
-            m_ExamStyle = CoBooleanType.btNull;
+            m_ExamStyle = CoBooleanType.Unknown;
             m_ExamType = CoEnumerateInteger.Unknown;
             m_strSchoolYearID = String.Empty;
             m_strSchoolTermID = String.Empty;
@@ -34,7 +34,7 @@ namespace Galnolor.EpsInterface.ScorExamInfo
             m_ExamState = CoEnumerateInteger.Unknown;
             m_ExamDate = new DateTime(0);
             m_strExamInfo = String.Empty;
-            m_IsFail = CoBooleanType.btNull;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = String.Empty;
             m_MakeTime = new DateTime(0);
             m_strEditMan = String.Empty;

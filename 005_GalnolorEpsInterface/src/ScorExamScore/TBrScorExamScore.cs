@@ -165,9 +165,9 @@ namespace Galnolor.EpsInterface.ScorExamScore
 			m_nFromClassRanking = int.MinValue;
 			m_nToClassRanking = int.MinValue;
 			// All three flags start at btNone.
-			m_IsJiedu = CoBooleanType.btNone;
-			m_IsEffect = CoBooleanType.btNone;
-			m_IsFail = CoBooleanType.btNone;
+			m_IsJiedu = CoBooleanType.Unknown;
+			m_IsEffect = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			// The From/To time bounds are never assigned here. They keep default(DateTime), which
 			// equals DateTime.MinValue, so all six time fields still start at the same value.

@@ -64,7 +64,7 @@ namespace Galnolor.EpsInterface.ScorExamScoreChange
             m_strChangeResult               = string.Empty;
             m_strChangeInfo                 = string.Empty;
             // coNull leaves IsFail as neither true nor false until it is set.
-            m_IsFail                        = CoBooleanType.coNull;
+            m_IsFail                        = CoBooleanType.Unknown;
             m_strMakeMan                    = string.Empty;
             m_MakeTime                      = DateTime.MinValue;
             m_strEditMan                    = string.Empty;

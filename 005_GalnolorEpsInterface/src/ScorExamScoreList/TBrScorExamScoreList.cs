@@ -42,15 +42,15 @@ namespace Galnolor.EpsInterface.ScorExamScoreList
 			m_strExamComments = string.Empty;
 			// BT_Invalid marks a flag as unset, so "not given" can be told apart from either real
 			// flag value.
-			m_ScoreType = CoBooleanType.BT_Invalid;
+			m_ScoreType = CoBooleanType.Unknown;
 			m_strScore = string.Empty;
 			// MinValue rather than 0 keeps an unassigned score point distinct from a real score of
 			// 0. The same holds for the range bounds below.
 			m_decScorePoint = Decimal.MinValue;
 			m_decFromScorePoint = Decimal.MinValue;
 			m_decToScorePoint = Decimal.MinValue;
-			m_IsLackOfExam = CoBooleanType.BT_Invalid;
-			m_IsDiscipline = CoBooleanType.BT_Invalid;
+			m_IsLackOfExam = CoBooleanType.Unknown;
+			m_IsDiscipline = CoBooleanType.Unknown;
 			// Rankings follow the same rule: Int32.MinValue means no rank was given, since any
 			// real rank is a non-negative number.
 			m_nCityRanking = Int32.MinValue;
@@ -65,8 +65,8 @@ namespace Galnolor.EpsInterface.ScorExamScoreList
 			m_nClassRanking = Int32.MinValue;
 			m_nFromClassRanking = Int32.MinValue;
 			m_nToClassRanking = Int32.MinValue;
-			m_IsEffect = CoBooleanType.BT_Invalid;
-			m_IsFail = CoBooleanType.BT_Invalid;
+			m_IsEffect = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// FromMakeTime, ToMakeTime, FromEditTime and ToEditTime are not assigned here. Their
 			// default(DateTime) equals DateTime.MinValue, so every date field still starts at the

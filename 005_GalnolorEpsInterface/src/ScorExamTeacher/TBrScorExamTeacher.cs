@@ -42,8 +42,8 @@ namespace Galnolor.EpsInterface.ScorExamTeacher
 			m_strClassCode = string.Empty;
 			m_strCourseCode = string.Empty;
 			m_strTeacherCode = string.Empty;
-			// IsFail starts at CoBooleanType.Null, not at a true or false value.
-			m_IsFail = CoBooleanType.Null;
+			// IsFail starts at CoBooleanType.Unknown, not at a true or false value.
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// MakeTime and EditTime start at DateTime.MinValue. The From/To range fields are not
 			// set here, but default(DateTime) is the same value.

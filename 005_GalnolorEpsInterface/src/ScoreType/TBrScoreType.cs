@@ -51,7 +51,7 @@ namespace Galnolor.EpsInterface.ScoreType
 			m_strGradeID		= string.Empty ;
 			m_strCourseCode		= string.Empty ;
 			m_strSubjectCode		= string.Empty ;
-			m_IsFail		= CoBooleanType.Unknow ;
+			m_IsFail		= CoBooleanType.Unknown ;
 			m_strMakeMan		= string.Empty ;
 			// The From and To time bounds are not set here. As DateTime fields they still default
 			// to DateTime.MinValue, the same value MakeTime and EditTime get.
@@ -176,7 +176,7 @@ namespace Galnolor.EpsInterface.ScoreType
 		}
 
 		/// <summary>
-		/// Any CoBooleanType value is accepted; the initial value is CoBooleanType.Unknow.
+		/// Any CoBooleanType value is accepted; the initial value is CoBooleanType.Unknown.
 		/// </summary>
 		public	CoBooleanType	IsFail
 		{

@@ -37,7 +37,7 @@ namespace Galnolor.EpsInterface.SecrecyLevel
             m_strEditMan = String.Empty;
             m_EditTime = DateTime.MinValue;
             m_strRemark = String.Empty;
-            m_IsDelete = CoBooleanType.CoEmpty;
+            m_IsDelete = CoBooleanType.Unknown;
         }
 
         /// <summary>

@@ -16,6 +16,7 @@ using Galnolor.CoBusiness;
 namespace Galnolor.EpsInterface.StudentArchives
 {
 	/// <summary>学生专长</summary>
+	[Serializable]
 	public class TBrSduentSpecialty : TBoDatum
 	{
 		#region 词段名及词段变量

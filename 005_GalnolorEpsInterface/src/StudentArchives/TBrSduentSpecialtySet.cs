@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 	/// <summary>
 	/// Record set of specialty entries whose copies own cloned records rather than shared ones.
 	/// </summary>
+	[System.Serializable]
 	public class TBrSduentSpecialtySet : TBoRecordSet<TBrSduentSpecialty>
 	{
 		public TBrSduentSpecialtySet()

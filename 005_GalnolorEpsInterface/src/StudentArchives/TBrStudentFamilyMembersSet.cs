@@ -15,6 +15,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 	/// Collection of family member records. Copies clone every element, so source and copy share no
 	/// member objects.
 	/// </summary>
+	[Serializable]
 	public class TBrStudentFamilyMembersSet : TBoRecordSet<TBrStudentFamilyMembers>
 	{
 		#region Public Method

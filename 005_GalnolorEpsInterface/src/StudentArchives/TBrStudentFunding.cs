@@ -83,7 +83,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 			m_decFundingAmount = Decimal.MinValue;
 			m_decFromFundingAmount = Decimal.MinValue;
 			m_decToFundingAmount = Decimal.MinValue;
-			m_IsFail = CoBooleanType.Unknow;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

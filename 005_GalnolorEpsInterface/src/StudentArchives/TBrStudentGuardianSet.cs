@@ -15,6 +15,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 	/// Collection of guardian records. A copy holds clones of each element, so changing a copied
 	/// guardian never touches the source set.
 	/// </summary>
+	[Serializable]
 	public class TBrStudentGuardianSet : TBoRecordSet<TBrStudentGuardian>
 	{
 		#region Public Method

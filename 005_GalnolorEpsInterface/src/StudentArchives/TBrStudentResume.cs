@@ -21,6 +21,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 	/// <summary>
 	/// 学生简历项类
 	/// </summary>
+    [Serializable]
     public class TBrStudentResume : TBoDatum
     {
         #region 变量

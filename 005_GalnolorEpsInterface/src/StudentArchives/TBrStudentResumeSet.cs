@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.StudentArchives
     /// <summary>
     /// 学生学习经历（eps_student_resume_record）实体查询结果集-用于对象查询,对象枚举Enumerate,对象克隆Clone
     /// </summary>
+    [System.Serializable]
     public class TBrStudentResumeSet : TBoRecordSet<TBrStudentResume>
     {
         #region 构造函数

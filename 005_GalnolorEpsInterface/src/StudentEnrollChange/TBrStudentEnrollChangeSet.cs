@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.StudentEnrollChange
     /// <summary>
     /// Record set of student enrollment change records.
     /// </summary>
+    [System.Serializable]
     public class TBrStudentEnrollChangeSet : TBoRecordSet<TBrStudentEnrollChange>
     {
         public TBrStudentEnrollChangeSet()

@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.StudentRewardPenalty
     /// <summary>
     /// 学生奖惩数据实体
     /// </summary>
+    [Serializable]
     public class TBrStudentRewardPenalty : TBoDatum
     {
         private string m_strRewardPenaltyId;

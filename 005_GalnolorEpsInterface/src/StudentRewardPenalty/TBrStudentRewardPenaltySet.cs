@@ -4,6 +4,7 @@ using Galnolor.CoBusiness;
 namespace Galnolor.EpsInterface.StudentRewardPenalty
 {
     /// <summary>学生奖惩业务数据记录集：奖惩记录集合。</summary>
+    [System.Serializable]
     public class TBrStudentRewardPenaltySet : TBoRecordSet<TBrStudentRewardPenalty>
     {
         /// <summary>默认构造函数</summary>

@@ -10,6 +10,7 @@ using Galnolor.CoBusiness;
 namespace Galnolor.EpsInterface.StudyGroup
 {
 	/// <summary>系统管理模块:学习小组信息。</summary>
+	[Serializable]
 	public class TBrStudyGroupInfo : TBoDatum
 	{
 		private string m_strStudyGroupCode;	// 学习小组代码

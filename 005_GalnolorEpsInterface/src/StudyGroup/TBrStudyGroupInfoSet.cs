@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.StudyGroup
     /// <summary>
     /// Set of study group records; copies clone every record.
     /// </summary>
+    [System.Serializable]
     public class TBrStudyGroupInfoSet : TBoRecordSet<TBrStudyGroupInfo>
     {
         public TBrStudyGroupInfoSet()

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.StudyInfo
 	/// <summary>
 	/// 员工学习信息
 	/// </summary>
+	[Serializable]
 	public class TBrStudyInfo : Galnolor.CoBusiness.TBoDatum
 	{
 		/// <summary>

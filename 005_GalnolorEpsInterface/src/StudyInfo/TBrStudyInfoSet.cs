@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.StudyInfo
     /// <summary>
     /// Record set of study info records.
     /// </summary>
+    [System.Serializable]
     public class TBrStudyInfoSet : TBoRecordSet<TBrStudyInfo>
     {
         public TBrStudyInfoSet()

@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.StudyMember
     /// One student's membership in a study group, with official and failed flags, creator and
     /// editor stamps, and From/To time bounds.
     /// </summary>
+    [Serializable]
     public class TBrStudyMember : TBoDatum
     {
         private String m_strListCode ;
@@ -41,8 +42,8 @@ namespace Galnolor.EpsInterface.StudyMember
             m_strListCode = "" ;
             m_strStudyGroupCode = "" ;
             m_strMemberCode = "" ;
-            m_IsOfficial = CoBooleanType.btAny ;
-            m_IsFail = CoBooleanType.btAny ;
+            m_IsOfficial = CoBooleanType.Unknown ;
+            m_IsFail = CoBooleanType.Unknown ;
             m_strMakeMan = "" ;
             // MinValue marks an unset time; the From/To bounds are left at default(DateTime),
             // which is the same value.

@@ -5,8 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Designer.CoAttribute;
-using Galnolor.CoModel;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
 
@@ -17,6 +15,7 @@ namespace Galnolor.EpsInterface.SubjectContentInfo
 	/// <summary>
 	/// BrSubjectContentInfo 的摘要说明。
 	/// </summary>
+	[Serializable]
 	public class TBrSubjectContentInfo:TBoDatum
 	{
 		#region 私有变量
@@ -105,8 +104,8 @@ namespace Galnolor.EpsInterface.SubjectContentInfo
 			m_strSubjectContentName = string.Empty;
 			// UndefineInt marks the flag as not set yet, which keeps it apart from an explicit
 			// true or false.
-			m_IsDelete = CoBooleanType.UndefineInt;
-			m_IsFail = CoBooleanType.UndefineInt;
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// MinValue stands for "no time set". The From/To range fields are not assigned here
 			// and keep the DateTime default, which is also MinValue.

@@ -4,6 +4,7 @@ namespace Galnolor.EpsInterface.SubjectContentInfo
 {
     /// <summary> 科目内容集合。
     /// </summary>
+    [System.Serializable]
     public class TBrSubjectContentInfoSet : Galnolor.CoBusiness.TBoRecordSet<TBrSubjectContentInfo>
     {
       /// <summary> 构造科目内容集合。 </summary>

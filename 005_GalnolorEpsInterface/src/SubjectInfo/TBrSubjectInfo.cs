@@ -49,8 +49,8 @@ namespace Galnolor.EpsInterface.SubjectInfo
 			m_strFieldCode = string.Empty;
 			m_strSubjectName = string.Empty;
 			m_strSchoolYearCode = string.Empty;
-			m_IsDelete = CoBooleanType.BOOL_NULL;
-			m_IsFail = CoBooleanType.BOOL_NULL;
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// DateTime.MinValue stands for a time that has not been set. It is the same value the
 			// From/To fields get by default.

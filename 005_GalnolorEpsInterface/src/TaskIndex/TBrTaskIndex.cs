@@ -11,6 +11,7 @@ namespace Galnolor.EpsInterface.TaskIndex
 	/// <summary>
 	///		Business Object Of 表名TaskIndex            
 	/// </summary>                                                                                                                                                       
+	[Serializable]
 	public class TBrTaskIndex : TBoDatum
 	{
 		/// <summary>

@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.TaskIndex
 	///		<para>class TBrTaskIndexSet: 栏目索引数据集基类实现</para>
 	// <para>需求来源: 排课</para>
     /// </summary>
+    [Serializable]
     public class TBrTaskIndexSet : Galnolor.CoBusiness.TBoRecordSet<TBrTaskIndex>
     {
         #region 构造函数

@@ -17,6 +17,7 @@ using Galnolor.CoDatabase;
 /******************************************************************************/
 namespace Galnolor.EpsInterface.TaskInformation
 {
+	[Serializable]
 	public class TBrTaskInformation : TBoDatum
 	{
         private string m_strTaskCode;

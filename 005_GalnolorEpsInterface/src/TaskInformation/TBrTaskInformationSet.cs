@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.TaskInformation
 	/// <summary>
 	/// 任务指标信息集合
 	/// </summary>
+	[System.Serializable]
 	public class TBrTaskInformationSet : TBoRecordSet<TBrTaskInformation>
 	{
 		#region 构造函数

@@ -55,13 +55,13 @@ namespace Galnolor.EpsInterface.TeachMaterialCourseRelation
             m_strTeachingMaterialCode = String.Empty;
             m_strCourseCode = String.Empty;
             m_strGradeCode = String.Empty;
-            m_IsFail = CoBooleanType.None;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = String.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = String.Empty;
             m_EditTime = DateTime.MinValue;
             m_strRemark = String.Empty;
-            m_IsDelete = CoBooleanType.None;
+            m_IsDelete = CoBooleanType.Unknown;
         }
 
         /// <summary>

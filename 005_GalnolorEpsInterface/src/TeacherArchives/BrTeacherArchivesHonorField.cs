@@ -111,6 +111,7 @@ namespace Galnolor.EpsInterface.TeacherArchives
 	/// <summary>
 	/// TBrTeacherArchivesHonor 的摘要说明。
 	/// </summary>	
+	[Serializable]
 	public class TBrTeacherArchivesHonor : TBoDatum
 	{
 		private string                 m_strHonorId;             //	荣誉奖励编号（可检索）
@@ -151,7 +152,7 @@ namespace Galnolor.EpsInterface.TeacherArchives
 			m_strCertificate  = String.Empty;             //	获奖证书
 			m_strRemark    = String.Empty;               //	备注
 			m_HonorIds = new string [0] ;                   //	荣誉编号
-			m_IsDelete     = CoBooleanType.Null;          //	是否已删除	
+			m_IsDelete     = CoBooleanType.Unknown;          //	是否已删除	
             
 		} //TBrTeacherArchivesHonor
 

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherArchives
     /// <summary>
     /// 教师档案荣誉证书集
     /// </summary>
+    [System.Serializable]
     public class TBrTeacherArchivesHonorSet : TBoRecordSet<TBrTeacherArchivesHonor>
     {
         /// <summary>

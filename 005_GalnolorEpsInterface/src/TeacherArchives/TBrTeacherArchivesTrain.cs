@@ -14,6 +14,7 @@ namespace Galnolor.EpsInterface.TeacherArchives
 	/// <summary>
 	/// 教职工培训数据对象类
 	/// </summary>
+	[Serializable]
 	public class TBrTeacherArchivesTrain : TBoDatum, ICloneable
 	{
 		#region 变量

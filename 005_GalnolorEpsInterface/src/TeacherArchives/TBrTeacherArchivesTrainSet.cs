@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherArchives
     /// <summary>
 	///		<para>class TBrTeacherArchivesTrainSet: 教师档案培训集基类实现</para>
     /// </summary>
+    [Serializable]
     public class TBrTeacherArchivesTrainSet : Galnolor.CoBusiness.TBoRecordSet<TBrTeacherArchivesTrain>
     {
         #region 构造函数

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.TeacherArchives
 	// CLASS: TBrTeacherRankInfo
 
 	/// <summary>教师级化信息接口往来数据结构封装类</summary>
+	[System.Serializable]
 	public class TBrTeacherRankInfo : TBoDatum
 	{
 		private string m_strTeacherCode;

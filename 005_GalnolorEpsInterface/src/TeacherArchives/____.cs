@@ -2,8 +2,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Designer.CoAttribute;
-using Galnolor.CoModel;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
 

@@ -47,7 +47,7 @@ namespace Galnolor.EpsInterface.TeacherClassCompare
             m_strSchoolTermCode         = string.Empty;
             // Both flags start as SYS_NULLVALUE. A new record writes that value in its binary, XML
             // and JSON forms until one is set.
-            m_IsFail                    = CoBooleanType.SYS_NULLVALUE;
+            m_IsFail                    = CoBooleanType.Unknown;
 			m_strMakeMan				= string.Empty;
             // The From and To times are not assigned here, but default(DateTime) is also
             // DateTime.MinValue. All six DateTime fields therefore start at the same value.
@@ -55,7 +55,7 @@ namespace Galnolor.EpsInterface.TeacherClassCompare
 			m_strEditMan				= string.Empty;
             m_EditTime                  = System.DateTime.MinValue;
 			m_strRemark					= string.Empty;
-            m_IsDelete                  = CoBooleanType.SYS_NULLVALUE;
+            m_IsDelete                  = CoBooleanType.Unknown;
 		}
 
 		/// <summary>

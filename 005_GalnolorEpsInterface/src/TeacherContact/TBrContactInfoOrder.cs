@@ -1,8 +1,6 @@
 using System.Runtime.Serialization;
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Collection;
-using Galnolor.CoCommon.Data;
 
 namespace Galnolor.EpsInterface.TeacherContact {
 	/// <summary>

@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.TeacherContact
     /// <summary>
     /// 记录集结构
     /// </summary>
+    [System.Serializable]
     public class TBrContactInfoSet : TBoRecordSet<TBrContactInfo>
     {
         #region Constructors

@@ -16,13 +16,14 @@ namespace Galnolor.EpsInterface.TeacherContact{
 	/// both JSON methods. A new field has to be added to all of them, and in the XML pair at the
 	/// same position.
 	/// </summary>
+	[Serializable]
 	public class TBrContactRenew : TBoDatum
 	{
 		//构造
 		public TBrContactRenew()
 		{
 			m_strRenewId = string.Empty;
-			m_IsRenew = CoBooleanType.UnCommit;
+			m_IsRenew = CoBooleanType.Unknown;
 			// RenewNumber starts at int.MinValue, not 0, so a new record is distinguishable from
 			// one explicitly set to 0.
 			m_nRenewNumber = int.MinValue;
@@ -136,7 +137,7 @@ namespace Galnolor.EpsInterface.TeacherContact{
 		//是否续签
 		private CoBooleanType m_IsRenew;
 		/// <summary>
-		/// IsRenew starts as CoBooleanType.UnCommit, set in the default constructor.
+		/// IsRenew starts as CoBooleanType.Unknown, set in the default constructor.
 		/// </summary>
 		public CoBooleanType IsRenew
 		{

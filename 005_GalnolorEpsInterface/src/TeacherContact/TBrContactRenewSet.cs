@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherContact
     /// <summary>
     /// 教师联系信息更新集
     /// </summary>
+    [System.Serializable]
     public class TBrContactRenewSet : TBoRecordSet<TBrContactRenew>
     {
         /// <summary>

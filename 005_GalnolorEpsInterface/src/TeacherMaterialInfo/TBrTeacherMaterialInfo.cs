@@ -18,6 +18,7 @@ namespace Galnolor.EpsInterface.TeacherMaterialInfo
     /// <summary>
 	/// 教材资料
 	/// </summary>
+	[Serializable]
 	public class TBrTeacherMaterialInfo : TBoDatum
 	{
 		#region 变量
@@ -39,7 +40,7 @@ namespace Galnolor.EpsInterface.TeacherMaterialInfo
 		private	string m_strVersionShortName;
 		private	string m_strVersionPress;
 		/// <summary>
-		/// Both flags start as CoBooleanType.Null rather than a true or false value, so "not set"
+		/// Both flags start as CoBooleanType.Unknown rather than a true or false value, so "not set"
 		/// can be told apart from an explicit choice.
 		/// </summary>
 		private	CoBooleanType m_IsDelete;
@@ -77,8 +78,8 @@ namespace Galnolor.EpsInterface.TeacherMaterialInfo
 			m_strVersionName = string.Empty;
 			m_strVersionShortName = string.Empty;
 			m_strVersionPress = string.Empty;
-			m_IsDelete = CoBooleanType.Null;
-			m_IsFail = CoBooleanType.Null;
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.TeacherMaterialInfo
     /// <summary>
     /// Record set of teacher material info records.
     /// </summary>
+    [System.Serializable]
     public class TBrTeacherMaterialInfoSet : TBoRecordSet<TBrTeacherMaterialInfo>
     {
         public TBrTeacherMaterialInfoSet()

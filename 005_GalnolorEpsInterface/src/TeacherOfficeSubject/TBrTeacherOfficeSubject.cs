@@ -91,9 +91,9 @@ namespace Galnolor.EpsInterface.TeacherOfficeSubject
 			m_strUnitCode = string.Empty;
 			m_strTeacherCode = string.Empty;
 			m_strSubjectCode = string.Empty;
-			// Both flags start as CoBooleanType.CoBooleanString until a caller sets them.
-			m_IsDelete = CoBooleanType.CoBooleanString;
-			m_IsFail = CoBooleanType.CoBooleanString;
+			// Both flags start as CoBooleanType.Unknown until a caller sets them.
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// <summary>
     /// 人员地址信息业务对象
     /// </summary>
+    [Serializable]
     public class TBrTeacherPersonnelAddress : CoBusiness.TBoDatum
     {
         /// <summary>

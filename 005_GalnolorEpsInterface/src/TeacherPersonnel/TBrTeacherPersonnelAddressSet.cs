@@ -4,6 +4,7 @@ using Galnolor.CoBusiness;
 namespace Galnolor.EpsInterface.TeacherPersonnel
 {
     /// <summary>教职工个人档案业务数据记录集：教职工个人档案-变动通讯地址集合。</summary>
+    [System.Serializable]
     public class TBrTeacherPersonnelAddressSet : TBoRecordSet<TBrTeacherPersonnelAddress>
     {
         /// <summary>默认构造函数</summary>

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// Family contact record tied to a teacher by TeacherCode. All nine fields are strings, and the
     /// default constructor starts them at string.Empty.
     /// </summary>
+    [Serializable]
     public class TBrTeacherPersonnelFamily : TBoDatum
     {
         #region 成员变量

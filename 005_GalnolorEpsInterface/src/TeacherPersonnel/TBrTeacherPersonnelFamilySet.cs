@@ -3,6 +3,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// <summary>
     /// 教师家庭信息集
     /// </summary>
+    [System.Serializable]
     public class TBrTeacherPersonnelFamilySet : CoBusiness.TBoRecordSet<TBrTeacherPersonnelFamily>
     {
         /// <summary>

@@ -18,6 +18,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// Staff housing record; besides the stored values it carries From/To bounds on area, charge
     /// area and person count for range queries.
     /// </summary>
+    [Serializable]
     public class TBrTeacherPersonnelHouse : TBoDatum
     {
         # region 字段定义

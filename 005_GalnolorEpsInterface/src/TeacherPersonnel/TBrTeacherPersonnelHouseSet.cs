@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// <summary>
 	///		<para>class TBrTeacherPersonnelHouseSet: 教师住房补贴信息集基类实现</para>
     /// </summary>
+    [Serializable]
     public class TBrTeacherPersonnelHouseSet : Galnolor.CoBusiness.TBoRecordSet<TBrTeacherPersonnelHouse>
     {
         #region 构造函数

@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
 	/// <summary>
 	/// TBrTeacherPersonnelInperOutPost 的摘要说明。
 	/// </summary>
+	[Serializable]
 	public class TBrTeacherPersonnelInperOutPost : TBoDatum
 	{	
 		private string m_strOutId;
@@ -66,7 +67,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
 			this.m_strOtherIntro = String.Empty;
 			// IsUnchain has three states. bt_Null means the revocation flag has not been set,
 			// which is different from an explicit false.
-			this.m_IsUnchain = CoBooleanType.bt_Null;
+			this.m_IsUnchain = CoBooleanType.Unknown;
 			this.m_UnchainDate = DateTime.MinValue;
 			this.m_strUnchainIntro = String.Empty;
 			this.m_strRemark = String.Empty;

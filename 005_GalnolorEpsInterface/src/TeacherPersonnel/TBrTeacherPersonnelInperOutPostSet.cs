@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel {
     /// <summary>
     /// 作用描述。TBrTeacherPersonnelInperOutPostSet表示人员进出岗记录集，继承TBoRecordSet。
     /// </summary>
+    [System.Serializable]
     public class TBrTeacherPersonnelInperOutPostSet : TBoRecordSet<TBrTeacherPersonnelInperOutPost> {
         /// <summary>
         /// 默认的构造函数.

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// <summary>
     /// 教师人事管理中奖惩
     /// </summary>
+    [Serializable]
     public class TBrTeacherPersonnelRewardsAndPunishment : TBoDatum
     {
         /// <summary>

@@ -11,6 +11,7 @@ using Galnolor.CoBusiness;
 namespace Galnolor.EpsInterface.TeacherPersonnel
 {
     /// <summary>教职工个人档案业务数据：教职工个人档案-社会关系数据。</summary>
+    [Serializable]
     public class TBrTeacherPersonnelSocialRelation : TBoDatum
     {
         /// <summary>默认构造函数</summary>

@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// <summary>
     /// Record set of teacher social relation records.
     /// </summary>
+    [System.Serializable]
     public class TBrTeacherPersonnelSocialRelationSet : TBoRecordSet<TBrTeacherPersonnelSocialRelation>
     {
         public TBrTeacherPersonnelSocialRelationSet()

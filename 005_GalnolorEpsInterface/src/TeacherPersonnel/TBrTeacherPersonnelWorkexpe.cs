@@ -17,6 +17,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
 	/// One past job of a teacher; the From and To dates hold search range bounds for entry and
 	/// leave dates alongside the actual dates.
 	/// </summary>
+	[Serializable]
 	public class TBrTeacherPersonnelWorkexpe
 		: TBoDatum
 	{

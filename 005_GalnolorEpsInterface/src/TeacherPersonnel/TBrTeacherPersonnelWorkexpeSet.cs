@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
     /// <summary>
     ///     <para>class TBrTeacherPersonnelWorkexpeSet: 教师工作经历集基类实现</para>
     /// </summary>
+    [Serializable]
     public class TBrTeacherPersonnelWorkexpeSet : Galnolor.CoBusiness.TBoRecordSet<TBrTeacherPersonnelWorkexpe>
     {
         #region 构造函数

@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.TeacherTrainingSchool
 	/// <summary>
 	/// 教师培训开展单位的数据交换类
 	/// </summary>
+	[Serializable]
 	public class TBrTeacherTrainingSchoolInfo : TBoDatum
 	{
 		#region 成员变量

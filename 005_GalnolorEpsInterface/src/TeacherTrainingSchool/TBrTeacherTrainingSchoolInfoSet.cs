@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherTrainingSchool
     /// <summary>
     /// 院校培训数据集
     /// </summary>
+    [System.Serializable]
     public class TBrTeacherTrainingSchoolInfoSet : TBoRecordSet<TBrTeacherTrainingSchoolInfo>
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace Galnolor.EpsInterface.TeacherWage
 	/// <summary>
 	/// 工资标准表记录对象类
 	/// </summary>
+    [Serializable]
     public class TBrRankWageStandard : Galnolor.CoBusiness.TBoDatum
     {
         #region Constructor

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherWage
     /// <summary>
     /// 职称薪酬标准集
     /// </summary>
+    [System.Serializable]
     public class TBrRankWageStandardSet : TBoRecordSet<TBrRankWageStandard>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace Galnolor.EpsInterface.TeacherWage
 	/// <summary>
 	/// 类TBrWageChangeAuthority是教师工资变动授权方式表实体。
 	/// </summary>
+	[Serializable]
 	public class TBrWageChangeAuthority : TBoDatum
 	{
 		/// <summary>

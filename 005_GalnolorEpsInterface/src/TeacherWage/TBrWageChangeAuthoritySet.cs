@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.TeacherWage
 	/// <summary>
 	/// 转机构职工工资信息集对象
 	/// </summary>
+	[Serializable]
 	public class TBrWageChangeAuthoritySet : TBoRecordSet<TBrWageChangeAuthority>, ICloneable
 	{
 		#region 构造函数

@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.TeacherWage
 	/// <summary>
 	/// 学校教职工调资信息类
 	/// </summary>
+	[Serializable]
 	public class TBrWageChangeInstitutions : TBoDatum
 	{
 		private string m_strChangeId;

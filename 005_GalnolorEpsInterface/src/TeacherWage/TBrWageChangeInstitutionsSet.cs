@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.TeacherWage {
     /// <summary>
     /// 作用描述。TBrWageChangeInstitutionsSet表示工资单位异动记录集，继承TBoRecordSet。
     /// </summary>
+    [System.Serializable]
     public class TBrWageChangeInstitutionsSet : TBoRecordSet<TBrWageChangeInstitutions>{
 	              #region 构造函数
 	              /// <summary>

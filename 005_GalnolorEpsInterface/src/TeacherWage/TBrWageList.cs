@@ -18,6 +18,7 @@ namespace Galnolor.EpsInterface.TeacherWage
 	/// constructors, three serialize/deserialize pairs and the JSON pair. A new field has to be
 	/// added to all of them, or it will be lost on copy or on one of the transports.
 	/// </summary>
+	[Serializable]
 	public class TBrWageList : TBoDatum
 	{
 		/// <summary>

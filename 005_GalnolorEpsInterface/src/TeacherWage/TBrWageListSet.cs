@@ -3,6 +3,7 @@ namespace Galnolor.EpsInterface.TeacherWage
     /// <summary>
     /// 教师工资明细集
     /// </summary>
+    [System.Serializable]
     public class TBrWageListSet : CoBusiness.TBoRecordSet<TBrWageList>
     {
         /// <summary>

@@ -36,7 +36,7 @@ namespace Galnolor.EpsInterface.TeachersTreatment
 			m_strPolicy = string.Empty;
 			// Starts at tb_Null rather than a true or false member, so a new record reads as
 			// neither failed nor not failed.
-			m_IsFail =  CoBooleanType.tb_Null;
+			m_IsFail =  CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

@@ -8,8 +8,6 @@ using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
 using Newtonsoft.Json;
-using Galnolor.EpsInterface.RuleTree;
-using Galnolor.EpsInterface.TeachClassTrain;
 
 namespace Galnolor.EpsInterface.TeachingHomework
 {
@@ -40,7 +38,7 @@ namespace Galnolor.EpsInterface.TeachingHomework
 			m_StartDate = DateTime.MinValue;
 			m_EndDate = DateTime.MinValue;
 			m_State = CoEnumerateInteger.Unknown;
-			m_IsFail = CoBooleanType.Unknow;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;

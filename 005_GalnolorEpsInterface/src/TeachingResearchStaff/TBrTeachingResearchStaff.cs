@@ -43,8 +43,8 @@ namespace Galnolor.EpsInterface.TeachingResearchStaff
 		public TBrTeachingResearchStaff() 
 		{
 		    m_strTeacherCode = string.Empty;
-		    m_IsDelete = CoBooleanType.Default;
-		    m_IsFail = CoBooleanType.Default;
+		    m_IsDelete = CoBooleanType.Unknown;
+		    m_IsFail = CoBooleanType.Unknown;
 		    m_strMakeMan = string.Empty;
 		    // The From/To range fields are not set here and stay at default(DateTime), which
 		    // equals DateTime.MinValue like the two timestamps.

@@ -1,10 +1,6 @@
 using System.Runtime.Serialization;
-using CoBusiness;
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Collection;
-using Galnolor.CoCommon.Data;
-using Galnolor.CoCommon.Model;
 
 namespace Galnolor.EpsInterface.TeachingResourceFtpConfig
 {

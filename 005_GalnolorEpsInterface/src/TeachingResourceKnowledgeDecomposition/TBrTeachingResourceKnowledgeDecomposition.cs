@@ -56,7 +56,7 @@ namespace Galnolor.EpsInterface.TeachingResourceKnowledgeDecomposition
             m_strStartTime = string.Empty;
             m_strEndTime = string.Empty;
             // tbNone leaves the flag in neither boolean state until it is set.
-            m_IsFail = CoBooleanType.tbNone;
+            m_IsFail = CoBooleanType.Unknown;
             m_strMakeMan = string.Empty;
             m_MakeTime = DateTime.MinValue;
             m_strEditMan = string.Empty;

@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using CoBusiness;
 using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Collection;
-using Galnolor.CoCommon.Data;
 
 namespace Galnolor.EpsInterface.TemplateResource {
 	/// <summary>

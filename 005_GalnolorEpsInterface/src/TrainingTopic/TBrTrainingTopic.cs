@@ -68,7 +68,7 @@ namespace Galnolor.EpsInterface.TrainingTopic
 			this.m_strSpecialTopicConent = string.Empty;
 			
 			// The flag starts at vbUnknown rather than at either boolean value.
-			this.m_IsFail = CoBooleanType.vbUnknown;
+			this.m_IsFail = CoBooleanType.Unknown;
 			
 			this.m_strMakeMan = string.Empty;
 			

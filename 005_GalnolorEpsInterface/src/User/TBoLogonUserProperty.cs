@@ -44,7 +44,7 @@ namespace Galnolor.EpsInterface.User
             m_strUserName = "";
             m_strHostIp = "";
             m_strHostName = "";
-            m_IsManager = CoBooleanType.Unkown;
+            m_IsManager = CoBooleanType.Unknown;
             m_strUserToken = "";
             m_strUserKey = "";
             m_strRandomKey = "";
@@ -271,7 +271,7 @@ namespace Galnolor.EpsInterface.User
             m_strHostIp = "";
             m_strHostName = "";
             // Clear sets IsManager back to Unkown, not to false, the same as a new object.
-            m_IsManager = CoBooleanType.Unkown;
+            m_IsManager = CoBooleanType.Unknown;
             m_strUserToken = "";
             m_strUserKey = "";
             m_strRandomKey = "";

@@ -38,8 +38,8 @@ namespace Galnolor.EpsInterface.UserOperationSite
 			m_strSiteCode = String.Empty;
 			// Both flags start as CoUnKnown, so a new record does not claim a deleted or expired
 			// state.
-			m_IsDelete = CoBooleanType.CoUnKnown;
-			m_IsFail = CoBooleanType.CoUnKnown;
+			m_IsDelete = CoBooleanType.Unknown;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -43,8 +43,8 @@ namespace Galnolor.EpsInterface.WSCCFunction
 			m_strFolder = string.Empty;
 			m_strFunctionName = string.Empty;
 			m_lSystemVerNo = long.MinValue;
-			m_IsPublic = CoBooleanType.None;
-			m_IsInvalId = CoBooleanType.None;
+			m_IsPublic = CoBooleanType.Unknown;
+			m_IsInvalId = CoBooleanType.Unknown;
 			m_MakeTime = DateTime.MinValue;
 			m_strRemark = string.Empty;
 		}

@@ -35,7 +35,7 @@ namespace Galnolor.EpsInterface.WSCCFunctionUnit {
 			m_strUnitName = string.Empty;
 			m_strPurviewId = string.Empty;
 			m_strUnitUrl = string.Empty;
-			m_IsInvalId = CoBooleanType.NA;
+			m_IsInvalId = CoBooleanType.Unknown;
 			m_MakeTime = System.DateTime.MinValue;
 			m_strRemark = string.Empty;
 		}

@@ -30,7 +30,7 @@ namespace Galnolor.EpsInterface.WSCCFunctionUnitPurview
 			m_strFolder = string.Empty;
 			m_strPurviewCode = string.Empty;
 			m_strPurviewName = string.Empty;
-			m_IsInvalId = CoBooleanType.CoNull;
+			m_IsInvalId = CoBooleanType.Unknown;
 			m_MakeTime = DateTime.MinValue;
 			m_strRemark = string.Empty;
 		}

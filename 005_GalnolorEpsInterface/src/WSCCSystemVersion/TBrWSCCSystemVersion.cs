@@ -44,7 +44,7 @@ namespace Galnolor.EpsInterface.WSCCSystemVersion
         //构造函数
         public TBrWSCCSystemVersion()
         {
-            // long.MinValue, CoBooleanType.Null and DateTime.MinValue serve as "not set" markers,
+            // long.MinValue, CoBooleanType.Unknown and DateTime.MinValue serve as "not set" markers,
             // so 0 stays a real version number. FromMakeTime and ToMakeTime are not assigned here
             // and keep default(DateTime), which also equals DateTime.MinValue.
             m_lVersionNo = long.MinValue;
@@ -52,9 +52,9 @@ namespace Galnolor.EpsInterface.WSCCSystemVersion
             m_lDatabaseVersionNo = long.MinValue;
             m_strSetUpId = string.Empty;
             m_strUpgradeId = string.Empty;
-            m_Published = CoBooleanType.Null;
-            m_Reboot = CoBooleanType.Null;
-            m_IsInvalId = CoBooleanType.Null;
+            m_Published = CoBooleanType.Unknown;
+            m_Reboot = CoBooleanType.Unknown;
+            m_IsInvalId = CoBooleanType.Unknown;
             m_MakeTime = DateTime.MinValue;
             m_strRemark = string.Empty;
         }

@@ -42,7 +42,7 @@ namespace Galnolor.EpsInterface.WSMethodList
 			m_strExplain				= String.Empty				;
 			m_strAddress				= String.Empty				;
 			// IsFail is three-state and starts at Null, not at a true or false value.
-			m_IsFail					= CoBooleanType.Null		;
+			m_IsFail					= CoBooleanType.Unknown		;
 			m_strMakeMan				= String.Empty				;
 			m_MakeTime					= DateTime.MinValue			;
 			m_strEditMan				= String.Empty				;

@@ -15,6 +15,7 @@ namespace Galnolor.EpsInterface.WarningSet
 	/// <summary>
 	/// 预警设置
 	/// </summary>
+	[Serializable]
 	public class TBrWarningSet : TBoDatum
 	{
 		#region 成员变量...

@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.WarningSet
 	/// <summary>
 	/// 提醒设置数据集合类。
 	/// </summary>
+	[System.Serializable]
 	public class TBrWarningSetSet : TBoRecordSet<TBrWarningSet>
 	{
 		/// <summary>

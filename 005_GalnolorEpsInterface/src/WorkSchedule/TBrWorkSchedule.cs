@@ -38,8 +38,8 @@ namespace Galnolor.EpsInterface.WorkSchedule
 			m_strScheduleCode = String.Empty;
 			m_strContent = String.Empty;
 			m_ScheduleDate = DateTime.MinValue;
-			// Starts as CoBooleanType.Empty rather than a true or false value.
-			m_IsFail = CoBooleanType.Empty;
+			// Starts as CoBooleanType.Unknown rather than a true or false value.
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

@@ -46,7 +46,7 @@ namespace Galnolor.EpsInterface.WorkUsedLinks
 			m_strLinkAddress = String.Empty;
 			// bvNull marks the expired flag as not yet set, as distinct from an explicit true or
 			// false.
-			m_IsFail = CoBooleanType.bvNull;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_strEditMan = String.Empty;
 			m_strRemark = String.Empty;

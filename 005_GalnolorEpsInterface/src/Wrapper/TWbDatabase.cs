@@ -1,14 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Galnolor.CoCommon.ForFile;
 
-using Galnolor.CoCommon.ForLog;
-using Galnolor.CoCommon.ForMsg;
-using Galnolor.CoDatabase.ForAdmin;
-using Galnolor.CoDatabase.ForParameter;
-using Galnolor.CoDatabase.ForQuery;
-using Galnolor.CoCommon.ForILog;
 
 
 namespace Galnolor.EpsInterface.Wrapper

@@ -1,9 +1,7 @@
 using System;
 
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.TCoEntity;
 using Galnolor.CoCommon.ForThread;
-using Galnolor.CoCommon.ForIComparable;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;

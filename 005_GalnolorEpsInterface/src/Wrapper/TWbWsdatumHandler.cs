@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.TCoEntity;
 using Galnolor.CoCommon.ForThread;
-using Galnolor.CoCommon.ForIComparable;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;

@@ -89,9 +89,9 @@ namespace Galnolor.IndustryWrapper.Assets
 		public TWbAssetHouseInfo()
             : base(new CoEnumerateInteger((int)eBrXyAssetType.House))
 		{
-			// IsDepreciation starts at CoBooleanType.Default rather than an explicit yes or no, so
+			// IsDepreciation starts at CoBooleanType.Unknown rather than an explicit yes or no, so
 			// an untouched object carries neither answer.
-			m_IsDepreciation = CoBooleanType.Default;
+			m_IsDepreciation = CoBooleanType.Unknown;
             // Strings start as string.Empty rather than null, so the getters return a non-null
             // value until ImportInfo copies something else in.
             m_strOwner = string.Empty;
@@ -967,9 +967,9 @@ namespace Galnolor.IndustryWrapper.Assets
         /// </summary>
         public TWbAssetGeneralInfo() : base(new CoEnumerateInteger((int)eBrXyAssetType.Device))
         {
-            // IsDepreciation starts at CoBooleanType.Default, as in the house class, so a new
+            // IsDepreciation starts at CoBooleanType.Unknown, as in the house class, so a new
             // general asset carries neither a yes nor a no.
-            m_IsDepreciation = CoBooleanType.Default;
+            m_IsDepreciation = CoBooleanType.Unknown;
             // The empty literal is the same value as string.Empty, so string members start
             // non-null just as in the house class.
             m_strSaveAddress = "";

@@ -47,15 +47,15 @@ namespace Galnolor.IndustryWrapper.Assets
 		{
 			switch (method)
 			{
-				case WbWsmethodType.CreateInstance:
+				case WbWsmethodType.Create:
 					return "CreateAssetAllocationList";
-				case WbWsmethodType.UpdateInstance:
+				case WbWsmethodType.Update:
 					return "UpdateAssetAllocationList";
-				case WbWsmethodType.ReadInstances:
+				case WbWsmethodType.Read:
 					return "ReadAssetAllocationList";
-				case WbWsmethodType.ReadInstance:
+				case WbWsmethodType.ReadByCode:
 					return "ReadAssetAllocationListByCode";
-				case WbWsmethodType.DeleteInstance:
+				case WbWsmethodType.Delete:
 					return "DeleteAssetAllocationList";
 			}
 			// Any operation not listed here gets an empty method name.

@@ -27,10 +27,10 @@ namespace Galnolor.IndustryWrapper.Assets
         {
             switch (method)
             {
-                case WbWsmethodType.Add:    return "CreateAssetBaseInfo";
-                case WbWsmethodType.Modify: return "UpdateAssetBaseInfo";
-                case WbWsmethodType.Search: return "ReadAssetBaseInfo";
-                case WbWsmethodType.Load:   return "ReadAssetBaseInfoByCode";
+                case WbWsmethodType.Create:    return "CreateAssetBaseInfo";
+                case WbWsmethodType.Update: return "UpdateAssetBaseInfo";
+                case WbWsmethodType.Read: return "ReadAssetBaseInfo";
+                case WbWsmethodType.ReadByCode:   return "ReadAssetBaseInfoByCode";
                 case WbWsmethodType.Delete: return "DeleteAssetBaseInfo";
                 
                 default: return "";

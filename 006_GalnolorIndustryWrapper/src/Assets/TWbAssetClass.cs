@@ -35,8 +35,8 @@ namespace Galnolor.IndustryWrapper.Assets
             {
                 case WbWsmethodType.Create: return "CreateAssetClass";
                 case WbWsmethodType.Update: return "UpdateAssetClass";
-                case WbWsmethodType.ReadBySelf: return "ReadAssetClass";
-                case WbWsmethodType.ReadByKey: return "ReadAssetClassByCode";
+                case WbWsmethodType.Read: return "ReadAssetClass";
+                case WbWsmethodType.ReadByCode: return "ReadAssetClassByCode";
                 case WbWsmethodType.Delete: return "DeleteAssetClass";
                 default: return "";
             }

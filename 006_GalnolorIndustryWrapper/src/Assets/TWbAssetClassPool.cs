@@ -3,10 +3,8 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Collections.Generic;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForFile;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForMessage;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.IndustryWrapper.Assets
@@ -351,8 +349,8 @@ namespace Galnolor.IndustryWrapper.Assets
         /// <returns>被查找的资产类别集; 记录集( 反复制品 )。</returns>
         public TWbAssetClassItem[] GetAssetClasss( CoBooleanType IsFail )
         {
-            // CoBooleanType.Null acts as "no filter" and returns every record.
-            if( IsFail == CoBooleanType.Null ) return GetAssetClasss();
+            // CoBooleanType.Unknown acts as "no filter" and returns every record.
+            if( IsFail == CoBooleanType.Unknown ) return GetAssetClasss();
             else
             {
                 BeginRead();

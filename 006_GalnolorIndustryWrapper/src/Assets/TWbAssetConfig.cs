@@ -1,7 +1,5 @@
 using System;
-using Galnolor.CoCommon.ForCollections;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.ForSqlDatabase;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsInterface.Wrapper;
@@ -35,7 +33,7 @@ namespace Galnolor.IndustryWrapper.Assets
                 case WbWsmethodType.Create: return "CreateAssetConfig";
                 case WbWsmethodType.Update: return "UpdateAssetConfig";
                 case WbWsmethodType.Read: return "ReadAssetConfig";
-                case WbWsmethodType.Single: return "ReadAssetConfigByCode";
+                case WbWsmethodType.ReadByCode: return "ReadAssetConfigByCode";
                 case WbWsmethodType.Delete: return "DeleteAssetConfig";
                 default: return "";
             }

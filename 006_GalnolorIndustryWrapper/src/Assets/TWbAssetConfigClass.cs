@@ -1,6 +1,5 @@
 using System;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForWebservice;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.AssetConfigClass;
 using Galnolor.EpsInterface.Wrapper;
@@ -35,7 +34,7 @@ namespace Galnolor.IndustryWrapper.Assets
                 case WbWsmethodType.Create: return "CreateAssetConfigClass";
                 case WbWsmethodType.Update: return "UpdateAssetConfigClass";
                 case WbWsmethodType.Read: return "ReadAssetConfigClass";
-                case WbWsmethodType.ReadByKey: return "ReadAssetConfigClassByCode";
+                case WbWsmethodType.ReadByCode: return "ReadAssetConfigClassByCode";
                 case WbWsmethodType.Delete: return "DeleteAssetConfigClass";
                 default: return "";
             }
@@ -84,7 +83,7 @@ namespace Galnolor.IndustryWrapper.Assets
             {
                 TBrAssetConfigClass dataInfo = infos[i];
 
-                if (dataInfo.IsDelete == CoBooleanType.Yes)
+                if (dataInfo.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveAssetConfigClass(dataInfo.ClassCode);
                 else
                 {
@@ -298,8 +297,8 @@ namespace Galnolor.IndustryWrapper.Assets
             instance.MakeMan = strManCode;
             instance.MakeTime = DateTime.Now;
             instance.EditMan = "";
-            instance.IsFail = CoBooleanType.No;
-            instance.IsDelete = CoBooleanType.No;
+            instance.IsFail = CoBooleanType.False;
+            instance.IsDelete = CoBooleanType.False;
             return this.Create(instance);
         }
 
@@ -391,7 +390,7 @@ namespace Galnolor.IndustryWrapper.Assets
             this.RefreshPool(null);
 
             if (bHaveFail == false)
-                return m_Pool.GetAssetConfigClasss(CoBooleanType.No);
+                return m_Pool.GetAssetConfigClasss(CoBooleanType.False);
             else
                 return GetPoolEntityBriefs(null);
         }

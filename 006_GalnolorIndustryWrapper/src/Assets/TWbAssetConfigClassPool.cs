@@ -321,13 +321,13 @@ namespace Galnolor.IndustryWrapper.Assets
         /// <summary>
         /// 获取资产配置类型配置类简介集
         /// </summary>
-        /// <param name="IsFail">是否失效，为CoBooleanType.btUnknown时返回全部</param>
+        /// <param name="IsFail">是否失效，为CoBooleanType.Unknown时返回全部</param>
         /// <returns>资产配置类型配置类简介集</returns>
         public TWbAssetConfigClassItem[] GetAssetConfigClasss(CoBooleanType IsFail)
         {
             // btUnknown returns every item; any other value returns only the items whose IsFail
             // equals it exactly.
-            if (IsFail == CoBooleanType.btUnknown)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetAssetConfigClasss();
             else
             {

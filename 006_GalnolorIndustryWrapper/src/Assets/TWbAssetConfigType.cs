@@ -9,9 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Collections.Generic;
 
 using Galnolor.CoBusiness;
-using Galnolor.CoMetastructure;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.CoSqlTools;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForThread;
@@ -65,15 +63,15 @@ namespace Galnolor.IndustryWrapper.Assets
             // gets an empty name.
             switch (method)
             {
-                case WbWsmethodType.wmCreate:
+                case WbWsmethodType.Create:
                     return "CreateAssetConfigType";
-                case WbWsmethodType.wmModify:
+                case WbWsmethodType.Update:
                     return "UpdateAssetConfigType";
-                case WbWsmethodType.wmRead:
+                case WbWsmethodType.Read:
                     return "ReadAssetConfigType";
-                case WbWsmethodType.wmExtend:
+                case WbWsmethodType.ReadByCode:
                     return "ReadAssetConfigTypeByCode";
-                case WbWsmethodType.wmDelete:
+                case WbWsmethodType.Delete:
                     return "DeleteAssetConfigType";
                 default:
                     return "";
@@ -119,8 +117,8 @@ namespace Galnolor.IndustryWrapper.Assets
         {
             // Asks for exactly the six fields the pool keeps, so the later update takes the
             // full-assignment path.
-            fields = new TBrAssetConfigTypeFields(BrAssetConfigTypeField.bcfTypeCode, BrAssetConfigTypeField.bcfConfigClassCode,
-                    BrAssetConfigTypeField.bcfAssetsTypeCode, BrAssetConfigTypeField.bcfTypeName, BrAssetConfigTypeField.bcfRemark, BrAssetConfigTypeField.bcfIsFail);
+            fields = new TBrAssetConfigTypeFields(BrAssetConfigTypeField.TypeCode, BrAssetConfigTypeField.ConfigClassCode,
+                    BrAssetConfigTypeField.AssetsTypeCode, BrAssetConfigTypeField.TypeName, BrAssetConfigTypeField.Remark, BrAssetConfigTypeField.IsFail);
             TBrAssetConfigType info = new TBrAssetConfigType();
             // The request fetches only records edited since the previous update, so each refresh
             // is incremental.
@@ -142,15 +140,15 @@ namespace Galnolor.IndustryWrapper.Assets
         {
             // Without the type code the records cannot be matched to pool entries, so nothing is
             // applied. A null field set means all fields are present.
-            if (infos.Count == 0 || (fields != null && !fields.Contains(BrAssetConfigTypeField.bcfTypeCode)))
+            if (infos.Count == 0 || (fields != null && !fields.Contains(BrAssetConfigTypeField.TypeCode)))
                 return;
 
             // 优化备用
-            bool bFullFields = fields == null || fields.Contains(BrAssetConfigTypeField.bcfTypeCode);
-            bool bConfigClassCodeFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.bcfConfigClassCode);
-            bool bAssetsTypeCodeFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.bcfAssetsTypeCode);
-            bool bTypeNameFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.bcfTypeName);
-            bool bIsFailFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.bcfIsFail);
+            bool bFullFields = fields == null || fields.Contains(BrAssetConfigTypeField.TypeCode);
+            bool bConfigClassCodeFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.ConfigClassCode);
+            bool bAssetsTypeCodeFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.AssetsTypeCode);
+            bool bTypeNameFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.TypeName);
+            bool bIsFailFieldExist = fields == null || fields.Contains(BrAssetConfigTypeField.IsFail);
             // Nothing is applied when none of the cached fields came back.
             if (!(bFullFields || bConfigClassCodeFieldExist || bAssetsTypeCodeFieldExist || bTypeNameFieldExist || bIsFailFieldExist))
                 return;
@@ -162,7 +160,7 @@ namespace Galnolor.IndustryWrapper.Assets
             {
                 TBrAssetConfigType info = infos[i];
                 // A record marked as deleted is removed from the pool whatever fields came back.
-                if (info.IsDelete == CoBooleanType.bt1)
+                if (info.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveAssetConfigType(info.TypeCode);
                 else
                 {
@@ -170,7 +168,7 @@ namespace Galnolor.IndustryWrapper.Assets
                     {
                         // An unknown delete flag only updates an entry that already exists and
                         // never adds one; any other value adds the entry if it is missing.
-                        if (info.IsDelete == CoBooleanType.btUnknown)
+                        if (info.IsDelete == CoBooleanType.Unknown)
                             m_Pool.ModifyAssetConfigType(info.TypeCode, info.ConfigClassCode, info.AssetsTypeCode, info.TypeName, info.IsFail);
                         else
                             m_Pool.AddOrModifyAssetConfigType(info.TypeCode, info.ConfigClassCode, info.AssetsTypeCode, info.TypeName, info.IsFail);
@@ -491,7 +489,7 @@ namespace Galnolor.IndustryWrapper.Assets
         {
             RefreshPool();
             // Without failed items, only the types whose IsFail is bt0 are returned.
-            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetAssetConfigTypes(CoBooleanType.bt0);
+            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetAssetConfigTypes(CoBooleanType.False);
         }
 
         /// <summary>

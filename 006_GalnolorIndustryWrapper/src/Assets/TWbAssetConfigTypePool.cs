@@ -246,7 +246,7 @@ namespace Galnolor.IndustryWrapper.Assets
         public TWbAssetConfigTypeItem[] GetAssetConfigTypes(CoBooleanType IsFail)
         {
             // NULL means no filter, so every item is returned.
-            if (IsFail == CoBooleanType.Boolean_NULL) return this.GetAssetConfigTypes();
+            if (IsFail == CoBooleanType.Unknown) return this.GetAssetConfigTypes();
 
             this.BeginRead();
 

@@ -38,7 +38,7 @@ namespace Galnolor.IndustryWrapper.Assets
         public TWbAssetFurnitureInfo()
             : base(new CoEnumerateInteger(5))
         {
-            m_IsDepreciation = CoBooleanType.CoUnknown;
+            m_IsDepreciation = CoBooleanType.Unknown;
             m_strSaveAddress = "";
             m_strUserCode = "";
             m_strUseDirection = "";

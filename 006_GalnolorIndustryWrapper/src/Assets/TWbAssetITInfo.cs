@@ -79,7 +79,7 @@ namespace Galnolor.IndustryWrapper.Assets
 
 			// Every text field starts as an empty string and every date as DateTime.MinValue, so
 			// ExportInfo never hands on null strings from a freshly built object.
-			m_IsDepreciation = CoBooleanType.CO_UNKNOWN;
+			m_IsDepreciation = CoBooleanType.Unknown;
 			m_strSaveAddress = "";
 			m_strUserCode = "";
 			m_strUseDirection = "";

@@ -3,13 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 using Galnolor.CoDatabase;
-using Galnolor.CoCommon.ForSerialize;
-using Galnolor.CoCommon.ForException;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForFile;
-using Galnolor.CoCommon.ForData;
-using Galnolor.CoCommon.ForFile.ForIni;
-using Galnolor.CoCommon.ForDataBase;
 using Galnolor.CoBusiness;
 
 using Galnolor.EpsInterface;

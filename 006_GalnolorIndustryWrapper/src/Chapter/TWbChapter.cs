@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForSoftModel.Authority;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
@@ -62,15 +61,15 @@ namespace Galnolor.IndustryWrapper.Chapter
         {
             switch (method)
             {
-                case WbWsmethodType.eCreate:
+                case WbWsmethodType.Create:
                     return "CreateChapter";
-                case WbWsmethodType.eUpdate:
+                case WbWsmethodType.Update:
                     return "UpdateChapter";
-                case WbWsmethodType.eRead:
+                case WbWsmethodType.Read:
                     return "ReadChapter";
-                case WbWsmethodType.eQuery:
+                case WbWsmethodType.ReadByCode:
                     return "ReadChapterByCode";
-                case WbWsmethodType.eDelete:
+                case WbWsmethodType.Delete:
                     return "DeleteChapter";
                 default:
                     return "";
@@ -115,15 +114,15 @@ namespace Galnolor.IndustryWrapper.Chapter
         {
             TBrChapterInfo searched;
             fields = new TBrChapterInfoFields(new BrChapterInfoField[] {
-                BrChapterInfoField.eChapterId,
-                BrChapterInfoField.eChapterName,
-                BrChapterInfoField.eChapterCode,
-                BrChapterInfoField.eRootChapterCode,
-                BrChapterInfoField.eParentCharpterCode,
-                BrChapterInfoField.eTeachingMaterialCode,
-                BrChapterInfoField.eSortOrder,
-                BrChapterInfoField.eIsFail,
-                BrChapterInfoField.eIsDelete});
+                BrChapterInfoField.ChapterId,
+                BrChapterInfoField.ChapterName,
+                BrChapterInfoField.ChapterCode,
+                BrChapterInfoField.RootChapterCode,
+                BrChapterInfoField.ParentCharpterCode,
+                BrChapterInfoField.TeachingMaterialCode,
+                BrChapterInfoField.SortOrder,
+                BrChapterInfoField.IsFail,
+                BrChapterInfoField.IsDelete});
 
             // Only FromEditTime is set, so the query asks for chapters edited since the previous
             // refresh rather than the whole set.
@@ -152,21 +151,21 @@ namespace Galnolor.IndustryWrapper.Chapter
             // Without the chapter id no returned row can be matched to a pool entry, so an
             // explicit field list lacking it makes the update a no-op.
             if (infos.Count == 0
-                || (fields != null && !fields.Contains(BrChapterInfoField.eChapterId)))
+                || (fields != null && !fields.Contains(BrChapterInfoField.ChapterId)))
             {
                 return;
             }
 
             // A null field list means every field was returned, so each copy flag is true in that
             // case.
-            bool bcp1 = (fields == null || fields.Contains(BrChapterInfoField.eChapterId));
-            bool bcp2 = (fields == null || fields.Contains(BrChapterInfoField.eChapterName));
-            bool bcp3 = (fields == null || fields.Contains(BrChapterInfoField.eChapterCode));
-            bool bcp4 = (fields == null || fields.Contains(BrChapterInfoField.eRootChapterCode));
-            bool bcp5 = (fields == null || fields.Contains(BrChapterInfoField.eParentCharpterCode));
-            bool bcp6 = (fields == null || fields.Contains(BrChapterInfoField.eTeachingMaterialCode));
-            bool bcp7 = (fields == null || fields.Contains(BrChapterInfoField.eSortOrder));
-            bool bcp8 = (fields == null || fields.Contains(BrChapterInfoField.eIsFail));
+            bool bcp1 = (fields == null || fields.Contains(BrChapterInfoField.ChapterId));
+            bool bcp2 = (fields == null || fields.Contains(BrChapterInfoField.ChapterName));
+            bool bcp3 = (fields == null || fields.Contains(BrChapterInfoField.ChapterCode));
+            bool bcp4 = (fields == null || fields.Contains(BrChapterInfoField.RootChapterCode));
+            bool bcp5 = (fields == null || fields.Contains(BrChapterInfoField.ParentCharpterCode));
+            bool bcp6 = (fields == null || fields.Contains(BrChapterInfoField.TeachingMaterialCode));
+            bool bcp7 = (fields == null || fields.Contains(BrChapterInfoField.SortOrder));
+            bool bcp8 = (fields == null || fields.Contains(BrChapterInfoField.IsFail));
 
             //如果所有参数都为空则不修改
             if (!bcp1 && !bcp2 && !bcp3 && !bcp4 && !bcp5 && !bcp6 && !bcp7 && !bcp8)
@@ -185,7 +184,7 @@ namespace Galnolor.IndustryWrapper.Chapter
                 TBrChapterInfo cinfo = infos[i];
                 // Rows flagged as deleted are collected and removed after the loop instead of
                 // being added or modified.
-                if (cinfo.IsDelete == CoBooleanType.eTrue)
+                if (cinfo.IsDelete == CoBooleanType.True)
                 {
                     deleteKeys.Add(cinfo.ChapterId);
                     continue;
@@ -348,7 +347,7 @@ namespace Galnolor.IndustryWrapper.Chapter
         {         
             this.RefreshPool(null);
             if (bHaveFail == false)
-                return m_Pool.GetChapters(CoBooleanType.eFalse);
+                return m_Pool.GetChapters(CoBooleanType.False);
             else
                 return this.GetPoolEntityBriefs(null);
         }

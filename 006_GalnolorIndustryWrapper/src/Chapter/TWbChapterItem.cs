@@ -62,7 +62,7 @@ namespace Galnolor.IndustryWrapper.Chapter
             this.m_strParentCharpterCode = "";
             this.m_strTeachingMaterialCode = "";
             // VALUE_UNKNOWN leaves validity undecided until a caller sets it.
-            this.m_bIsFail = CoBooleanType.VALUE_UNKNOWN;
+            this.m_bIsFail = CoBooleanType.Unknown;
             // In an ascending sort, int.MaxValue puts a chapter with no assigned order after every
             // chapter that has one. Adding to this default in unchecked arithmetic wraps it to a
             // negative number, which would sort it first.

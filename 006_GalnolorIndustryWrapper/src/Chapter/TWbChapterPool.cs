@@ -120,7 +120,7 @@ namespace Galnolor.IndustryWrapper.Chapter
 				TWbChapterItem childInfo=(TWbChapterItem)childItem.ItemValue;
 				// Skipping a retired child also drops its whole subtree, even if descendants are
 				// not retired.
-				if(!bHaveFail&&childInfo.IsFail==CoBooleanType.Yes)continue;
+				if(!bHaveFail&&childInfo.IsFail==CoBooleanType.True)continue;
 				else
 				{
 					TCoTree newTree=tree.AddInfo(chapterItem.ChapterId,new TCoNodeInfo(childInfo.ChapterId,childInfo.ChapterName));
@@ -142,7 +142,7 @@ namespace Galnolor.IndustryWrapper.Chapter
 			{
 				TCoChainItem childItem=chainItem[i];
 				TWbChapterItem childInfo=(TWbChapterItem)childItem.ItemValue;
-				if(!bHaveFail&&childInfo.IsFail==CoBooleanType.Yes)continue;
+				if(!bHaveFail&&childInfo.IsFail==CoBooleanType.True)continue;
 				else
 				{
 					ChapterId.Add(childInfo.ChapterId);
@@ -165,7 +165,7 @@ namespace Galnolor.IndustryWrapper.Chapter
 				TCoChainItem childItem=chainItem[i];
 				TWbChapterItem childInfo=(TWbChapterItem)childItem.ItemValue;	
 				// A retired chapter hides all of its descendants from the indented view.
-				if(!bHaveFail&&childInfo.IsFail==CoBooleanType.Yes)continue;
+				if(!bHaveFail&&childInfo.IsFail==CoBooleanType.True)continue;
 				else
 				{
 					// nLevel is the depth below the textbook root: top-level chapters are 0, their
@@ -401,7 +401,7 @@ namespace Galnolor.IndustryWrapper.Chapter
 			{
 				TCoChainItem chainItem=m_ChainVessel.GetStairItem(i);
 				TWbChapterItem chapterItem=(TWbChapterItem)chainItem.ItemValue;
-				if(!bHaveFail&&chapterItem.IsFail==CoBooleanType.Yes)continue;
+				if(!bHaveFail&&chapterItem.IsFail==CoBooleanType.True)continue;
 				else
 				{
 					// Ordinal and case-sensitive match; this overload does not trim the textbook
@@ -615,7 +615,7 @@ namespace Galnolor.IndustryWrapper.Chapter
 			{
 				TCoChainItem chainItem=m_ChainVessel.GetStairItem(i);				
 				TWbChapterItem chapterItem=(TWbChapterItem)chainItem.ItemValue;	
-				if(!bHaveFail&&chapterItem.IsFail==CoBooleanType.Yes)continue;
+				if(!bHaveFail&&chapterItem.IsFail==CoBooleanType.True)continue;
 				else
 				{
 					if(chapterItem.TeachingMaterialCode.Equals(strTeachingMaterialCode))

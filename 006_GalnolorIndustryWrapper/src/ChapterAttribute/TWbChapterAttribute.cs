@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
-using Galnolor.CoBusiness.ForWebService;
 
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.EpsInterface.ResourceChapterRelationInfo;

@@ -3,23 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoBusiness.ForBase;
 using Galnolor.CoBusiness.HttpService;
-using Galnolor.CoBusiness.Apportion;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.Status;
-using Galnolor.EpsInterface.Agent;
-using Galnolor.EpsInterface.Grad;
-using Galnolor.EpsInterface.Guard;
-using Galnolor.EpsInterface.Person;
 using Galnolor.EpsInterface.School;
-using Galnolor.EpsInterface.Teacher;
 using Galnolor.EpsInterface.Class;
-using Galnolor.EpsInterface.Student;
-using Galnolor.EpsInterface.Parent;
 using Galnolor.CoDatabase;
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.ExtTools;
 using Galnolor.IndustryWrapper.Grade;
 namespace Galnolor.IndustryWrapper.Class
 {
@@ -177,7 +166,7 @@ namespace Galnolor.IndustryWrapper.Class
                     {
                         // When IsDelete is Null, the record may only modify an existing entry. Any
                         // other non-True value may also add a new class.
-                        if (item.IsDelete != Galnolor.CoDatabase.CoBooleanType.Null)
+                        if (item.IsDelete != Galnolor.CoDatabase.CoBooleanType.Unknown)
                             m_Pool.AddOrModifyClass(item.ClassId, item.ClassNumber, item.SchoolCode,
                                         item.BuildClassDate, item.SchoolStage, item.TeacherCode, item.MonitorCode,
                                         item.PlaitCount, item.IsFail, item.IsGrad, item.GradDate);
@@ -471,14 +460,14 @@ namespace Galnolor.IndustryWrapper.Class
                 if (!bHaveFail)
                     ClassItems = m_Pool.GetClasses(CoBooleanType.False); 
                 else
-                    ClassItems = m_Pool.GetClasses(CoBooleanType.Null);
+                    ClassItems = m_Pool.GetClasses(CoBooleanType.Unknown);
             }
             else
             {
                 if (!bHaveFail)
                     ClassItems = m_Pool.GetClasses(strSchoolCode, CoBooleanType.False);
                 else
-                    ClassItems = m_Pool.GetClasses(strSchoolCode, CoBooleanType.Null);
+                    ClassItems = m_Pool.GetClasses(strSchoolCode, CoBooleanType.Unknown);
             }
             for (int i = 0; i < ClassItems.Length; i++)
             {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using Galnolor.CoCommon.ForThread;
-using Galnolor.CoCommon.ForCollection;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForAffab;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
 
@@ -242,7 +240,7 @@ namespace Galnolor.IndustryWrapper.Class {
 		/// UNKNOWN means "no filter" and returns every class.
 		/// </summary>
 		public TWbClassItem[] GetClasses(CoBooleanType IsFail) {
-			if (IsFail == CoBooleanType.UNKNOWN)
+			if (IsFail == CoBooleanType.Unknown)
 				return this.GetClasses();
 
 			List<TWbClassItem> lstResult = new List<TWbClassItem>();
@@ -264,7 +262,7 @@ namespace Galnolor.IndustryWrapper.Class {
 				TWbClassItem node = m_Items.Values[i];
 				// The school match uses exact string equality, so the school code is not trimmed.
 				// UNKNOWN disables only the IsFail test.
-				if (node.SchoolCode == strSchool && (IsFail == CoBooleanType.UNKNOWN || node.IsFail == IsFail))
+				if (node.SchoolCode == strSchool && (IsFail == CoBooleanType.Unknown || node.IsFail == IsFail))
 					lstResult.Add((TWbClassItem)node.Clone());
 			}
 			this.EndRead();
@@ -278,7 +276,7 @@ namespace Galnolor.IndustryWrapper.Class {
 			this.BeginRead();
 			for (int i = 0; i < m_Items.Count; i++) {
 				TWbClassItem node = m_Items.Values[i];
-				if (node.SchoolCode == strSchool && node.TeacherCode == strTeacher && (IsFail == CoBooleanType.UNKNOWN || node.IsFail == IsFail))
+				if (node.SchoolCode == strSchool && node.TeacherCode == strTeacher && (IsFail == CoBooleanType.Unknown || node.IsFail == IsFail))
 					lstResult.Add((TWbClassItem)node.Clone());
 
 			}

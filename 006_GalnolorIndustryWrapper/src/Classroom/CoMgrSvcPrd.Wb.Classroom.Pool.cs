@@ -313,12 +313,12 @@ namespace Galnolor.IndustryWrapper.Classroom
         }
 
         /// <summary>
-        /// CoBooleanType.None means no filter and returns every classroom. Any other value keeps
+        /// CoBooleanType.Unknown means no filter and returns every classroom. Any other value keeps
         /// only the items whose IsFail equals it exactly.
         /// </summary>
         public TWbClassroomItem[] GetClassroomes(CoBooleanType IsFail)
         {
-            if (IsFail == CoBooleanType.None)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetClassroomes();
 
             BeginRead();

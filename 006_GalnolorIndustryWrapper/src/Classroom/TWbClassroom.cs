@@ -41,18 +41,16 @@ namespace Galnolor.IndustryWrapper.Classroom
         {
             switch ( method )
             {
-            case WbWsmethodType.CreateDatum:
+            case WbWsmethodType.Create:
                 return "CreateClassroom";
-            case WbWsmethodType.UpdateDatum:
+            case WbWsmethodType.Update:
                 return "UpdateClassroom";
-            case WbWsmethodType.ReadDatum:
+            case WbWsmethodType.Read:
                 return "ReadClassroom";
-            case WbWsmethodType.ReadDatumByCode:
+            case WbWsmethodType.ReadByCode:
                 return "ReadClassroomByCode";
-            case WbWsmethodType.DeleteDatum:
+            case WbWsmethodType.Delete:
                 return "DeleteClassroom";
-            case WbWsmethodType.ReadPermitted:
-                return "";
             default:
                 return "";
             }

@@ -6,9 +6,7 @@ using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.Manager;
 using Galnolor.EpsInterface.CourseClassroomCourse;
-using Galnolor.EpsInterface.GradeClassroomCourse;
 using System.Collections.Specialized;
 using Galnolor.IndustryWrapper.TeacherMaterial;
 
@@ -350,7 +348,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
                 {
                     continue;
                 }
-                if (!bHaveFail && CourseItem.IsFail == CoBooleanType.Yes)
+                if (!bHaveFail && CourseItem.IsFail == CoBooleanType.True)
                 {
                     continue;
                 }
@@ -385,7 +383,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
                 {
                     continue;
                 }
-                if (!bHaveFail && CourseItem.IsFail == CoBooleanType.Yes)
+                if (!bHaveFail && CourseItem.IsFail == CoBooleanType.True)
                 {
                     continue;
                 }
@@ -517,7 +515,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
             {
                 // When bHaveFail is false only items flagged Yes are dropped; Unknown and No are
                 // kept.
-                if (!bHaveFail && Courses[i].IsFail == CoBooleanType.Yes)
+                if (!bHaveFail && Courses[i].IsFail == CoBooleanType.True)
                 {
                     continue;
                 }
@@ -551,7 +549,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
                 {
                     continue;
                 }
-                if (!bHaveFail && CourseItem.IsFail == CoBooleanType.Yes)
+                if (!bHaveFail && CourseItem.IsFail == CoBooleanType.True)
                 {
                     continue;
                 }
@@ -617,7 +615,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
             {
                 TBrCourseClassroomCourse info = new TBrCourseClassroomCourse();
                 info.ClassroomCode = CourseCodes[i];
-                info.IsFail = CoBooleanType.Yes;
+                info.IsFail = CoBooleanType.True;
                 info.EditTime = DateTime.Now;
 
                 // Only IsFail and EditTime are listed, so the other default-valued properties of

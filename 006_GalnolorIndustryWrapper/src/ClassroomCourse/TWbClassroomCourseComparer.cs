@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.CoDbAccess;
 
 namespace Galnolor.IndustryWrapper.ClassroomCourse
 {

@@ -536,7 +536,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
             int nIndex;
 
             // An unspecified flag means no filtering, so every course is returned.
-            if (bIsFail == Galnolor.CoDatabase.CoBooleanType.bUnspecified)
+            if (bIsFail == Galnolor.CoDatabase.CoBooleanType.Unknown)
                 return GetClassroomCourses();
 
             base.BeginRead();

@@ -54,9 +54,9 @@ namespace Galnolor.IndustryWrapper.Course
                     
                 case WbWsmethodType.Update: return "UpdateCourse";
                    
-                case WbWsmethodType.ReadByKeys: return "ReadCourse";
+                case WbWsmethodType.Read: return "ReadCourse";
                     
-                case WbWsmethodType.Read: return "ReadCourseByCode";
+                case WbWsmethodType.ReadByCode: return "ReadCourseByCode";
                     
                 case WbWsmethodType.Delete: return "DeleteCourse";
                     
@@ -162,7 +162,7 @@ namespace Galnolor.IndustryWrapper.Course
                 TBrCourseInfo Info = infos[iInfo];//提取元素
                 // Rows flagged as deleted leave the pool whatever fields were returned, so a
                 // delete is applied even from a partial result.
-                if (Info.IsDelete == CoBooleanType.Yes)//删除
+                if (Info.IsDelete == CoBooleanType.True)//删除
                     m_Pool.RemoveCourse(Info.CourseCode);
                 else if (FullSet == true )
                 {
@@ -531,7 +531,7 @@ namespace Galnolor.IndustryWrapper.Course
             // With bHaveFail false, only courses whose IsFail is No are returned. With true, every
             // cached course is returned.
             return bHaveFail == false ?
-                m_Pool.GetCourses(CoBooleanType.No) :
+                m_Pool.GetCourses(CoBooleanType.False) :
                 GetPoolEntityBriefs(null);
         }
         /// <summary>

@@ -47,9 +47,9 @@ namespace Galnolor.IndustryWrapper.Entity
                     return "CreateAssistantTeachingInfo";
                 case WbWsmethodType.Update:
                     return "UpdateAssistantTeachingInfo";
-                case WbWsmethodType.ReadSet:
-                    return "ReadAssistantTeachingInfo";
                 case WbWsmethodType.Read:
+                    return "ReadAssistantTeachingInfo";
+                case WbWsmethodType.ReadByCode:
                     return "ReadAssistantTeachingInfoByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteAssistantTeachingInfo";
@@ -120,7 +120,7 @@ namespace Galnolor.IndustryWrapper.Entity
             for (int i = 0; i < infos.Count; i++)
             {
                 TBrAssistantTeachingInfo tBrAssistantTeachingInfo = infos[i];
-                if (tBrAssistantTeachingInfo.IsDelete == CoBooleanType.tbTrue)
+                if (tBrAssistantTeachingInfo.IsDelete == CoBooleanType.True)
                 {
                     m_EntityPool.Remove(tBrAssistantTeachingInfo.UnitCode);
                 }
@@ -128,12 +128,12 @@ namespace Galnolor.IndustryWrapper.Entity
                 {
                     // An unknown delete state only updates an entry already in the pool and never
                     // adds one.
-                    if (tBrAssistantTeachingInfo.IsDelete != CoBooleanType.tbUnknown)
+                    if (tBrAssistantTeachingInfo.IsDelete != CoBooleanType.Unknown)
                     {
-                        m_EntityPool.AddOrModify(tBrAssistantTeachingInfo.UnitCode, tBrAssistantTeachingInfo.UnitName, tBrAssistantTeachingInfo.ShortName, tBrAssistantTeachingInfo.IsFail == CoBooleanType.tbTrue);
+                        m_EntityPool.AddOrModify(tBrAssistantTeachingInfo.UnitCode, tBrAssistantTeachingInfo.UnitName, tBrAssistantTeachingInfo.ShortName, tBrAssistantTeachingInfo.IsFail == CoBooleanType.True);
                         continue;
                     }
-                    m_EntityPool.Modify(tBrAssistantTeachingInfo.UnitCode, tBrAssistantTeachingInfo.UnitName, tBrAssistantTeachingInfo.ShortName, tBrAssistantTeachingInfo.IsFail == CoBooleanType.tbTrue);
+                    m_EntityPool.Modify(tBrAssistantTeachingInfo.UnitCode, tBrAssistantTeachingInfo.UnitName, tBrAssistantTeachingInfo.ShortName, tBrAssistantTeachingInfo.IsFail == CoBooleanType.True);
                 }
                 else
                 {
@@ -153,7 +153,7 @@ namespace Galnolor.IndustryWrapper.Entity
                     }
                     if (flag3)
                     {
-                        entity.IsFail = tBrAssistantTeachingInfo.IsFail == CoBooleanType.tbTrue;
+                        entity.IsFail = tBrAssistantTeachingInfo.IsFail == CoBooleanType.True;
                     }
                     // Writes back the merged copy so the fields that were not returned keep their
                     // pooled values.

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Objectivity;
 using Galnolor.CoCommon.ForAffair;
 
 using Galnolor.CoDatabase;
@@ -55,11 +54,11 @@ TBrEducationBureauInfoOrders, TBrEducationBureauInfo, TBrEducationBureauInfoSet>
     {
         switch (method)
         {
-            case WbWsmethodType.CreateRecord: return "CreateEducationBureauInfo";
-            case WbWsmethodType.UpdateRecord: return "UpdateEducationBureauInfo";
-            case WbWsmethodType.ReadWholeRecords: return "ReadEducationBureauInfo";
-            case WbWsmethodType.ReadAppointedRecords: return "ReadEducationBureauInfoByCode";
-            case WbWsmethodType.DeleteRecord: return "DeleteEducationBureauInfo";
+            case WbWsmethodType.Create: return "CreateEducationBureauInfo";
+            case WbWsmethodType.Update: return "UpdateEducationBureauInfo";
+            case WbWsmethodType.Read: return "ReadEducationBureauInfo";
+            case WbWsmethodType.ReadByCode: return "ReadEducationBureauInfoByCode";
+            case WbWsmethodType.Delete: return "DeleteEducationBureauInfo";
         }
         return "";
     }
@@ -161,7 +160,7 @@ TBrEducationBureauInfoOrders, TBrEducationBureauInfo, TBrEducationBureauInfoSet>
             if (bIntegrity)
             {
                 // 向内存池中添加或者替换教育行政部门的用户
-                if (info.IsDelete != CoBooleanType.Undefined)
+                if (info.IsDelete != CoBooleanType.Unknown)
                     m_EntityPool.AddOrModify(
                         info.UnitCode, info.UnitName, info.ShortName,
                         info.IsFail == CoBooleanType.True);

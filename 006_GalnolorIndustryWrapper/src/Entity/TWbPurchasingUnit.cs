@@ -42,18 +42,16 @@ namespace Galnolor.IndustryWrapper.Entity
         {
             switch ( method )
             {
-            case WbWsmethodType.CreateDatum:
+            case WbWsmethodType.Create:
                 return "CreatePurchasingUnitInfo";
-            case WbWsmethodType.UpdateDatum:
+            case WbWsmethodType.Update:
                 return "UpdatePurchasingUnitInfo";
-            case WbWsmethodType.ReadDatum:
+            case WbWsmethodType.Read:
                 return "ReadPurchasingUnitInfo";
-            case WbWsmethodType.ReadDatumByCode:
+            case WbWsmethodType.ReadByCode:
                 return "ReadPurchasingUnitInfoByCode";
-            case WbWsmethodType.DeleteDatum:
+            case WbWsmethodType.Delete:
                 return "DeletePurchasingUnitInfo";
-            case WbWsmethodType.ReadPermitted:
-                return "";
             default:
                 return "";
             }

@@ -174,7 +174,7 @@ namespace Galnolor.IndustryWrapper.Entity
                 TBrSchoolInfo info = infos[i];
 
                 // A deleted flag removes the school from the pool.
-                if (info.IsDelete == CoBooleanType.Tv_true)
+                if (info.IsDelete == CoBooleanType.True)
                     m_EntityPool.Remove(info.UnitCode);
                 else
                 {
@@ -183,9 +183,9 @@ namespace Galnolor.IndustryWrapper.Entity
                         // An Unknown delete flag means the flag was absent, so the row modifies an
                         // existing entry and never adds one.
                         if (info.IsDelete != CoBooleanType.Unknown)
-                            m_EntityPool.AddOrModify(info.UnitCode, info.UnitName, info.ShortName, info.IsFail == CoBooleanType.Tv_true);
+                            m_EntityPool.AddOrModify(info.UnitCode, info.UnitName, info.ShortName, info.IsFail == CoBooleanType.True);
                         else
-                            m_EntityPool.Modify(info.UnitCode, info.UnitName, info.ShortName, info.IsFail == CoBooleanType.Tv_true);
+                            m_EntityPool.Modify(info.UnitCode, info.UnitName, info.ShortName, info.IsFail == CoBooleanType.True);
                     }
                     else
                     {
@@ -199,7 +199,7 @@ namespace Galnolor.IndustryWrapper.Entity
                             if (isShortName)
                                 item.ShortName = info.ShortName;
                             if (isIsFail)
-                                item.IsFail = info.IsFail == CoBooleanType.Tv_true;
+                                item.IsFail = info.IsFail == CoBooleanType.True;
 
                             m_EntityPool.Modify(item.EntityCode, item.EntityName, item.ShortName, item.IsFail);
                         }

@@ -6,8 +6,6 @@ using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
-using Galnolor.CoBusiness.ForData;
-using Galnolor.CoBusiness.ForWebService;
 using Galnolor.CoBusiness.HttpService;
 
 
@@ -132,17 +130,17 @@ namespace Galnolor.IndustryWrapper.Entity
 
 				TBrTeacherTrainingSchoolInfo Info = infos[i];
 
-				if (Info.IsDelete == CoBooleanType.YES)
+				if (Info.IsDelete == CoBooleanType.True)
 					m_EntityPool.Remove( Info.UnitCode );
 
 				else if (bContract == true)
 				{
 					// With IsDelete equal to ALL the record is only applied to entries already in
 					// the pool and is never added.
-					if (Info.IsDelete != CoBooleanType.ALL)
-						m_EntityPool.AddOrModify( Info.UnitCode, Info.UnitName, Info.ShortName, Info.IsFail == CoBooleanType.YES );
+					if (Info.IsDelete != CoBooleanType.Unknown)
+						m_EntityPool.AddOrModify( Info.UnitCode, Info.UnitName, Info.ShortName, Info.IsFail == CoBooleanType.True );
 					else
-						m_EntityPool.Modify( Info.UnitCode, Info.UnitName, Info.ShortName, Info.IsFail == CoBooleanType.YES );
+						m_EntityPool.Modify( Info.UnitCode, Info.UnitName, Info.ShortName, Info.IsFail == CoBooleanType.True );
 				}
 
 				else
@@ -158,7 +156,7 @@ namespace Galnolor.IndustryWrapper.Entity
 						if (bShortName == true)
 							Instance.ShortName = Info.ShortName;
 						if (bFail == true)
-							Instance.IsFail = (Info.IsFail == CoBooleanType.YES);
+							Instance.IsFail = (Info.IsFail == CoBooleanType.True);
 
 						m_EntityPool.Modify( Instance.EntityCode, Instance.EntityName, Instance.ShortName, Instance.IsFail );
 					}

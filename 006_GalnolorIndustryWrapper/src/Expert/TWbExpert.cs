@@ -53,15 +53,15 @@ namespace Galnolor.IndustryWrapper.Expert
 		{
 			switch (method)
 			{
-				case WbWsmethodType.wmtCreate:
+				case WbWsmethodType.Create:
 					return "CreateExpertInfo";
-				case WbWsmethodType.wmtRevise:
+				case WbWsmethodType.Update:
 					return "UpdateExpertInfo";
-				case WbWsmethodType.wmtFetchNoKey:
+				case WbWsmethodType.Read:
 					return "ReadExpertInfo";
-				case WbWsmethodType.wmtFetchWithKey:
+				case WbWsmethodType.ReadByCode:
 					return "ReadExpertInfoByCode";
-				case WbWsmethodType.wmtDrop:
+				case WbWsmethodType.Delete:
 					return "DeleteExpertInfo";
 				default:
 					return "";
@@ -87,15 +87,15 @@ namespace Galnolor.IndustryWrapper.Expert
 			object interfix, out TBrExpertInfoFields fields)
 		{
 			fields = new TBrExpertInfoFields(new BrExpertInfoField[] { 
-				BrExpertInfoField.eifExpertCode,
-				BrExpertInfoField.eifExpertName, 
-				BrExpertInfoField.eifExpertSex, 
-				BrExpertInfoField.eifExpertTitles, 
-				BrExpertInfoField.eifExpertUnit, 
-				BrExpertInfoField.eifExpertPhoto,
-				BrExpertInfoField.eifIsHaveAccount,
-				BrExpertInfoField.eifIsFail, 
-				BrExpertInfoField.eifIsDelete});
+				BrExpertInfoField.ExpertCode,
+				BrExpertInfoField.ExpertName, 
+				BrExpertInfoField.ExpertSex, 
+				BrExpertInfoField.ExpertTitles, 
+				BrExpertInfoField.ExpertUnit, 
+				BrExpertInfoField.ExpertPhoto,
+				BrExpertInfoField.IsHaveAccount,
+				BrExpertInfoField.IsFail, 
+				BrExpertInfoField.IsDelete});
 
 			// Asks only for records edited since the previous refresh; for example, with a last
 			// refresh at 10:00, only changes made from 10:00 on are fetched.
@@ -113,18 +113,18 @@ namespace Galnolor.IndustryWrapper.Expert
 		{
 			// Without the code field no record can be matched to a pool entry, so nothing is
 			// applied.
-			if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrExpertInfoField.eifExpertCode)))
+			if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrExpertInfoField.ExpertCode)))
 				return;
 
 			// A null field list means every field came back; otherwise only the listed fields
 			// carry values and the rest must not overwrite the pool.
-			bool existExpertName = (fields == null) || fields.Contains(BrExpertInfoField.eifExpertName);
-			bool existExpertSex = (fields == null) || fields.Contains(BrExpertInfoField.eifExpertSex);
-			bool existExpertTitles = (fields == null) || fields.Contains(BrExpertInfoField.eifExpertTitles);
-			bool existExpertUnit = (fields == null) || fields.Contains(BrExpertInfoField.eifExpertUnit);
-			bool existExpertPhoto = (fields == null) || fields.Contains(BrExpertInfoField.eifExpertPhoto);
-			bool existIsHaveAccount = (fields == null) || fields.Contains(BrExpertInfoField.eifIsHaveAccount);
-			bool existIsFail = (fields == null) || fields.Contains(BrExpertInfoField.eifIsFail);
+			bool existExpertName = (fields == null) || fields.Contains(BrExpertInfoField.ExpertName);
+			bool existExpertSex = (fields == null) || fields.Contains(BrExpertInfoField.ExpertSex);
+			bool existExpertTitles = (fields == null) || fields.Contains(BrExpertInfoField.ExpertTitles);
+			bool existExpertUnit = (fields == null) || fields.Contains(BrExpertInfoField.ExpertUnit);
+			bool existExpertPhoto = (fields == null) || fields.Contains(BrExpertInfoField.ExpertPhoto);
+			bool existIsHaveAccount = (fields == null) || fields.Contains(BrExpertInfoField.IsHaveAccount);
+			bool existIsFail = (fields == null) || fields.Contains(BrExpertInfoField.IsFail);
 
 			// If only the code or the delete flag came back, there is nothing to update, although
 			// deletions in this batch are skipped as well.
@@ -141,13 +141,13 @@ namespace Galnolor.IndustryWrapper.Expert
 			{
 				TBrExpertInfo info = infos[i];
 				// Deleted records are dropped from the pool whatever other fields are present.
-				if (info.IsDelete == CoBooleanType.eboTrue)
+				if (info.IsDelete == CoBooleanType.True)
 					m_Pool.RemoveExpert(info.ExpertCode);
 				else if (allExist)
 				{
 					// When the delete flag is set to false the record may be added, but when it is
 					// unset (eboNone) only an existing entry is modified.
-					if (info.IsDelete != CoBooleanType.eboNone)
+					if (info.IsDelete != CoBooleanType.Unknown)
 						m_Pool.AddOrModifyExpert(info.ExpertCode, info.ExpertName, info.ExpertSex, 
 							info.ExpertTitles, info.ExpertUnit, info.ExpertPhoto, info.IsHaveAccount, info.IsFail);
 					else
@@ -349,7 +349,7 @@ namespace Galnolor.IndustryWrapper.Expert
             if (bHaveFail)             
                 return GetPoolEntityBriefs(null);
             else
-                return m_Pool.GetExperts(CoBooleanType.eboFalse);
+                return m_Pool.GetExperts(CoBooleanType.False);
         }
 
         /// 
@@ -377,7 +377,7 @@ namespace Galnolor.IndustryWrapper.Expert
             if (bHaveFail)
                 return m_Pool.GetExperts(strExpertTitles);
             else
-                return m_Pool.GetExperts(strExpertTitles, CoBooleanType.eboFalse);               
+                return m_Pool.GetExperts(strExpertTitles, CoBooleanType.False);               
         }
 
 

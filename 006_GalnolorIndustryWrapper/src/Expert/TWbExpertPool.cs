@@ -352,7 +352,7 @@ namespace Galnolor.IndustryWrapper.Expert
         public TWbExpertItem[] GetExperts(CoBooleanType IsFail)
         {
             // Unknown means no filter and returns every expert.
-            if (IsFail == CoBooleanType.tbUnknown)
+            if (IsFail == CoBooleanType.Unknown)
             {
                 return this.GetExperts();
             }

@@ -4,9 +4,6 @@ using System.Collections;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForCache;
-using Galnolor.CoCommon.Interface;
-using Galnolor.CoCommon.Reflection;
 
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.EpsInterface.FtpConfig;
@@ -130,9 +127,9 @@ namespace Galnolor.IndustryWrapper.FtpConfig
                     return "CreateFtpConfig";
                 case WbWsmethodType.Update:
                     return "UpdateFtpConfig";
-                case WbWsmethodType.BrowseAll:
+                case WbWsmethodType.Read:
                     return "ReadFtpConfig";
-                case WbWsmethodType.BrowseOne:
+                case WbWsmethodType.ReadByCode:
                     return "ReadFtpConfigByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteFtpConfig";

@@ -35,27 +35,27 @@ namespace Galnolor.IndustryWrapper.Grade
             string strResult;
             switch (method)
             {
-                case WbWsmethodType.CreateGradeMethod:
+                case WbWsmethodType.Create:
                     {
                         strResult = "CreateGrade";
                         break;
                     }
-                case WbWsmethodType.ModifyGradeMethod:
+                case WbWsmethodType.Update:
                     {
                         strResult = "UpdateGrade";
                         break;
                     }
-                case WbWsmethodType.SearchGradeMethod:
+                case WbWsmethodType.Read:
                     {
                         strResult = "ReadGrade";
                         break;
                     }
-                case WbWsmethodType.GetGradeInfoMethod:
+                case WbWsmethodType.ReadByCode:
                     {
                         strResult = "ReadGradeByCode";
                         break;
                     }
-                case WbWsmethodType.DelGradeMethod:
+                case WbWsmethodType.Delete:
                     {
                         strResult = "DeleteGrade";
                         break;
@@ -122,12 +122,12 @@ namespace Galnolor.IndustryWrapper.Grade
                 TBrGrade info = infos[i];
 
                 //如果是筛除记录，则年级快照也剔除该记录
-                if (info.IsDelete == Galnolor.CoDatabase.CoBooleanType.CoTrue)
+                if (info.IsDelete == Galnolor.CoDatabase.CoBooleanType.True)
                     m_Pool.RemoveGrade(info.GradeId);
                 else if (bFullCreate)
                 {
                     //如果各相关字段相对齐全，则以修改添加新记录为准，修改方式忽略一切
-                    if (info.IsDelete == Galnolor.CoDatabase.CoBooleanType.CoFalse)
+                    if (info.IsDelete == Galnolor.CoDatabase.CoBooleanType.False)
                         m_Pool.AddOrModifyGrade(info.GradeId, info.GradeName,info.SchoolStage, TCoTranslateAffair.StrToInt(TCoStringAffair.TrimString(info.Remark),0),info.IsFail);
                     else
                         m_Pool.ModifyGrade(info.GradeId, info.GradeName, info.SchoolStage, TCoTranslateAffair.StrToInt(TCoStringAffair.TrimString(info.Remark),0), info.IsFail);
@@ -334,7 +334,7 @@ namespace Galnolor.IndustryWrapper.Grade
           
             RefreshPool(null);
             //含失效则返回所有，不含失效则返回失效为假的记录
-            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetGrades(CoDatabase.CoBooleanType.CoFalse);
+            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetGrades(CoDatabase.CoBooleanType.False);
         }
 
         public TWbGradeItem[] GetGrades(WbTermEnum term, bool bHaveFail)
@@ -353,7 +353,7 @@ namespace Galnolor.IndustryWrapper.Grade
                 //过滤结果
                 for (int k = 0; k < grades.Length; k++)
                 {
-                    if (grades[k].IsFail == CoDatabase.CoBooleanType.CoFalse) 
+                    if (grades[k].IsFail == CoDatabase.CoBooleanType.False) 
                     {
                         temp.Add(grades[k]);
                     }

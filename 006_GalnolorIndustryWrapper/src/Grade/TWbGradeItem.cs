@@ -1,7 +1,6 @@
 using System;
 using Galnolor.CoDatabase;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.EpsInterface.Enum;
 
 namespace Galnolor.IndustryWrapper.Grade
 {

@@ -27,10 +27,10 @@ namespace Galnolor.IndustryWrapper.Knowledge
             this.m_strKnowLedgeName = "";
             this.m_strCourseCode = "";
             this.m_strChapterCode = "";
-            this.m_bDifficultySian = CoBooleanType.btUnknown;
-            this.m_bEmphasisSign = CoBooleanType.btUnknown;
+            this.m_bDifficultySian = CoBooleanType.Unknown;
+            this.m_bEmphasisSign = CoBooleanType.Unknown;
             this.m_strPreposeKnowLedgId = "";            
-            this.m_bIsFail = CoBooleanType.btUnknown;
+            this.m_bIsFail = CoBooleanType.Unknown;
         }
 
         public TWbKnowledgeItem(TWbKnowledgeItem refer)

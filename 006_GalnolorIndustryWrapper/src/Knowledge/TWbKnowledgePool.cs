@@ -280,7 +280,7 @@ namespace Galnolor.IndustryWrapper.Knowledge
         /// </summary>
         public TWbKnowledgeItem[] GetKnowledges(CoBooleanType IsFail)
         {
-            if (IsFail == CoBooleanType.CoUnknown)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetKnowledges();
             else
             {

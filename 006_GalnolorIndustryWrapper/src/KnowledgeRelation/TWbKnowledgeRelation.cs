@@ -35,9 +35,9 @@ namespace Galnolor.IndustryWrapper.KnowledgeRelation
                     return "CreateKnowledgeRelation";
                 case WbWsmethodType.Update:
                     return "UpdateKnowledgeRelation";
-                case WbWsmethodType.ReadSet:
+                case WbWsmethodType.Read:
                     return "ReadKnowledgeRelation";
-                case WbWsmethodType.ReadInfo:
+                case WbWsmethodType.ReadByCode:
                     return "ReadKnowledgeRelationByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteKnowledgeRelation";

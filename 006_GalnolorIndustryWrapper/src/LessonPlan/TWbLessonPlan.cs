@@ -6,7 +6,6 @@ using Galnolor.EpsInterface;
 using Galnolor.EpsInterface.LessonPlanMember;
 using Galnolor.EpsInterface.LessonPlanGroup;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.InterfaceObject;
 
 namespace Galnolor.IndustryWrapper.LessonPlan
 {

@@ -283,7 +283,7 @@ namespace Galnolor.IndustryWrapper.LessonType
                     continue;
 
                 // Failed lesson types are skipped unless bHaveFail is set.
-                if (!bHaveFail && pick.IsFail == CoBooleanType.Yes)
+                if (!bHaveFail && pick.IsFail == CoBooleanType.True)
                     continue;
 
                 items.Add((TWbLessonTypeItem)pick.Clone());
@@ -353,7 +353,7 @@ namespace Galnolor.IndustryWrapper.LessonType
                 if (pick.TermCode != TermCode || pick.SubjectCode != strSubjectCode)
                     continue;
 
-                if (!bHaveFail && pick.IsFail == CoBooleanType.Yes)
+                if (!bHaveFail && pick.IsFail == CoBooleanType.True)
                     continue;
 
                 items.Add((TWbLessonTypeItem)pick.Clone());
@@ -425,7 +425,7 @@ namespace Galnolor.IndustryWrapper.LessonType
 				case WbWsmethodType.Create: return "CreateLessonType";
 				case WbWsmethodType.Update: return "UpdateLessonType";
 				case WbWsmethodType.Read: return "ReadLessonType";
-				case WbWsmethodType.ReadByKey: return "ReadLessonTypeByCode";
+				case WbWsmethodType.ReadByCode: return "ReadLessonTypeByCode";
 				case WbWsmethodType.Delete: return "DeleteLessonType";
 			}
 			return "";
@@ -501,7 +501,7 @@ namespace Galnolor.IndustryWrapper.LessonType
 				TBrLessonType info = infos[i];
 
 				// Deleted rows are dropped whatever the field set holds.
-				if (info.IsDelete == CoBooleanType.Yes)
+				if (info.IsDelete == CoBooleanType.True)
 					m_Pool.RemoveLessonType(info.LessonTypeCode);
 
 				else if (bAddEnable)
@@ -627,7 +627,7 @@ namespace Galnolor.IndustryWrapper.LessonType
 
             // Without bHaveFail only entries explicitly marked not failed are returned; entries
             // with IsFail Unknown are also left out.
-            if (!bHaveFail) return m_Pool.GetLessonTypes(CoBooleanType.No);
+            if (!bHaveFail) return m_Pool.GetLessonTypes(CoBooleanType.False);
 			
 			return GetPoolEntityBriefs(null);
 		}

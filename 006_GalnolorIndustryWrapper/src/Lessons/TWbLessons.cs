@@ -3,10 +3,8 @@ using Galnolor.CoBusiness;
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForTypeExchange;
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.EpsInterface.TeacherLessons;
-using Galnolor.EpsInterface.Account;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 
@@ -550,8 +548,8 @@ namespace Galnolor.IndustryWrapper.Lessons
             for (int i = 0; i < items0.Length; i++)
             {
                 // Failed lessons are skipped unless the caller asked for them. Only
-                // CoBooleanType.Yes counts as failed.
-                if (!bHaveFail && items0[i].IsFail == CoBooleanType.Yes) continue;
+                // CoBooleanType.True counts as failed.
+                if (!bHaveFail && items0[i].IsFail == CoBooleanType.True) continue;
                 items1.Add(items0[i]);
             }
 
@@ -647,7 +645,7 @@ namespace Galnolor.IndustryWrapper.Lessons
                 info.LessonsId = list[i];
                 // Failing is a soft delete. Only IsFail and EditTime are written, so the lesson
                 // keeps its name and position.
-                info.IsFail = CoBooleanType.Yes;
+                info.IsFail = CoBooleanType.True;
                 info.EditTime = DateTime.Now;
 
                 TBrTeacherLessonsFields fields = new TBrTeacherLessonsFields();

@@ -28,7 +28,7 @@ namespace Galnolor.IndustryWrapper.Lessons
             m_LessonsType = CoEnumerateInteger.Unknown;
             // With int.MaxValue, items given no explicit order sort last in an ascending sort.
             m_nSortOrder = int.MaxValue;
-			m_bIsFail = CoBooleanType.Null;
+			m_bIsFail = CoBooleanType.Unknown;
 			// DateTime.MinValue marks a date not yet set.
 			m_ClassBeginDate = DateTime.MinValue;
 			m_ClassEndDate = DateTime.MinValue;

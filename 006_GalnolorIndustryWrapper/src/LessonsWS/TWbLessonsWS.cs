@@ -49,19 +49,19 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 		{
 			switch (method)
 			{
-				case WbWsmethodType.wdtCreate:
+				case WbWsmethodType.Create:
 					return "CreateLessons";
 
-				case WbWsmethodType.wdtUpdate:
+				case WbWsmethodType.Update:
 					return "UpdateLessons";
 
-				case WbWsmethodType.wdtRead:
+				case WbWsmethodType.Read:
 					return "ReadLessons";
 
-				case WbWsmethodType.wdtGetUI:
+				case WbWsmethodType.ReadByCode:
 					return "ReadLessonsByCode";
 
-				case WbWsmethodType.wdtDelete:
+				case WbWsmethodType.Delete:
 					return "DeleteLessons";
 
 				default:
@@ -119,13 +119,13 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 			BrLessonsField[] fs = new BrLessonsField[9];
 			// Slot 0 is left null; only slots 1 to 8 name the fields requested on refresh, so the
 			// returned field set always carries a null first entry.
-			fs[1] = BrLessonsField.blfLessonsName;
-			fs[2] = BrLessonsField.blfLessonsTime;
-			fs[3] = BrLessonsField.blfLessonsType;
-			fs[4] = BrLessonsField.blfUnitCode;
-			fs[5] = BrLessonsField.blfSortOrder;
-			fs[6] = BrLessonsField.blfTermCode;
-			fs[7] = BrLessonsField.blfIsFail;
+			fs[1] = BrLessonsField.LessonsName;
+			fs[2] = BrLessonsField.LessonsTime;
+			fs[3] = BrLessonsField.LessonsType;
+			fs[4] = BrLessonsField.UnitCode;
+			fs[5] = BrLessonsField.SortOrder;
+			fs[6] = BrLessonsField.TermCode;
+			fs[7] = BrLessonsField.IsFail;
 			fs[8] = BrLessonsField.blfFromEditTime;
 			fields = new TBrLessonsFields(fs);
 
@@ -153,17 +153,17 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 		{
 			// 不满足条件则退出
 			if (infos.Count == 0
-				|| fields != null && !fields.Contains(BrLessonsField.blfLessonsId)) return;
+				|| fields != null && !fields.Contains(BrLessonsField.LessonsId)) return;
 
 			// 获取字段是否返回
-			bool bLessonsIdFetched = (fields == null || fields.Contains(BrLessonsField.blfLessonsId));
-			bool bLessonsNameFetched = (fields == null || fields.Contains(BrLessonsField.blfLessonsName));
-			bool bLessonsTimeFetched = (fields == null || fields.Contains(BrLessonsField.blfLessonsTime));
-			bool bIsFailFetched = (fields == null || fields.Contains(BrLessonsField.blfIsFail));
-			bool bLessonsTypeFetched = (fields == null || fields.Contains(BrLessonsField.blfLessonsType));
-			bool bUnitCodeFetched = (fields == null || fields.Contains(BrLessonsField.blfUnitCode));
-			bool bSortOrderFetched = (fields == null || fields.Contains(BrLessonsField.blfSortOrder));
-			bool bTermCodeFetched = (fields == null || fields.Contains(BrLessonsField.blfTermCode));
+			bool bLessonsIdFetched = (fields == null || fields.Contains(BrLessonsField.LessonsId));
+			bool bLessonsNameFetched = (fields == null || fields.Contains(BrLessonsField.LessonsName));
+			bool bLessonsTimeFetched = (fields == null || fields.Contains(BrLessonsField.LessonsTime));
+			bool bIsFailFetched = (fields == null || fields.Contains(BrLessonsField.IsFail));
+			bool bLessonsTypeFetched = (fields == null || fields.Contains(BrLessonsField.LessonsType));
+			bool bUnitCodeFetched = (fields == null || fields.Contains(BrLessonsField.UnitCode));
+			bool bSortOrderFetched = (fields == null || fields.Contains(BrLessonsField.SortOrder));
+			bool bTermCodeFetched = (fields == null || fields.Contains(BrLessonsField.TermCode));
 			if (!bLessonsIdFetched && ! bLessonsNameFetched && !bLessonsTimeFetched && !bIsFailFetched
 				&& !bLessonsTypeFetched && !bUnitCodeFetched && !bSortOrderFetched && !bTermCodeFetched) return;
 			// 判断是否全部返回
@@ -177,7 +177,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 				TBrLessons lessons = infos[i];
 
 				// 判断记录是否已删除
-				if (lessons.IsDelete == CoBooleanType.dbtYes)
+				if (lessons.IsDelete == CoBooleanType.True)
 				{
 					// A record flagged as deleted is dropped from the pool whatever fields came
 					// back, and no other update is applied to it.
@@ -191,7 +191,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 					// With every field returned, a record whose delete flag is set, even to no,
 					// may be inserted; a record with a null flag only updates an existing entry
 					// and is never added.
-					if (lessons.IsDelete != CoBooleanType.dbtNull)
+					if (lessons.IsDelete != CoBooleanType.Unknown)
 						m_Pool.AddOrModifyLessons(lessons.LessonsId, lessons.LessonsName, lessons.TermCode,lessons.UnitCode,
 							lessons.LessonsTime, lessons.LessonsType, lessons.SortOrder, lessons.IsFail);
 					else

@@ -5,18 +5,10 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForConvert;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForView;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.CoBaseDbFlow;
-using Galnolor.CoDatabase.CoBaseDbFlow.CoDbField;
-using Galnolor.CoDatabase.CoBaseDbFlow.CoDbOrder;
-using Galnolor.CoDatabase.CoBaseDbFlow.CoDbCondition;
-using Galnolor.CoDatabase.CoDbAccess;
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.CoDatabase;
 
 using Galnolor.EpsInterface.TeacherLessons;
 
@@ -372,7 +364,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 					// When bHaveFail is false, lessons marked bTrue are left out.
 					if(!bHaveFail)
 					{
-						if(Item.IsFail == CoBooleanType.bTrue)
+						if(Item.IsFail == CoBooleanType.True)
 							continue;
 					}
 					Lessons.Add((TWbLessonsWSItem)m_Items.Values[i].Clone());					
@@ -398,7 +390,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 		public TWbLessonsWSItem[] GetLessons(CoBooleanType IsFail)
 		{
 			// bSpace means no filter: every lesson is returned, sorted.
-			if(IsFail == CoBooleanType.bSpace) return GetLessons();
+			if(IsFail == CoBooleanType.Unknown) return GetLessons();
 			try
 			{
 				BeginRead();

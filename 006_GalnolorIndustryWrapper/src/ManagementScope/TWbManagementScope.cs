@@ -43,7 +43,7 @@ namespace Galnolor.IndustryWrapper.ManagementScope
                     return "UpdateManagementScope";
                 case WbWsmethodType.Read:
                     return "ReadManagementScope";
-                case WbWsmethodType.ReadOneValue:
+                case WbWsmethodType.ReadByCode:
                     return "ReadManagementScopeByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteManagementScope";

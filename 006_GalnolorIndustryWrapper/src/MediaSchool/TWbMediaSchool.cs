@@ -4,7 +4,6 @@ using Galnolor.EpsInterface.Wrapper;
 using Galnolor.EpsInterface.MediaSchool;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForServerDebug;
 using Galnolor.CoDatabase;
 using System.Collections;
 
@@ -41,7 +40,7 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 					return "UpdateMediaSchool";
 				case WbWsmethodType.Read:
 					return "ReadMediaSchool";
-				case WbWsmethodType.ReadByKey:
+				case WbWsmethodType.ReadByCode:
 					return "ReadMediaSchoolByCode";
 				case WbWsmethodType.Delete:
 					return "DeleteMediaSchool";
@@ -99,13 +98,13 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 			for (int i = 0; i < infos.Count; i++)
 			{
 				TBrMediaSchool infoMediaSchool = infos[i];
-				if (infoMediaSchool.IsDelete == CoBooleanType.Yes)
+				if (infoMediaSchool.IsDelete == CoBooleanType.True)
 					m_Pool.RemoveMediaSchool(infoMediaSchool.SchoolsId);
 				else if (bModify)
 				{
 					// With the delete flag No the entry is added or replaced; any other non-Yes
 					// value only modifies.
-					if (infoMediaSchool.IsDelete == CoBooleanType.No)
+					if (infoMediaSchool.IsDelete == CoBooleanType.False)
 						m_Pool.AddOrModifyMediaSchool(infoMediaSchool.SchoolsId, infoMediaSchool.Dmain, infoMediaSchool.Ip, infoMediaSchool.IsFail);
 					else
 						m_Pool.ModifyMediaSchool(infoMediaSchool.SchoolsId, infoMediaSchool.Dmain, infoMediaSchool.Ip, infoMediaSchool.IsFail);
@@ -199,7 +198,7 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 		public TWbMediaSchoolItem[] GetMediaSchoolItems(bool bHaveFail)
 		{
 			RefreshPool((object)null);
-			return (bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetMediaSchools(CoBooleanType.No));
+			return (bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetMediaSchools(CoBooleanType.False));
 		}
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 		            m_strDmain = "";
 		            m_strIp = "";
 		            // A new item starts in the error status until IsFail is set.
-		            m_bIsFail = CoBooleanType.SetErrorStatus;
+		            m_bIsFail = CoBooleanType.Unknown;
 	            }
 
             public TWbMediaSchoolItem(TWbMediaSchoolItem refer)

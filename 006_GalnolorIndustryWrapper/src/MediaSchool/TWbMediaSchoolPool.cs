@@ -4,10 +4,8 @@ using System.Collections.Generic;
 
 using System.Collections.Specialized;
 
-using Galnolor.CoCommon.ForEntity;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForMath;
 using Galnolor.CoCommon.ForThread;
 
 using Galnolor.CoCommon;
@@ -276,8 +274,8 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 		/// <returns>媒体学校组</returns>  
 		public TWbMediaSchoolItem[] GetMediaSchools(CoBooleanType IsFail)
 		{
-			// CoBooleanType.Empty means no filter, so every school is returned.
-			if (IsFail == CoBooleanType.Empty)
+			// CoBooleanType.Unknown means no filter, so every school is returned.
+			if (IsFail == CoBooleanType.Unknown)
 				return (GetMediaSchools());
 
 			BeginRead();

@@ -25,9 +25,9 @@ namespace Galnolor.IndustryWrapper.Organization
             // Defaults to int.MinValue rather than 0, so an order that was never assigned can be
             // told apart from a real order of 0.
             m_nMemberOrder = int.MinValue;
-            m_IsMain = CoBooleanType.EnumUnknown;
-            m_IsOfficial = CoBooleanType.EnumUnknown;
-            m_bIsFail = CoBooleanType.EnumUnknown;
+            m_IsMain = CoBooleanType.Unknown;
+            m_IsOfficial = CoBooleanType.Unknown;
+            m_bIsFail = CoBooleanType.Unknown;
         }
 
         // 此重载构造函数将作为初始化对象第一原则。
@@ -135,9 +135,9 @@ namespace Galnolor.IndustryWrapper.Organization
             // int.MinValue marks an order that was never assigned, as in the department member
             // record.
             m_nMemberOrder = int.MinValue;
-            m_IsMain = CoBooleanType.EnumUnknown;
-            m_IsOfficial = CoBooleanType.EnumUnknown;
-            m_bIsFail = CoBooleanType.EnumUnknown;
+            m_IsMain = CoBooleanType.Unknown;
+            m_IsOfficial = CoBooleanType.Unknown;
+            m_bIsFail = CoBooleanType.Unknown;
         }
 
         // 此重载构造函数将作为初始化对象第一原则。

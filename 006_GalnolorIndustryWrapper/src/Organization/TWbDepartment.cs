@@ -8,13 +8,7 @@ using Galnolor.CoDatabase;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForHTTP;
-using Galnolor.CoCommon.ForLog4N;
 using Galnolor.CoBusiness;
-using Galnolor.CoBusiness.Message;
-using Galnolor.CoBusiness.Guid;
-using Galnolor.CoBusiness.Attachment;
-using Galnolor.CoBusiness.MetaData;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsInterface.Department;
 using Galnolor.EpsInterface.Wrapper;
@@ -73,11 +67,11 @@ namespace Galnolor.IndustryWrapper.Organization
             {
                 case WbWsmethodType.Create:
                     return "CreateDepartment";
-                case WbWsmethodType.Edit:
+                case WbWsmethodType.Update:
                     return "UpdateDepartment";
                 case WbWsmethodType.Read:
                     return "ReadDepartment";
-                case WbWsmethodType.ReadByKey:
+                case WbWsmethodType.ReadByCode:
                     return "ReadDepartmentByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteDepartment";
@@ -207,7 +201,7 @@ namespace Galnolor.IndustryWrapper.Organization
                 children = new StringCollection();
 
                 // A deleted row is removed from the pool no matter which fields were requested.
-                if (subInfo.IsDelete == CoBooleanType.Yes)
+                if (subInfo.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveDepartment(subInfo.DepartmentCode);
                 else if (bModifyAll)
                 {
@@ -299,7 +293,7 @@ namespace Galnolor.IndustryWrapper.Organization
             strDepartmentCode = TCoStringAffair.TrimString(strDepartmentCode);
 
             //构建条件信息
-            departmentMemberInfo.IsDelete = CoBooleanType.No;
+            departmentMemberInfo.IsDelete = CoBooleanType.False;
             // If the code is blank, the condition omits DepartmentCode, and only IsDelete No is
             // sent.
             if (strDepartmentCode.Length > 0)
@@ -765,7 +759,7 @@ namespace Galnolor.IndustryWrapper.Organization
 
             // When bHaveFail is false, only departments whose failed flag is No are returned.
             if (!bHaveFail)
-                return m_Pool.GetDepartments(CoBooleanType.No);
+                return m_Pool.GetDepartments(CoBooleanType.False);
             else
                 return m_Pool.GetDepartments(null);
         }

@@ -35,10 +35,10 @@ namespace Galnolor.IndustryWrapper.Organization
         {
             switch (method)
             {
-                case WbWsmethodType.Add:    return "CreateDepartmentMember";
-                case WbWsmethodType.Modify: return "UpdateDepartmentMember";
-                case WbWsmethodType.Search: return "ReadDepartmentMember";
-                case WbWsmethodType.Load:   return "ReadDepartmentMemberByCode";
+                case WbWsmethodType.Create:    return "CreateDepartmentMember";
+                case WbWsmethodType.Update: return "UpdateDepartmentMember";
+                case WbWsmethodType.Read: return "ReadDepartmentMember";
+                case WbWsmethodType.ReadByCode:   return "ReadDepartmentMemberByCode";
                 case WbWsmethodType.Delete: return "DeleteDepartmentMember";
 
                 default: return "";
@@ -125,7 +125,7 @@ namespace Galnolor.IndustryWrapper.Organization
                 info = infos[nLine];
 
                 // Rows flagged as deleted leave the pool whatever fields were requested.
-                if (info.IsDelete == CoBooleanType.Boolean_True)
+                if (info.IsDelete == CoBooleanType.True)
                 {
                     m_Pool.RemoveDepartmentMember(info.ListCode);
                     continue;
@@ -135,7 +135,7 @@ namespace Galnolor.IndustryWrapper.Organization
                 {
                     // A known delete flag allows the row to be added if absent; with a NULL flag
                     // only an existing item is updated.
-                    if (info.IsDelete != CoBooleanType.Boolean_NULL)
+                    if (info.IsDelete != CoBooleanType.Unknown)
                         m_Pool.AddOrModifyDepartmentMember
                         (
                                 info.ListCode
@@ -213,7 +213,7 @@ namespace Galnolor.IndustryWrapper.Organization
             strDepartmentCode = strDepartmentCode.TrimString();
             
             TBrDepartmentMember info = new TBrDepartmentMember();
-            info.IsDelete = CoBooleanType.Boolean_False;
+            info.IsDelete = CoBooleanType.False;
 
             if (strDepartmentCode.Length > 0)
                 info.DepartmentCode = strDepartmentCode;

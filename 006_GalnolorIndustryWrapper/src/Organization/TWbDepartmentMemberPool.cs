@@ -5,7 +5,6 @@ using System.Collections.Specialized;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForSecurity;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoDatabase;
 
@@ -344,7 +343,7 @@ namespace Galnolor.IndustryWrapper.Organization
 			for(int indexMember = 0; indexMember < m_Items.Count; indexMember++)
 			{
 				TWbDepartmentMemberItem tempMemberItem = (TWbDepartmentMemberItem)m_Items.Values[indexMember].Clone();
-				if (tempMemberItem.DepartmentCode == strDepartmentCode && tempMemberItem.IsMain==CoBooleanType.dbtYes)
+				if (tempMemberItem.DepartmentCode == strDepartmentCode && tempMemberItem.IsMain==CoBooleanType.True)
 					result.Add(tempMemberItem.MemberCode);
 			}
 			
@@ -386,7 +385,7 @@ namespace Galnolor.IndustryWrapper.Organization
 			for(int indexMember = 0; indexMember < m_Items.Count; indexMember++)
 			{
 				TWbDepartmentMemberItem tempMemberItem = (TWbDepartmentMemberItem)m_Items.Values[indexMember].Clone();
-				if (tempMemberItem.MemberCode == strMemberCode && tempMemberItem.IsMain == CoBooleanType.dbtYes)
+				if (tempMemberItem.MemberCode == strMemberCode && tempMemberItem.IsMain == CoBooleanType.True)
 				{
 					r = tempMemberItem.DepartmentCode;
 					// Only the first main post in key order is returned; null when the person has

@@ -47,7 +47,7 @@ namespace Galnolor.IndustryWrapper.Organization
                     return "UpdateGradeGroup";
                 case WbWsmethodType.Read:
                     return "ReadGradeGroup";
-                case WbWsmethodType.ReadOneValue:
+                case WbWsmethodType.ReadByCode:
                     return "ReadGradeGroupByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteGradeGroup";
@@ -131,7 +131,7 @@ namespace Galnolor.IndustryWrapper.Organization
                 var rolesIds = new StringCollection();
                 var admins = new StringCollection();
                 // Deleted rows are removed from the pool whatever other fields were read.
-                if (entity.IsDelete == CoBooleanType.Yes)
+                if (entity.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveGradeGroup(entity.GradeGroupCode);
                 else if (bCompleted)
                 {
@@ -205,7 +205,7 @@ namespace Galnolor.IndustryWrapper.Organization
             strGradeGroupCode = StrAffair.TrimString(strGradeGroupCode);          
             
             GradeGroupMember.TBrGradeGroupMember gradeGroupMember = new GradeGroupMember.TBrGradeGroupMember();
-            gradeGroupMember.IsDelete = CoBooleanType.No;
+            gradeGroupMember.IsDelete = CoBooleanType.False;
             if (strGradeGroupCode.Length > 0)
                 gradeGroupMember.GradeGroupCode = strGradeGroupCode;
             
@@ -337,7 +337,7 @@ namespace Galnolor.IndustryWrapper.Organization
             RefreshPool(null);
             // Without failed groups, only items whose fail flag is No are returned; otherwise a
             // null key list is passed to get every pooled group.
-            return !bHaveFail ? m_Pool.GetGradeGroups(CoBooleanType.No) : m_Pool.GetGradeGroups((string[])null);
+            return !bHaveFail ? m_Pool.GetGradeGroups(CoBooleanType.False) : m_Pool.GetGradeGroups((string[])null);
         }
 
         /// <summary>

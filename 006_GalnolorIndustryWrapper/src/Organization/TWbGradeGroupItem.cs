@@ -32,7 +32,7 @@ namespace Galnolor.IndustryWrapper.Organization
 			m_strCollegeCode	= "";
 			m_UnitType			= CoEnumerateInteger.Unknown;
 			m_strUnitCode		= "";
-			m_bIsFail			= CoBooleanType.btUnknown;
+			m_bIsFail			= CoBooleanType.Unknown;
 			m_MemberCodes		= new StringCollection();
 			m_MainMemberCodes	= new StringCollection();
 		}

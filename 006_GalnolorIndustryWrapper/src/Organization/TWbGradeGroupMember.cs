@@ -48,7 +48,7 @@ namespace Galnolor.IndustryWrapper.Organization
                 case WbWsmethodType.Create: return "CreateGradeGroupMember";
                 case WbWsmethodType.Update: return "UpdateGradeGroupMember";
                 case WbWsmethodType.Read: return "ReadGradeGroupMember";
-                case WbWsmethodType.ReadByKey: return "ReadGradeGroupMemberByCode";
+                case WbWsmethodType.ReadByCode: return "ReadGradeGroupMemberByCode";
                 case WbWsmethodType.Delete: return "DeleteGradeGroupMember";
 				default: return "";
 			}
@@ -118,7 +118,7 @@ namespace Galnolor.IndustryWrapper.Organization
 			{
 				TBrGradeGroupMember info = infos[i];
 				// Rows flagged deleted leave the pool whatever columns came back.
-				if(info.IsDelete == CoBooleanType.bcTrue)
+				if(info.IsDelete == CoBooleanType.True)
 					m_Pool.RemoveGradeGroupMember(info.ListCode);
 				else
 				{
@@ -183,7 +183,7 @@ namespace Galnolor.IndustryWrapper.Organization
 			string strParam = "";
 			strGradeGroupCode = TCoStringAffair.TrimString(strGradeGroupCode);
 			TBrGradeGroupMember key = new TBrGradeGroupMember();
-			key.IsDelete = CoBooleanType.bcFalse;
+			key.IsDelete = CoBooleanType.False;
 			if(strGradeGroupCode.Length > 0)
 			{
 				key.GradeGroupCode = strGradeGroupCode;

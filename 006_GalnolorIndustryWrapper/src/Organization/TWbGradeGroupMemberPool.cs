@@ -284,7 +284,7 @@ namespace Galnolor.IndustryWrapper.Organization
             for (int i = 0; i < m_Items.Count; i++)
             {
                 TWbGradeGroupMemberItem item = (TWbGradeGroupMemberItem)m_Items.Values[i].Clone();
-                if (item.GradeGroupCode == strGradeGroupCode && item.IsMain == CoBooleanType.bt_True)
+                if (item.GradeGroupCode == strGradeGroupCode && item.IsMain == CoBooleanType.True)
                     memberCodes.Add(item.MemberCode);
             }
             EndRead();
@@ -324,7 +324,7 @@ namespace Galnolor.IndustryWrapper.Organization
             for (int i = 0; i < m_Items.Count; i++)
             {
                 TWbGradeGroupMemberItem item = (TWbGradeGroupMemberItem)m_Items.Values[i].Clone();
-                if (item.MemberCode == strMemberCode && item.IsMain == CoBooleanType.bt_True)
+                if (item.MemberCode == strMemberCode && item.IsMain == CoBooleanType.True)
                 {
                     strGroupCode = item.GradeGroupCode;
                     break;

@@ -378,7 +378,7 @@ namespace Galnolor.IndustryWrapper.Organization
         public TWbGradeGroupItem[] GetGradeGroups(CoBooleanType IsFail)
         {
             // Kiss matches every group, so the call delegates to the unfiltered overload.
-            if (IsFail == CoBooleanType.Kiss) return GetGradeGroups();
+            if (IsFail == CoBooleanType.Unknown) return GetGradeGroups();
 
             BeginRead();
 
@@ -415,7 +415,7 @@ namespace Galnolor.IndustryWrapper.Organization
 
                 // Only Once counts as retired here; any other IsFail value is kept when bHaveFail
                 // is false.
-                if (!bHaveFail && (Item.IsFail == CoBooleanType.Once)) continue;
+                if (!bHaveFail && (Item.IsFail == CoBooleanType.True)) continue;
                 // The unit code is compared exactly, so it must match the stored value including
                 // case and spaces.
                 if ((Item.UnitType == UnitType) && (Item.UnitCode == strUnitCode))

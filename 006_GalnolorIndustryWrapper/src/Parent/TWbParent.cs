@@ -39,7 +39,7 @@ namespace Galnolor.IndustryWrapper.Parent
 					return "UpdateParent";
 				case WbWsmethodType.Read:
 					return "ReadParent";
-				case WbWsmethodType.ReadByKey:
+				case WbWsmethodType.ReadByCode:
 					return "ReadParentByCode";
 				case WbWsmethodType.Delete:
 					return "DeleteParent";
@@ -95,13 +95,13 @@ namespace Galnolor.IndustryWrapper.Parent
 			for (int i = 0; i < infos.Count; i++)
 			{
 				TBrParentsInfo infoParent = infos[i];
-				if (infoParent.IsDelete == CoBooleanType.Yes)
+				if (infoParent.IsDelete == CoBooleanType.True)
 					m_Pool.RemoveParent(infoParent.ParentCode);
 				else if (bModify)
 				{
 					// A delete flag that is neither Yes nor No is treated as a change to an
 					// existing entry rather than an addition.
-					if (infoParent.IsDelete == CoBooleanType.No)
+					if (infoParent.IsDelete == CoBooleanType.False)
 						m_Pool.AddParent(infoParent.ParentCode, infoParent.ParentName, infoParent.IsFail);
 					else
 						m_Pool.ModifyParent(infoParent.ParentCode, infoParent.ParentName, infoParent.IsFail);

@@ -32,7 +32,7 @@ namespace Galnolor.IndustryWrapper.Parent
             // anything is set.
             m_strParentCode = "" ;
             m_strParentName = "" ;
-            m_bIsFail = CoBooleanType.Nothing ;
+            m_bIsFail = CoBooleanType.Unknown ;
         }
         /// <summary>
         /// 使用物件根針建構物件

@@ -45,15 +45,15 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 			// Any method kind not listed maps to an empty name.
 			switch (method)
 			{
-				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.wamCreateWsdatum:
+				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.Create:
 					return "CreatePrivateKindergarten";
-				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.wamUpdateWsdatum:
+				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.Update:
 					return "UpdatePrivateKindergarten";
-				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.wamReadWsdatum:
+				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.Read:
 					return "ReadPrivateKindergarten";
-				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.wamReadWsdatumByCode:
+				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.ReadByCode:
 					return "ReadPrivateKindergartenByCode";
-				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.wamDeleteWsdatum:
+				case Galnolor.EpsInterface.Wrapper.WbWsmethodType.Delete:
 					return "DeletePrivateKindergarten";
 				default:
 					return "";
@@ -105,13 +105,13 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 			// set lacks it.
 			fields = new Galnolor.EpsInterface.PrivateKindergarten.TBrPrivateKindergartenFields(
 					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfUpdateTime,
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindName,
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindSex,
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindUnit,
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindPhoto,
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfIsHaveAccount,
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfIsFail,
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfIsDelete);
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindName,
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindSex,
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindUnit,
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindPhoto,
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.IsHaveAccount,
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.IsFail,
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.IsDelete);
 
 			privatekindergarten = new Galnolor.EpsInterface.PrivateKindergarten.TBrPrivateKindergarten();
 			// Asks only for records edited since the previous refresh. On the first run this is
@@ -148,12 +148,12 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 			// A null field set means every field was returned.
 			if (infos.Count == 0 || (fields != null && !fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfUpdateTime)))
 				return;
-			bNameChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindName));
-			bSexChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindSex));
-			bUnitChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindUnit));
-			bPhotoChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfPrivkindPhoto));
-			bHaveAccount = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfIsHaveAccount));
-			bFailChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfIsFail));
+			bNameChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindName));
+			bSexChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindSex));
+			bUnitChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindUnit));
+			bPhotoChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindPhoto));
+			bHaveAccount = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.IsHaveAccount));
+			bFailChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.IsFail));
 
 			if (!(bNameChanged || bSexChanged || bUnitChanged || bPhotoChanged || bHaveAccount || bFailChanged))
 				return;
@@ -167,7 +167,7 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 				privatekindergarten  = infos[nIndex];
 
 				// A deleted record is removed from the pool whatever fields were requested.
-				if (privatekindergarten.IsDelete == Galnolor.CoDatabase.CoBooleanType.bTrue)
+				if (privatekindergarten.IsDelete == Galnolor.CoDatabase.CoBooleanType.True)
 				{
 					// 在对照池里删除机构
 
@@ -179,7 +179,7 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 					{
 						// 在对照池里更新机构
 
-						if (privatekindergarten.IsDelete != Galnolor.CoDatabase.CoBooleanType.bUnspecified)
+						if (privatekindergarten.IsDelete != Galnolor.CoDatabase.CoBooleanType.Unknown)
 							m_Pool.AddOrModifyPrivateKindergarten(privatekindergarten.PrivkindCode, privatekindergarten.PrivkindName, privatekindergarten.PrivkindSex,
 								privatekindergarten.PrivkindUnit, privatekindergarten.PrivkindPhoto, privatekindergarten.IsHaveAccount, privatekindergarten.IsFail);
 						else
@@ -387,7 +387,7 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 			// The false branch keeps only items whose fail flag is bFalse, so items with an
 			// unspecified flag are left out too.
 			if (!bHaveFail)
-				return m_Pool.GetPrivateKindergartens(Galnolor.CoDatabase.CoBooleanType.bFalse);
+				return m_Pool.GetPrivateKindergartens(Galnolor.CoDatabase.CoBooleanType.False);
 			else
 				return GetPoolEntityBriefs(null);
 		}

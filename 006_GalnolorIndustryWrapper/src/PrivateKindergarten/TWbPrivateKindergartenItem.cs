@@ -20,11 +20,11 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
         {
             m_strPrivateKindergartenCode = "";
             m_strPrivateKindergartenName = "";
-            m_PrivateKindergartenSex = CoSexType.EnumUnknown;
+            m_PrivateKindergartenSex = CoSexType.Unknown;
             m_strPrivateKindergartenUnit = "";
             m_strPrivateKindergartenPhoto = "";
-            m_bIsHaveAccount = CoBooleanType.EnumUnknown;
-            m_bIsFail = CoBooleanType.EnumUnknown;
+            m_bIsHaveAccount = CoBooleanType.Unknown;
+            m_bIsFail = CoBooleanType.Unknown;
         }
 
         // 此重载构造函数将作为初始化对象第一原则。

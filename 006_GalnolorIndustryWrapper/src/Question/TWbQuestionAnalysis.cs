@@ -5,8 +5,6 @@ using Galnolor.EpsInterface.QuestionAnalysis;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoBusiness;
-using Galnolor.EpsInterface.Question;
-using Galnolor.EpsInterface.Knowledge;
 
 namespace Galnolor.IndustryWrapper.Question
 {
@@ -38,11 +36,11 @@ namespace Galnolor.IndustryWrapper.Question
             // the base calls them by name.
             switch (method)
             {
-                case WbWsmethodType.wmCreate: return "CreateQuestionAnalysis";
-                case WbWsmethodType.wmUpdate: return "UpdateQuestionAnalysis";
-                case WbWsmethodType.wmRead: return "ReadQuestionAnalysis";
-                case WbWsmethodType.wmReferenc: return "ReadQuestionAnalysisByCode";
-                case WbWsmethodType.wmDelete: return "DeleteQuestionAnalysis";
+                case WbWsmethodType.Create: return "CreateQuestionAnalysis";
+                case WbWsmethodType.Update: return "UpdateQuestionAnalysis";
+                case WbWsmethodType.Read: return "ReadQuestionAnalysis";
+                case WbWsmethodType.ReadByCode: return "ReadQuestionAnalysisByCode";
+                case WbWsmethodType.Delete: return "DeleteQuestionAnalysis";
             }
             // Unlisted method types map to an empty name.
             return "";

@@ -7,7 +7,6 @@ using Galnolor.CoDatabase;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.EpsInterface.QuestionAnalysis;
 using Galnolor.EpsInterface.Helper.File;
-using Galnolor.EpsInterface.Business.StaticData;
 
 namespace Galnolor.IndustryWrapper.Question
 {

@@ -2,8 +2,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Interface;
-using Galnolor.CoCommon.Reflection;
 using Galnolor.CoBusiness;
 
 namespace Galnolor.IndustryWrapper.Question

@@ -12,7 +12,6 @@ using Galnolor.EpsInterface.QuestionInfo;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
-using Galnolor.CoBusiness.Serialize;
 using Galnolor.EpsInterface.Helper.File;
 using Galnolor.EpsInterface.QuestionKnowledge;
 namespace Galnolor.IndustryWrapper.Question
@@ -242,7 +241,7 @@ namespace Galnolor.IndustryWrapper.Question
                     return "ReadQuestionInfo";
                 case WbWsmethodType.ReadByCode:
                     return "ReadQuestionInfoByCode";
-                case WbWsmethodType.DeleteByCode:
+                case WbWsmethodType.Delete:
                     return "DeleteQuestionInfo";
                 default:
                     return "";

@@ -34,15 +34,15 @@ namespace Galnolor.IndustryWrapper.Resource
         {
             switch (method)
             {
-                case WbWsmethodType.Insert:
+                case WbWsmethodType.Create:
                     return "CreateResourceCatalogInfo";
                 case WbWsmethodType.Update:
                     return "UpdateResourceCatalogInfo";
-                case WbWsmethodType.Select:
+                case WbWsmethodType.Read:
                     return "ReadResourceCatalogInfo";
-                case WbWsmethodType.Locate:
+                case WbWsmethodType.ReadByCode:
                     return "ReadResourceCatalogInfoByCode";
-                case WbWsmethodType.Remove:
+                case WbWsmethodType.Delete:
                     return "DeleteResourceCatalogInfo";
             }
             // Any other method type maps to an empty name, so the base handler has no remote

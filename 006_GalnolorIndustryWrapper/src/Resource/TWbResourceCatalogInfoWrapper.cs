@@ -1,9 +1,7 @@
 using Galnolor.EpsInterface.ResourceCatalogInfo;
 using Galnolor.CoCommon;
 using Galnolor.EpsInterface.Helper.File;
-using Galnolor.EpsInterface.Help;
 using Galnolor.CoBusiness;
-using Galnolor.CoCommon.ForIO;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Galnolor.CoCommon.ForCollection;
 using Galnolor.CoCommon;
 using Galnolor.CoBusiness;
 

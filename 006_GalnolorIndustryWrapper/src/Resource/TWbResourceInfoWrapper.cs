@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.ForKernel;
 using Galnolor.CoBusiness;
 using Galnolor.EpsInterface.ResourceInfo;
 using Galnolor.EpsInterface.Helper.File;

@@ -46,7 +46,7 @@ namespace Galnolor.IndustryWrapper.Resource
                     return "UpdateResourceUploadInfo";
                 case WbWsmethodType.Read:
                     return "ReadResourceUploadInfo";
-                case WbWsmethodType.ReadOneValue:
+                case WbWsmethodType.ReadByCode:
                     return "ReadResourceUploadInfoByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteResourceUploadInfo";

@@ -5,9 +5,6 @@ using System.Collections;
 using System.Data;
 
 using Galnolor.CoCommon;
-using Galnolor.CoCommon.Interface;
-using Galnolor.CoCommon.Reflection;
-using Galnolor.CoCommon.ExpObject;
 using Galnolor.CoBusiness;
 
 using Galnolor.EpsInterface.ResourceUploadInfo;

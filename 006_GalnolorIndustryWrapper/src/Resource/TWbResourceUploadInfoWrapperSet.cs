@@ -1,14 +1,8 @@
 using System.Runtime.Serialization;
-using Galnolor.CoCommon.Objectivity;
-using Galnolor.CoCommon.Expand;
 
 using Galnolor.CoBusiness;
 using Galnolor.EpsInterface.Resource;
-using Galnolor.CoBusiness.ForSQL;
 
-using Galnolor.IndustryWrapper.TeachingResource;
-using Galnolor.IndustryWrapper.UserInfo;
-using Galnolor.IndustryWrapper.TeacherInfo;
 
 namespace Galnolor.IndustryWrapper.Resource
 { 

@@ -1,5 +1,3 @@
-using Galnolor.CoCommon.ForEditor;
-using Galnolor.CoCommon.ForTypewriter;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoCommon.ForAffair;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Galnolor.CoCommon.ForThread;
-using Galnolor.CoCommon.ForCollection;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
@@ -27,15 +26,15 @@ namespace Galnolor.IndustryWrapper.SchoolCounterparts {
 		}
 		protected override string GetWsmethodName(WbWsmethodType method) {
 			switch (method) {
-				case WbWsmethodType.CREATE:
+				case WbWsmethodType.Create:
 					return "CreateSchoolCounterparts";
-				case WbWsmethodType.WRITE:
+				case WbWsmethodType.Update:
 					return "UpdateSchoolCounterparts";
-				case WbWsmethodType.RECEDE:
+				case WbWsmethodType.Read:
 					return "ReadSchoolCounterparts";
-				case WbWsmethodType.QUERY:
+				case WbWsmethodType.ReadByCode:
 					return "ReadSchoolCounterpartsByCode";
-				case WbWsmethodType.ERASE:
+				case WbWsmethodType.Delete:
 					return "DeleteSchoolCounterparts";
 				default:
 					return "";
@@ -55,9 +54,9 @@ namespace Galnolor.IndustryWrapper.SchoolCounterparts {
 			// returns false.
 			fields = new TBrSchoolCounterpartsFields(
 			 new BrSchoolCounterpartsField[] {
-				BrSchoolCounterpartsField.COUNTERPARTS_CODE,
-				BrSchoolCounterpartsField.UNIT_CODE,
-				BrSchoolCounterpartsField.SCHOOL_CODE
+				BrSchoolCounterpartsField.CounterpartsCode,
+				BrSchoolCounterpartsField.UnitCode,
+				BrSchoolCounterpartsField.SchoolCode
 			}
 			);
 
@@ -91,7 +90,7 @@ namespace Galnolor.IndustryWrapper.SchoolCounterparts {
 			TBrSchoolCounterpartsFields fields = new TBrSchoolCounterpartsFields();
 			// Only SCHOOL_CODE is requested, so other fields of the returned records are not
 			// filled.
-			fields.Add(BrSchoolCounterpartsField.SCHOOL_CODE);
+			fields.Add(BrSchoolCounterpartsField.SchoolCode);
 
 			TBrSchoolCounterpartsSet records = base.Read(refer, fields, null, null);
 			if (records == null)

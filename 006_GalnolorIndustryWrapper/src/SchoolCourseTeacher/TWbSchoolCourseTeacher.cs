@@ -37,11 +37,11 @@ namespace Galnolor.IndustryWrapper.SchoolCourseTeacher
             // must match the service exactly.
             switch (method)
             {
-                case WbWsmethodType.wmCreate: return "CreateSchoolCourseTeacher";
-                case WbWsmethodType.wmUpdate: return "UpdateSchoolCourseTeacher";
-                case WbWsmethodType.wmRead: return "ReadSchoolCourseTeacher";
-                case WbWsmethodType.wmReferenc: return "ReadSchoolCourseTeacherByCode";
-                case WbWsmethodType.wmDelete: return "DeleteSchoolCourseTeacher";
+                case WbWsmethodType.Create: return "CreateSchoolCourseTeacher";
+                case WbWsmethodType.Update: return "UpdateSchoolCourseTeacher";
+                case WbWsmethodType.Read: return "ReadSchoolCourseTeacher";
+                case WbWsmethodType.ReadByCode: return "ReadSchoolCourseTeacherByCode";
+                case WbWsmethodType.Delete: return "DeleteSchoolCourseTeacher";
             }
             // Any other method type yields an empty name.
             return "";

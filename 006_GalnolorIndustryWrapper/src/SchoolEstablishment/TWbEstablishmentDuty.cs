@@ -1,8 +1,5 @@
 using System;
-using Galnolor.CoCommon.ForLog;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForEntity;
-using Galnolor.CoDatabase.ForSchemaAccess;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.EpsInterface.EstablishmentDuty;
@@ -36,11 +33,11 @@ namespace Galnolor.IndustryWrapper.SchoolEstablishment
       // match the service side exactly.
       switch(method)
       {
-        case WbWsmethodType.WsmtCreate: return "CreateEstablishmentDuty";
-        case WbWsmethodType.WsmtUpdate: return "UpdateEstablishmentDuty";
-        case WbWsmethodType.WsmtRead: return "ReadEstablishmentDuty";
-        case WbWsmethodType.WsmtReadByKey: return "ReadEstablishmentDutyByCode";
-        case WbWsmethodType.WsmtDelete: return "DeleteEstablishmentDuty";
+        case WbWsmethodType.Create: return "CreateEstablishmentDuty";
+        case WbWsmethodType.Update: return "UpdateEstablishmentDuty";
+        case WbWsmethodType.Read: return "ReadEstablishmentDuty";
+        case WbWsmethodType.ReadByCode: return "ReadEstablishmentDutyByCode";
+        case WbWsmethodType.Delete: return "DeleteEstablishmentDuty";
       }
       // Any operation not listed (or a future enum value) gets an empty method name rather than an
       // exception.

@@ -7,16 +7,10 @@ using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.ForData;
-using Galnolor.CoInterface;
-using Galnolor.CoInterface.ForWrapper;
-using Galnolor.CoInterface.ForXmldata;
 using Galnolor.EpsInterface;
-using Galnolor.EpsInterface.ForAuth;
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.EpsInterface.EstablishmentLevel;
 using Galnolor.IndustryWrapper.Teacher;
-using Galnolor.EpsInterface.Person;
 
 namespace Galnolor.IndustryWrapper.SchoolEstablishment
 {
@@ -38,7 +32,7 @@ namespace Galnolor.IndustryWrapper.SchoolEstablishment
                 case WbWsmethodType.Create: return "CreateEstablishmentLevel";
                 case WbWsmethodType.Update: return "UpdateEstablishmentLevel";
                 case WbWsmethodType.Read: return "ReadEstablishmentLevel";
-                case WbWsmethodType.Read | WbWsmethodType.Cached: return "ReadEstablishmentLevelByCode";
+                case WbWsmethodType.ReadByCode: return "ReadEstablishmentLevelByCode";
                 case WbWsmethodType.Delete: return "DeleteEstablishmentLevel";
             }
             return "";

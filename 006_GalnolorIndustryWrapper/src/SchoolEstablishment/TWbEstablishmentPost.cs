@@ -2,11 +2,8 @@ using System;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsInterface.EstablishmentPost;
 using Galnolor.EpsInterface.ManagementScope;
-using Galnolor.EpsInterface.Unit;
-using Galnolor.EpsInterface.UnitStaff;
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.CoCommon;
-using Galnolor.EpsInterface.Muster;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.IndustryWrapper.Teacher;
 using System.Collections;
@@ -47,9 +44,9 @@ namespace Galnolor.IndustryWrapper.SchoolEstablishment
                     return "CreateEstablishmentPost";
                 case WbWsmethodType.Update:
                     return "UpdateEstablishmentPost";
-                case WbWsmethodType.ReadSet:
+                case WbWsmethodType.Read:
                     return "ReadEstablishmentPost";
-                case WbWsmethodType.ReadInfo:
+                case WbWsmethodType.ReadByCode:
                     return "ReadEstablishmentPostByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteEstablishmentPost";

@@ -39,10 +39,10 @@ namespace Galnolor.IndustryWrapper.SchoolTerm
    switch(method)
    {
     case WbWsmethodType.Create:			return "CreateSchoolTerm";
-    case WbWsmethodType.Modify:			return "UpdateSchoolTerm";
+    case WbWsmethodType.Update:			return "UpdateSchoolTerm";
     case WbWsmethodType.Read:				return "ReadSchoolTerm";
     case WbWsmethodType.ReadByCode: return "ReadSchoolTermByCode";
-    case WbWsmethodType.Remove:			return "DeleteSchoolTerm";
+    case WbWsmethodType.Delete:			return "DeleteSchoolTerm";
    }
    return "";
   }

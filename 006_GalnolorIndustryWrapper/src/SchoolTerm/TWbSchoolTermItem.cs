@@ -32,7 +32,7 @@ namespace Galnolor.IndustryWrapper.SchoolTerm
             m_dStartDate = System.DateTime.MinValue;                               
             m_dEndDate = System.DateTime.MinValue;                                 
             m_SchoolTermType = CoEnumerateInteger.Unknown;         
-            m_bIsFail = CoBooleanType.UnKnown;         
+            m_bIsFail = CoBooleanType.Unknown;         
         }
 		
         /// <summary>

@@ -380,7 +380,7 @@ namespace Galnolor.IndustryWrapper.SchoolTerm
 		/// </summary>
 		public TWbSchoolTermItem[] GetSchoolTerms( CoBooleanType IsFail )
 		{
-			if (IsFail == CoBooleanType.ALL)
+			if (IsFail == CoBooleanType.Unknown)
 				return ( this.GetSchoolTerms( ) );
 
 			BeginRead( );

@@ -178,7 +178,7 @@ namespace Galnolor.IndustryWrapper.SchoolYear
 
                 // Records flagged as deleted are removed from the pool instead of stored, which is
                 // how an incremental refresh carries deletions.
-                if (info.IsDelete == CoBooleanType.Tv_true)
+                if (info.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveSchoolYear(info.SchoolYearId);
                 else
                 {
@@ -460,7 +460,7 @@ namespace Galnolor.IndustryWrapper.SchoolYear
 
             // With bHaveFail false, only years whose IsFail is Tv_false are returned; Unknown
             // values are excluded too.
-            return bHaveFail ? this.GetPoolEntityBriefs(null) : m_Pool.GetSchoolYears(CoBooleanType.Tv_false);
+            return bHaveFail ? this.GetPoolEntityBriefs(null) : m_Pool.GetSchoolYears(CoBooleanType.False);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Galnolor.IndustryWrapper.SchoolYear
             // DateTime.MinValue marks a school year that has not been set yet.
             this.m_dteSchoolYear = DateTime.MinValue;
             // VALUE_UNKNOWN leaves validity undecided until a caller sets it.
-            this.m_bIsFail = CoBooleanType.VALUE_UNKNOWN;
+            this.m_bIsFail = CoBooleanType.Unknown;
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace Galnolor.IndustryWrapper.Student
                     return "UpdateStudentBaseInfo";
                 case WbWsmethodType.Read:
                     return "ReadStudentBaseInfo";
-                case WbWsmethodType.ReadByKey:
+                case WbWsmethodType.ReadByCode:
                     return "ReadStudentBaseInfoByCode";
                 case WbWsmethodType.Delete:
                     return "DeleteStudentBaseInfo";
@@ -141,13 +141,13 @@ namespace Galnolor.IndustryWrapper.Student
                 TBrStudentBaseInfo info = infos[i];
                 // A record flagged deleted is dropped from the pool regardless of which fields
                 // came back.
-                if (info.IsDelete == CoBooleanType.Yes)
+                if (info.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveStudent(info.StudentId);
                 else if (bWhole)
                 {
                     // A record with a definite IsDelete value may be added when new; one whose
                     // IsDelete is Null only modifies an entry already in the pool.
-                    if (info.IsDelete != CoBooleanType.Null)
+                    if (info.IsDelete != CoBooleanType.Unknown)
                         m_Pool.AddOrModifyStudent(info.StudentId, info.StudentName, info.SchoolCode, info.SchoolRollCode, info.StudentNumber, info.Secondary, info.ClassCode, info.StudentSource, info.SchoolRollState, info.IsFail);
                     else
                         m_Pool.ModifyStudent(info.StudentId, info.StudentName, info.SchoolCode, info.SchoolRollCode, info.StudentNumber, info.Secondary, info.ClassCode, info.StudentSource, info.SchoolRollState, info.IsFail);
@@ -429,7 +429,7 @@ namespace Galnolor.IndustryWrapper.Student
             RefreshPool();
             // Passing false keeps only students whose IsFail is No; true returns all students.
             if (!bHaveFail)
-                return m_Pool.GetStudents(CoBooleanType.No);
+                return m_Pool.GetStudents(CoBooleanType.False);
             return GetPoolEntityBriefs(null);
         }
         /// <summary>
@@ -449,7 +449,7 @@ namespace Galnolor.IndustryWrapper.Student
             RefreshPool();
             if (!bHaveFail)
                 return m_Pool.GetStudents(strSchoolCode);
-            return m_Pool.GetStudents(strSchoolCode, CoBooleanType.No);
+            return m_Pool.GetStudents(strSchoolCode, CoBooleanType.False);
         }
         /// <summary>
         /// 获取学生信息
@@ -470,7 +470,7 @@ namespace Galnolor.IndustryWrapper.Student
             if (!bHaveFail)
                 arrStudent = m_Pool.GetStudentsByClass(strClassCode);
             else
-                arrStudent = m_Pool.GetStudentsByClass(strClassCode, CoBooleanType.No);
+                arrStudent = m_Pool.GetStudentsByClass(strClassCode, CoBooleanType.False);
             return GetClassStudentBySortNumber(arrStudent);
         }
         /// <summary>
@@ -495,7 +495,7 @@ namespace Galnolor.IndustryWrapper.Student
                 if (!bHaveFail)
                     list.AddRange(m_Pool.GetStudentsByClass(arrClassCode[i]));
                 else
-                    list.AddRange(m_Pool.GetStudentsByClass(arrClassCode[i], CoBooleanType.No));
+                    list.AddRange(m_Pool.GetStudentsByClass(arrClassCode[i], CoBooleanType.False));
             }
             return list.ToArray();
         }

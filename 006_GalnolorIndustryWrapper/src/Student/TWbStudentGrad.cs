@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Galnolor.CoCommon.ForCollections;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.ForSqlDatabase;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsInterface.Wrapper;
@@ -41,7 +39,7 @@ namespace Galnolor.IndustryWrapper.Student
                 case WbWsmethodType.Create: return "CreateStudentGradInfo";
                 case WbWsmethodType.Update: return "UpdateStudentGradInfo";
                 case WbWsmethodType.Read: return "ReadStudentGradInfo";
-                case WbWsmethodType.Single: return "ReadStudentGradInfoByCode";
+                case WbWsmethodType.ReadByCode: return "ReadStudentGradInfoByCode";
                 case WbWsmethodType.Delete: return "DeleteStudentGradInfo";
                 default: return "";
             }
@@ -120,7 +118,7 @@ namespace Galnolor.IndustryWrapper.Student
                 {
                     // An Invalid delete flag means the flag was not returned, so the row may only
                     // modify an entry that already exists and never adds one.
-                    if (line.IsDelete != CoBooleanType.Invalid)
+                    if (line.IsDelete != CoBooleanType.Unknown)
                         m_Pool.AddOrModifyStudent(line.StudentId, line.StudentName, line.SchoolCode, line.SchoolRollCode, line.StudentNumber,
                             line.Secondary, line.ClassCode, line.StudentSource, line.SchoolRollState, line.IsFail);
                     else m_Pool.ModifyStudent(line.StudentId, line.StudentName, line.SchoolCode, line.SchoolRollCode, line.StudentNumber,

@@ -6,7 +6,6 @@ using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.ForSchemaAccess;
 
 namespace Galnolor.IndustryWrapper.Student
 {

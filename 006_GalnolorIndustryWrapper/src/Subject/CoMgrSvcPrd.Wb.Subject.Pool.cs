@@ -279,12 +279,12 @@ namespace Galnolor.IndustryWrapper.Subject
         }
 
         /// <summary>
-        /// CoBooleanType.None returns all subjects. Any other value keeps only exact IsFail
+        /// CoBooleanType.Unknown returns all subjects. Any other value keeps only exact IsFail
         /// matches.
         /// </summary>
         public TWbSubjectItem[] GetSubjects(CoBooleanType IsFail)
         {
-            if (IsFail == CoBooleanType.None)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetSubjects();
 
             List<TWbSubjectItem> items = new List<TWbSubjectItem>();
@@ -370,7 +370,7 @@ namespace Galnolor.IndustryWrapper.Subject
                 {
                     TWbSubjectItem subject = (TWbSubjectItem)m_Items.Values[i].Clone();
                     // TermCodes must not be null, or IndexOf throws while the read lock is held.
-                    if (subject.TermCodes.IndexOf(";" + ((int)term).ToString() + ";") > -1 && subject.IsFail== CoBooleanType.No)
+                    if (subject.TermCodes.IndexOf(";" + ((int)term).ToString() + ";") > -1 && subject.IsFail== CoBooleanType.False)
                         items.Add((TWbSubjectItem)subject.Clone());
                 }
             }

@@ -99,11 +99,11 @@ namespace Galnolor.IndustryWrapper.Subject
             // Requests every field that UpdatePoolContent needs to treat a record as complete;
             // IsDelete is included so that deletions can be applied.
             fields = new TBrSubjectInfoFields(new BrSubjectInfoField[] {
-                BrSubjectInfoField.Subject_Id,
-                BrSubjectInfoField.Subject_Code,
+                BrSubjectInfoField.SubjectId,
+                BrSubjectInfoField.SubjectCode,
                 BrSubjectInfoField.Term_Code,
-                BrSubjectInfoField.Field_Code,
-                BrSubjectInfoField.Subject_Name,
+                BrSubjectInfoField.FieldCode,
+                BrSubjectInfoField.SubjectName,
                 BrSubjectInfoField.IsFail,
                 BrSubjectInfoField.IsDelete });
 
@@ -129,14 +129,14 @@ namespace Galnolor.IndustryWrapper.Subject
             TBrSubjectInfoFields fields, Object interfix)
         {
             // Without the id nothing can be matched to the pool, so the whole batch is skipped.
-            if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrSubjectInfoField.Subject_Id))) return;
+            if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrSubjectInfoField.SubjectId))) return;
 
             // A null field set means every field is present.
-            Boolean bInfrom00 = (fields == null) || fields.Contains(BrSubjectInfoField.Subject_Id);
-            Boolean bInfrom01 = (fields == null) || fields.Contains(BrSubjectInfoField.Subject_Code);
+            Boolean bInfrom00 = (fields == null) || fields.Contains(BrSubjectInfoField.SubjectId);
+            Boolean bInfrom01 = (fields == null) || fields.Contains(BrSubjectInfoField.SubjectCode);
             Boolean bInfrom02 = (fields == null) || fields.Contains(BrSubjectInfoField.Term_Code);
-            Boolean bInfrom03 = (fields == null) || fields.Contains(BrSubjectInfoField.Field_Code);
-            Boolean bInfrom04 = (fields == null) || fields.Contains(BrSubjectInfoField.Subject_Name);
+            Boolean bInfrom03 = (fields == null) || fields.Contains(BrSubjectInfoField.FieldCode);
+            Boolean bInfrom04 = (fields == null) || fields.Contains(BrSubjectInfoField.SubjectName);
             Boolean bInfrom07 = (fields == null) || fields.Contains(BrSubjectInfoField.IsFail);
             if (!bInfrom00 && !bInfrom01 && !bInfrom02 && !bInfrom03 && !bInfrom04 && !bInfrom07) return;
 
@@ -147,14 +147,14 @@ namespace Galnolor.IndustryWrapper.Subject
             {
                 TBrSubjectInfo Original = infos[i];
                 // Deleted records are removed whether or not the other fields are present.
-                if (Original.IsDelete == CoBooleanType.Once)
+                if (Original.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveSubject(Original.SubjectId);
                 else
                 {
                     if (bIntegrum)
                     {
                         //更新或加入专业档案。
-                        if (Original.IsDelete != CoBooleanType.Kiss)
+                        if (Original.IsDelete != CoBooleanType.Unknown)
                             m_Pool.AddOrModifySubject(Original.SubjectId,
                                 Original.SubjectCode, Original.TermCodes, Original.FieldCode, Original.SubjectName,
                                 Original.IsFail);
@@ -443,7 +443,7 @@ namespace Galnolor.IndustryWrapper.Subject
             RefreshPool(null);
             // Surrenders is the value used for active subjects; only those are returned when
             // retired ones are excluded.
-            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetSubjects(CoBooleanType.Surrenders);
+            return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetSubjects(CoBooleanType.False);
         }
 
         /// <summary>
@@ -479,7 +479,7 @@ namespace Galnolor.IndustryWrapper.Subject
                 {
                     // Only subjects whose IsFail is Surrenders count as active; other values are
                     // excluded.
-                    if ((Items[i].FieldCode == strDiscipline) && (Items[i].IsFail == CoBooleanType.Surrenders))
+                    if ((Items[i].FieldCode == strDiscipline) && (Items[i].IsFail == CoBooleanType.False))
                     {
                         Results.Add(Items[i]);
                     }

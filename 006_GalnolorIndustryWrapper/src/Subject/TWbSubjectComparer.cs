@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForRuntime;
 
 namespace Galnolor.IndustryWrapper.Subject
 {

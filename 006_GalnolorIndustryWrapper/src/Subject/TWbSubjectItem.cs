@@ -33,7 +33,7 @@ namespace Galnolor.IndustryWrapper.Subject
             m_strSubjectName = "";
             // cbtNull is the third state, meaning not yet decided whether this is a fail-type
             // subject.
-            m_bIsFail = CoBooleanType.cbtNull;
+            m_bIsFail = CoBooleanType.Unknown;
         } // TWbSubjectItem
 
         /// <summary>

@@ -43,15 +43,15 @@ namespace Galnolor.IndustryWrapper.SubjectContent
 		{
 			switch( method )
 			{
-				case WbWsmethodType.wmCreate:
+				case WbWsmethodType.Create:
 					return "CreateSubjectContent";
-				case WbWsmethodType.wmModify:
+				case WbWsmethodType.Update:
 					return "UpdateSubjectContent";
-				case WbWsmethodType.wmRead:
+				case WbWsmethodType.Read:
 					return "ReadSubjectContent";
-				case WbWsmethodType.wmReadByCode:
+				case WbWsmethodType.ReadByCode:
 					return "ReadSubjectContentByCode";
-				case WbWsmethodType.wmDelete:
+				case WbWsmethodType.Delete:
 					return "DeleteSubjectContent";
 				default:
 					return "";
@@ -163,7 +163,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 TBrSubjectContentInfo info = infos[iLoop];
                 // Deleted records are collected and removed after the merge, so a deletion wins
                 // over an update in the same batch.
-                if (info.IsDelete == CoDatabase.CoBooleanType.cbTrue)
+                if (info.IsDelete == CoDatabase.CoBooleanType.True)
                     lstDeletedIds.Add(info.SubjectContentId);
                 else if (fields_all)
                 {
@@ -467,7 +467,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             RefreshPool();
             // When false, only entries whose failure flag is cbFalse are returned.
             if (!bHaveFail)
-                return m_Pool.GetSubjectContents(CoDatabase.CoBooleanType.cbFalse);
+                return m_Pool.GetSubjectContents(CoDatabase.CoBooleanType.False);
             return GetPoolEntityBriefs(null);
         }
 

@@ -1,9 +1,7 @@
 using System;
 
 using Galnolor.CoDatabase;
-using Galnolor.CoCommon.ForControl;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.EpsInterface.ForExtend;
 
 using Galnolor.CoBusiness;
 
@@ -34,7 +32,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             this.m_strSubjectContentCode = "";
             this.m_strParentSubjectContentCode = "";
             this.m_strSubjectId = "";
-            this.m_bIsFail = CoBooleanType.TEnum; 
+            this.m_bIsFail = CoBooleanType.Unknown; 
         }
 
         /// <summary>

@@ -4,10 +4,8 @@ using System.Collections.Specialized;
 using System.Collections.Generic;
 using System.Text;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoCommon.ForFile;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForMessage;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.IndustryWrapper.SubjectContent
@@ -139,7 +137,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 TWbSubjectContentItem subItem = (TWbSubjectContentItem)child.ItemValue;
                 // A child marked Yes is skipped together with its whole subtree, even when
                 // descendants are not marked.
-                if( !bHaveFail && subItem.IsFail == CoBooleanType.Yes ) continue;
+                if( !bHaveFail && subItem.IsFail == CoBooleanType.True ) continue;
                 arrId.Add( subItem.SubjectContentId );
                 FillSubjectContentId( child , arrId , bHaveFail );
             }
@@ -161,7 +159,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 TCoChainItem child = chainItem[i];
                 TWbSubjectContentItem subItem = (TWbSubjectContentItem)child.ItemValue;
                 // Skipping a marked child also prunes all of its descendants from the tree.
-                if( !bHaveFail && subItem.IsFail == CoBooleanType.Yes ) continue;
+                if( !bHaveFail && subItem.IsFail == CoBooleanType.True ) continue;
                 TCoTree node = tree.AddInfo( item.SubjectContentId , new TCoNodeInfo( subItem.SubjectContentId , subItem.SubjectContentName ) );
                 FillTree( child , node , bHaveFail );
             }
@@ -180,7 +178,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             {
                 TCoChainItem child = chainItem[i];
                 TWbSubjectContentItem subItem = (TWbSubjectContentItem)child.ItemValue;
-                if( !bHaveFail && subItem.IsFail == CoBooleanType.Yes ) continue;
+                if( !bHaveFail && subItem.IsFail == CoBooleanType.True ) continue;
                 // Each row holds the ID at index 0 and the name at index 1. Its level is the depth
                 // below the subject's top-level rows. For example, a grandchild of a top-level
                 // item gets level 2.
@@ -407,7 +405,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 TWbSubjectContentItem subItem = (TWbSubjectContentItem)item.ItemValue;
                 // A marked top-level item is skipped along with its subtree when bHaveFail is
                 // false.
-                if( !bHaveFail && subItem.IsFail == CoBooleanType.Yes ) continue;
+                if( !bHaveFail && subItem.IsFail == CoBooleanType.True ) continue;
                 // SubjectId is compared exactly, with no trimming of strSubjectCode, and the call
                 // throws if an item's SubjectId is null.
                 if( subItem.SubjectId.Equals( strSubjectCode ) )
@@ -523,7 +521,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         public TWbSubjectContentItem[] GetSubjectContents( CoBooleanType IsFail )
         {
             // Null means no filter, so all records are returned.
-            if( IsFail == CoBooleanType.Null ) return GetSubjectContents();
+            if( IsFail == CoBooleanType.Unknown ) return GetSubjectContents();
             else
             {
                 BeginRead();
@@ -650,7 +648,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 // level 0.
                 TCoChainItem item = m_ChainVessel.GetStairItem( i );
                 TWbSubjectContentItem subItem = (TWbSubjectContentItem)item.ItemValue;
-                if( !bHaveFail && subItem.IsFail == CoBooleanType.Yes ) continue;
+                if( !bHaveFail && subItem.IsFail == CoBooleanType.True ) continue;
                 if( subItem.SubjectId.Equals( strSubjectId ) )
                 {
                     // A top-level row gets level 0, and FillIndent numbers its children from 1.

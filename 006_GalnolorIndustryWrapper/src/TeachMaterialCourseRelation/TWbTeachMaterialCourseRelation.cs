@@ -39,13 +39,13 @@ namespace Galnolor.IndustryWrapper.TeachMaterialCourseRelation
 			{
 				case WbWsmethodType.Create:
 					return "CreateTeachMaterialCourseRelation";
-				case WbWsmethodType.Modify:
+				case WbWsmethodType.Update:
 					return "UpdateTeachMaterialCourseRelation";
-				case WbWsmethodType.ReadById:
+				case WbWsmethodType.Read:
 					return "ReadTeachMaterialCourseRelation";
-				case WbWsmethodType.ReadByKey:
+				case WbWsmethodType.ReadByCode:
 					return "ReadTeachMaterialCourseRelationByCode";
-				case WbWsmethodType.Remove:
+				case WbWsmethodType.Delete:
 					return "DeleteTeachMaterialCourseRelation";
 				default:
 					return "";

@@ -3,7 +3,6 @@ using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsInterface.ManagementScope;
 using Galnolor.EpsInterface.TeachingResearchStaff;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.Muster;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
 
@@ -49,9 +48,9 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
 
                 case WbWsmethodType.Update:
                     return "UpdateTeachingResearchStaff";
-                case WbWsmethodType.ReadSet:
+                case WbWsmethodType.Read:
                     return "ReadTeachingResearchStaff";
-                case WbWsmethodType.ReadInfo:
+                case WbWsmethodType.ReadByCode:
                     return "ReadTeachingResearchStaffByCode";
 
                 case WbWsmethodType.Delete:
@@ -140,7 +139,7 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
                 {
                     // A Void delete flag only updates existing entries; any other non-true value
                     // also inserts new ones.
-                    if (item.IsDelete == CoBooleanType.Void)
+                    if (item.IsDelete == CoBooleanType.Unknown)
                         m_Pool.ModifyTeachResearchStaff(item.TeacherCode, item.IsFail);
                     else
                         m_Pool.AddOrModifyTeachResearchStaff(item.TeacherCode, item.IsFail);

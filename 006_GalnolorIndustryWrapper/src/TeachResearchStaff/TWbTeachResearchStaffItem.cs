@@ -20,7 +20,7 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
         {
             m_strTeacherCode = "";
             // Starts as NoExist, the third state, before any yes or no is set.
-            m_bIsFail = CoBooleanType.NoExist;
+            m_bIsFail = CoBooleanType.Unknown;
 
         }
 

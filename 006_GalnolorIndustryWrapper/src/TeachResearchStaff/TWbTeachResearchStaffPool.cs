@@ -253,7 +253,7 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
             CoBooleanType IsFail)
         {
             // Void means no filter, so every item is returned.
-            if (IsFail == CoBooleanType.Void) return GetTeachResearchStaff();
+            if (IsFail == CoBooleanType.Unknown) return GetTeachResearchStaff();
 
             BeginRead();
 

@@ -75,15 +75,15 @@ namespace Galnolor.IndustryWrapper.Teacher
             {
                 switch (method)
                 {
-                    case WbWsmethodType.CreateInfo:
+                    case WbWsmethodType.Create:
                         return "CreateRankInfo";
-                    case WbWsmethodType.UpdateInfo:
+                    case WbWsmethodType.Update:
                         return "UpdateRankInfo";
-                    case WbWsmethodType.ReadInfo:
+                    case WbWsmethodType.Read:
                         return "ReadRankInfo";
-                    case WbWsmethodType.ReadInfoByKey:
+                    case WbWsmethodType.ReadByCode:
                         return "ReadRankInfoByCode";
-                    case WbWsmethodType.DeleteInfo:
+                    case WbWsmethodType.Delete:
                         return "DeleteRankInfo";
 
                     default:
@@ -194,7 +194,7 @@ namespace Galnolor.IndustryWrapper.Teacher
                 {
                     TBrRankInfo info = infos[i];
                     // Records marked as deleted are dropped from the pool instead of merged.
-                    if (info.IsDelete == CoBooleanType.Yes)
+                    if (info.IsDelete == CoBooleanType.True)
                     {
                         m_Pool.RemoveRank(info.RankCode);
                     }

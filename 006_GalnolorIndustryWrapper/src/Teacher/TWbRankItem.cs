@@ -38,7 +38,7 @@ namespace Galnolor.IndustryWrapper.Teacher
 			// Starts at the largest int, so any sort number assigned later is smaller than or
 			// equal to that of an entry never given one.
 			m_nSecNo = Int32.MaxValue;
-			m_bIsFail = CoBooleanType.PNA;
+			m_bIsFail = CoBooleanType.Unknown;
 			// Local time at construction. A copy keeps the source's time instead.
 			m_dtUpdateTime = DateTime.Now;
 		}

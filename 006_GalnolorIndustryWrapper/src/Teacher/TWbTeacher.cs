@@ -130,14 +130,14 @@ namespace Galnolor.IndustryWrapper.Teacher
                 hInfo = infos[nIndex];
                 // An IsDelete of Yes evicts the teacher from the pool, whichever fields were
                 // fetched.
-                if (hInfo.IsDelete == CoBooleanType.Yes) m_Pool.RemoveTeacher(hInfo.TeacherCode);
+                if (hInfo.IsDelete == CoBooleanType.True) m_Pool.RemoveTeacher(hInfo.TeacherCode);
                 else
                 {
                     if (bCoded)
                     {
                         // IsDelete No adds the teacher or overwrites it. Any other IsDelete value
                         // only modifies an existing entry and never inserts one.
-                        if (hInfo.IsDelete == CoBooleanType.No) m_Pool.AddOrModifyTeacher(
+                        if (hInfo.IsDelete == CoBooleanType.False) m_Pool.AddOrModifyTeacher(
                             hInfo.TeacherCode, hInfo.TeacherName, hInfo.UnitType, hInfo.UnitCode, hInfo.NowUnitType, hInfo.NowUnitCode, hInfo.IsFail);
                         else m_Pool.ModifyTeacher(
                             hInfo.TeacherCode, hInfo.TeacherName, hInfo.UnitType, hInfo.UnitCode, hInfo.NowUnitType, hInfo.NowUnitCode, hInfo.IsFail);
@@ -347,7 +347,7 @@ namespace Galnolor.IndustryWrapper.Teacher
             RefreshPool();
             // With bHaveFail false, only teachers whose IsFail is No are returned. With true,
             // every cached teacher is returned.
-            if (!bHaveFail) return m_Pool.GetTeachers(CoBooleanType.No);
+            if (!bHaveFail) return m_Pool.GetTeachers(CoBooleanType.False);
             else return GetPoolEntityBriefs(null);
         }
 

@@ -5,7 +5,6 @@ using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
-using Galnolor.EpsInterface.Pampas;
 
 namespace Galnolor.IndustryWrapper.Teacher
 {
@@ -247,7 +246,7 @@ namespace Galnolor.IndustryWrapper.Teacher
         public TWbTeacherItem[] GetTeachers(CoBooleanType IsFail)
         {
             // bt_Empty disables the filter and returns all teachers.
-            if (IsFail == CoBooleanType.bt_Empty)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetTeachers();
             BeginRead();
             List<TWbTeacherItem> temp = new List<TWbTeacherItem>();

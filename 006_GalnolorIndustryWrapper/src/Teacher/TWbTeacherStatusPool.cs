@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.ForSchemaAccess;
 
 namespace Galnolor.IndustryWrapper.Teacher
 {

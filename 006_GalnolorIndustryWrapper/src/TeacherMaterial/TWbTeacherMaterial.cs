@@ -36,15 +36,15 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 		{
 			switch (method)
 			{
-				case WbWsmethodType.CREATE:
+				case WbWsmethodType.Create:
 					return "CreateTeacherMaterial";
-				case WbWsmethodType.UPDATE:
+				case WbWsmethodType.Update:
 					return "UpdateTeacherMaterial";
-				case WbWsmethodType.READ:
+				case WbWsmethodType.Read:
 					return "ReadTeacherMaterial";
-				case WbWsmethodType.READBYFIELDS:
+				case WbWsmethodType.ReadByCode:
 					return "ReadTeacherMaterialByCode";
-				case WbWsmethodType.DELETE:
+				case WbWsmethodType.Delete:
 					return "DeleteTeacherMaterial";
 				default:
 					return "";
@@ -115,11 +115,11 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 		{
 			fields = new TBrTeacherMaterialInfoFields
 			(
-				BrTeacherMaterialInfoField.TEACHINGMATERIALCODE,
-				BrTeacherMaterialInfoField.TEACHINGMATERIALNAME,
-				BrTeacherMaterialInfoField.TEACHINGMATERIALSHORTNAME,
-				BrTeacherMaterialInfoField.ISFAIL,
-				BrTeacherMaterialInfoField.EDITTIME
+				BrTeacherMaterialInfoField.TeachingMaterialCode,
+				BrTeacherMaterialInfoField.TeachingMaterialName,
+				BrTeacherMaterialInfoField.TeachingMaterialShortName,
+				BrTeacherMaterialInfoField.IsFail,
+				BrTeacherMaterialInfoField.EditTime
 			);
 
 			TBrTeacherMaterialInfo info = new TBrTeacherMaterialInfo();
@@ -137,14 +137,14 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 		protected override void UpdatePoolContent(TBrTeacherMaterialInfoSet infos, TBrTeacherMaterialInfoFields fields, object interfix)
 		{
 			// 检查输入的信息列表
-			if (infos.Count == 0 || fields != null && !fields.Contains(BrTeacherMaterialInfoField.TEACHINGMATERIALCODE))
+			if (infos.Count == 0 || fields != null && !fields.Contains(BrTeacherMaterialInfoField.TeachingMaterialCode))
 				return;
 
 			// 更新需求字段
-			bool bUpdateCode = fields == null || fields.Contains(BrTeacherMaterialInfoField.TEACHINGMATERIALCODE);
-			bool bUpdateName = fields == null || fields.Contains(BrTeacherMaterialInfoField.TEACHINGMATERIALNAME);
-			bool bUpdateShortName = fields == null || fields.Contains(BrTeacherMaterialInfoField.TEACHINGMATERIALSHORTNAME);
-			bool bUpdateFail = fields == null || fields.Contains(BrTeacherMaterialInfoField.ISFAIL);
+			bool bUpdateCode = fields == null || fields.Contains(BrTeacherMaterialInfoField.TeachingMaterialCode);
+			bool bUpdateName = fields == null || fields.Contains(BrTeacherMaterialInfoField.TeachingMaterialName);
+			bool bUpdateShortName = fields == null || fields.Contains(BrTeacherMaterialInfoField.TeachingMaterialShortName);
+			bool bUpdateFail = fields == null || fields.Contains(BrTeacherMaterialInfoField.IsFail);
 
 			if (!bUpdateCode && !bUpdateName && !bUpdateShortName && !bUpdateFail)
 				return;
@@ -186,7 +186,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 				TBrTeacherMaterialInfo info = infos[i];
 				// Deleted entries are removed before the field checks, so a delete flag takes
 				// effect whatever fields came with it.
-				if (info.IsDelete == CoBooleanType.CO_YES)
+				if (info.IsDelete == CoBooleanType.True)
 				{
 					// 根据信息的删除性质执行池对象中对应键值项的删除
 					m_Pool.RemoveTeacherMaterial(info.TeachingMaterialCode);
@@ -197,7 +197,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 				{
 					// An unknown delete flag is treated as a modify-only change, so an entry not
 					// yet in the pool is not added by it.
-					if (info.IsDelete != CoBooleanType.CO_UNKNOWN)
+					if (info.IsDelete != CoBooleanType.Unknown)
 						// 根据信息的非删除性质执行池对象中对应键值项的添加或修改
 						m_Pool.AddOrModifyTeacherMaterial
 						(
@@ -470,7 +470,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 			RefreshPool(null);
 
 			if (!bHaveFail)
-				return m_Pool.GetTeacherMaterials(CoBooleanType.CO_NO);
+				return m_Pool.GetTeacherMaterials(CoBooleanType.False);
 			else
 				return GetPoolEntityBriefs(null);
 		}

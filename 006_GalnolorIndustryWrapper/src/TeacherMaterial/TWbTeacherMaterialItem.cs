@@ -24,7 +24,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
             m_arrLinks = new ArrayList();
 
             // P_NONE starts the flag unset.
-            m_bIsFail = CoBooleanType.P_NONE;
+            m_bIsFail = CoBooleanType.Unknown;
         }
 
         /// <summary>

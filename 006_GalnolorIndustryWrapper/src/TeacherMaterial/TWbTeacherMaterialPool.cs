@@ -6,7 +6,6 @@ using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
-using Galnolor.EpsInterface.Pampas;
 
 namespace Galnolor.IndustryWrapper.TeacherMaterial
 {
@@ -244,7 +243,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
         public TWbTeacherMaterialItem[] GetTeacherMaterials(CoBooleanType IsFail)
         {
             // bt_Empty means no filter and returns every item.
-            if (IsFail == CoBooleanType.bt_Empty)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetTeacherMaterials();
             BeginRead();
             List<TWbTeacherMaterialItem> temp = new List<TWbTeacherMaterialItem>();

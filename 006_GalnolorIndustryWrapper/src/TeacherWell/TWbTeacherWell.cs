@@ -6,11 +6,9 @@ using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.CoDatabase;
-using Galnolor.CoDatabase.ForData;
 using Galnolor.EpsInterface;
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.EpsInterface.TeacherArchives;
-using Galnolor.EpsInterface.Person;
 
 namespace Galnolor.IndustryWrapper.TeacherWell
 {
@@ -32,7 +30,7 @@ namespace Galnolor.IndustryWrapper.TeacherWell
                 case WbWsmethodType.Create: return "CreateTeacherArchivesWell";
                 case WbWsmethodType.Update: return "UpdateTeacherArchivesWell";
                 case WbWsmethodType.Read: return "ReadTeacherArchivesWell";
-                case WbWsmethodType.Read | WbWsmethodType.Cached: return "ReadTeacherArchivesWellByCode";
+                case WbWsmethodType.ReadByCode: return "ReadTeacherArchivesWellByCode";
                 case WbWsmethodType.Delete: return "DeleteTeacherArchivesWell";
             }
             return "";

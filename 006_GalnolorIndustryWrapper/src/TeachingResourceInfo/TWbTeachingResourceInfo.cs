@@ -1,8 +1,6 @@
 using System;
 using Galnolor.CoCommon.ForThread;
-using Galnolor.CoCommon.ForCollection;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.CoCommon.ForAffab;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
@@ -32,15 +30,15 @@ namespace Galnolor.IndustryWrapper.TeachingResourceInfo {
 		/// </summary>
 		protected override string GetWsmethodName(WbWsmethodType method) {
 			switch (method) {
-				case WbWsmethodType.CREATE:
+				case WbWsmethodType.Create:
 					return "CreateTeachingResourceInfo";
-				case WbWsmethodType.WRITE:
+				case WbWsmethodType.Update:
 					return "UpdateTeachingResourceInfo";
-				case WbWsmethodType.RECEDE:
+				case WbWsmethodType.Read:
 					return "ReadTeachingResourceInfo";
-				case WbWsmethodType.QUERY:
+				case WbWsmethodType.ReadByCode:
 					return "ReadTeachingResourceInfoByCode";
-				case WbWsmethodType.ERASE:
+				case WbWsmethodType.Delete:
 					return "DeleteTeachingResourceInfo";
 				default:
 					return "";

@@ -28,7 +28,7 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
                 case WbWsmethodType.Create: return "CreateUserSpaceComparison";
                 case WbWsmethodType.Update: return "UpdateUserSpaceComparison";
                 case WbWsmethodType.Read: return "ReadUserSpaceComparison";
-                case WbWsmethodType.Read | WbWsmethodType.Cached: return "ReadUserSpaceComparisonByCode";
+                case WbWsmethodType.ReadByCode: return "ReadUserSpaceComparisonByCode";
                 case WbWsmethodType.Delete: return "DeleteUserSpaceComparison";
             }
             return "";
@@ -83,10 +83,10 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
             {
                 TBrUserSpaceComparison br = infos[i];
                 // The pool is keyed by user code, not by CorrespondID.
-                if (br.IsDelete == CoBooleanType.Yes)
+                if (br.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveUserSpaceComparison(br.UserCode);
                 else if (bAdd)
-                    if (br.IsDelete != CoBooleanType.No)
+                    if (br.IsDelete != CoBooleanType.False)
                         m_Pool.AddOrModifyUserSpaceComparison(br.UserCode, br.UserType, br.SpaceType, br.IsFail);
                     else
                         m_Pool.ModifyUserSpaceComparison(br.UserCode, br.UserType, br.SpaceType, br.IsFail);

@@ -6,7 +6,7 @@ using Galnolor.CoDatabase;
 namespace Galnolor.IndustryWrapper.UserSpaceComparison
 {
 	/// <summary>
-	/// Copyable pairing of a user with a space type. IsFail starts as CoBooleanType.Null, which is
+	/// Copyable pairing of a user with a space type. IsFail starts as CoBooleanType.Unknown, which is
 	/// distinct from a true or false value.
 	/// </summary>
 	public class TWbUserSpaceComparisonItem : System.ICloneable
@@ -21,7 +21,7 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
 			m_strUserCode = "";
 			m_strUserType = "";
 			m_SpaceType = CoEnumerateInteger.Unknown;
-			m_bIsFail = CoBooleanType.Null;
+			m_bIsFail = CoBooleanType.Unknown;
 		}
 		public TWbUserSpaceComparisonItem(
 			TWbUserSpaceComparisonItem refer)

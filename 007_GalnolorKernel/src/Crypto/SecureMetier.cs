@@ -62,6 +62,8 @@ namespace Galnolor.Kernel.Crypto
 			codex.Key = tekey;
 			codex.IV = eviv;
 			byte[] res = codex.Decrypt(texts);
+			if (res == null)
+			{ return null; }
 			return Encoding.UTF8.GetString(res);
 		}
 

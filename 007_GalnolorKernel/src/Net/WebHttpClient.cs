@@ -62,7 +62,7 @@ namespace Galnolor.Kernel.Net
 		{
 			ContentTypeSpecifier cts = ContentTypeSpecifier.Parse(whc["content-type"]);
 			// If the Content-Type header has no charset, or a blank one, UTF-8 is used.
-			string encoding = cts.Charset == null || cts.Charset.Trim().Length == 0 ? Encoding.UTF8.HeaderName : cts.Charset;
+			string encoding = cts.Charset == null || cts.Charset.Trim().Length == 0 ? Encoding.UTF8.HeaderName : cts.Charset.Trim();
 
 			return Encoding.GetEncoding(encoding);
 		}
@@ -193,6 +193,8 @@ namespace Galnolor.Kernel.Net
 				request.CachePolicy = new HttpRequestCachePolicy(HttpRequestCacheLevel.NoCacheNoStore);
 				request.AllowAutoRedirect = true;
 
+				// The constructor's content type goes first; a content-type request header replaces it.
+				request.ContentType = m_ContentType;
 				m_RequestHeader.Apply(request);
 
 				if(m_RequestContent == null) {

@@ -66,6 +66,7 @@ namespace Galnolor.EpsInterface.DataCenter.DataCompanyConfig
     /// <summary>
     /// TBrDataCompanyConfig
     /// </summary>
+    [Serializable]
     public class TBrDataCompanyConfig : Galnolor.CoBusiness.TBoDatum
     {
         private string m_strUnitCode;

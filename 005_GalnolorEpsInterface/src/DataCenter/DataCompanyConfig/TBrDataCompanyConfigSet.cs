@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.DataCenter.DataCompanyConfig
 	//============================================
 	// Business Record : TBrDataCompanyConfigSet
 	//============================================
+	[Serializable]
 	public class TBrDataCompanyConfigSet : Galnolor.CoBusiness.TBoRecordSet<TBrDataCompanyConfig>
 	{
 		public	TBrDataCompanyConfigSet(){}

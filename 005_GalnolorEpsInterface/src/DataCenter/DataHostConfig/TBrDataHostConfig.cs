@@ -10,6 +10,7 @@ using Galnolor.CoDatabase;
 
 namespace Galnolor.EpsInterface.DataCenter.DataHostConfig
 {
+    [System.Serializable]
     public class TBrDataHostConfig : TBoDatum
     {
         #region private members

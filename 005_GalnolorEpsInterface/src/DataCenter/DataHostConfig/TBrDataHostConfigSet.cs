@@ -3,12 +3,12 @@ namespace Galnolor.EpsInterface.DataCenter.DataHostConfig {
 	using System.Drawing.Design;
 	using System.Runtime.Serialization;
 	using Galnolor.CoCommon;
-	using Galnolor.CoExceptions;
 	using Galnolor.CoBusiness;
 	
 	/// <summary>
 	/// BrDataHostConfig 记录集合
 	/// </summary>
+	[System.Serializable]
 	public class TBrDataHostConfigSet : TBoRecordSet<TBrDataHostConfig> {
 		/// <summary>
 		///	构造函数

@@ -3,17 +3,13 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using Galnolor.CoBusiness;
-using Galnolor.CoCommon.CoFile;
-using Galnolor.CoCommon.CoLogging;
-using Galnolor.CoCommon.CoMessaging;
-using Galnolor.CoCommon.CoUtility;
-using Galnolor.CoCommon.CoXml;
 
 namespace Galnolor.EpsInterface.DataCenter.DataIPConfig
 {
 	/// <summary>
 	/// Summary description for TBrDataIPConfig.
 	/// </summary>
+	[Serializable]
 	public class TBrDataIPConfig : TBoDatum
 	{
 		#region member variables

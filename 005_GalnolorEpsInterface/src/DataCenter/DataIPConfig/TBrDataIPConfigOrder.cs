@@ -1,7 +1,6 @@
 namespace Galnolor.EpsInterface.DataCenter.DataIPConfig {
 	using System.Runtime.Serialization;
 	using Galnolor.CoCommon;
-	using Galnolor.CoExceptions;
 	using Galnolor.CoBusiness;
 	
 	/// <summary>

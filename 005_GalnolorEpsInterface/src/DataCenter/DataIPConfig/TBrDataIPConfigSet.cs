@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.DataCenter.DataIPConfig
     /// <summary>
     /// 记录集合类--IP配置
     /// </summary>
+    [System.Serializable]
     public class TBrDataIPConfigSet : TBoRecordSet<TBrDataIPConfig>
     {
         #region 方法

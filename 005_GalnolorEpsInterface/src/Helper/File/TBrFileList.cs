@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.Helper.File
     /// <summary>
     /// TBrFileList
     /// </summary>
+    [Serializable]
     public class TBrFileList : TBoDatum
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.Helper.File
 	/// <summary>
 	/// 模型记录集。
 	/// </summary>
+	[Serializable]
 	public class TBrFileListSet : TBoRecordSet<TBrFileList>
 	{
 		/// <summary>

@@ -4,6 +4,7 @@ namespace Galnolor.EpsInterface.Helper.Lexica
     /// One dictionary entry with its type, sort, code, state, text and unique number, storable as
     /// binary, XML or JSON.
     /// </summary>
+    [System.Serializable]
     public class TBrLexica : Galnolor.CoBusiness.TBoDatum
     {
         private Galnolor.CoDatabase.CoEnumerateInteger m_LexicaType;

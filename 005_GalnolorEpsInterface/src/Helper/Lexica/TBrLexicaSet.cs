@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.Helper.Lexica
     /// <summary>
     /// 詞彙資料
     /// </summary>
+    [System.Serializable]
     public class TBrLexicaSet : TBoRecordSet<TBrLexica>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace Galnolor.EpsInterface.Helper.Rank
     /// <summary>
     /// 级别.
     /// </summary>
+    [Serializable]
     public class TBrRankInfo : TBoDatum
     {
         #region 成员变量

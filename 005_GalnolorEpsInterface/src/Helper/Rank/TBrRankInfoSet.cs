@@ -4,6 +4,7 @@ namespace Galnolor.EpsInterface.Helper.Rank
 	/// 类：条件判断信息集合
 	/// 摘要：包含多个条件判断信息对象的集合。
 	/// </summary>
+	[System.Serializable]
 	public class TBrRankInfoSet : Galnolor.CoBusiness.TBoRecordSet<TBrRankInfo>
 	{
 		/// <summary>

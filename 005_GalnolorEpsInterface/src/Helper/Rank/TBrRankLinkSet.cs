@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.Helper.Rank
     /// <summary>
     /// A collection of rank link records.
     /// </summary>
+    [System.Serializable]
     public class TBrRankLinkSet : TBoRecordSet<TBrRankLink>
     {
         public TBrRankLinkSet()

@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.User.Group
 	/// <summary>
 	/// TBrUserGroupInfoSet 的摘要说明。
 	/// </summary>
+	[System.Serializable]
 	public class TBrUserGroupInfoSet : TBoRecordSet<TBrUserGroupInfo>
 	{
         /// <summary>

@@ -11,6 +11,7 @@ namespace Galnolor.EpsInterface.User.Group
 	/// Links one user code to one group id. Binary, XML and JSON must all use the same two fields
 	/// in the same order.
 	/// </summary>
+	[Serializable]
 	public class TBrUserGroupMember : TBoDatum
 	{
 		#region 变量

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.User.Group
 	/// A set of TBrUserGroupMember records. Copying it clones every member, so the copy and the
 	/// source never share a record.
 	/// </summary>
+	[System.Serializable]
 	public class TBrUserGroupMemberSet : TBoRecordSet<TBrUserGroupMember>
 	{
 		public TBrUserGroupMemberSet()

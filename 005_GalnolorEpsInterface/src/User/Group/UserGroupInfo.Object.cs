@@ -17,6 +17,7 @@ namespace Galnolor.EpsInterface.User.Group
     /// User-group record with ID, name and description, copyable and serializable to binary, XML
     /// and JSON.
     /// </summary>
+    [Serializable]
     public class TBrUserGroupInfo : TBoDatum
     {
         #region Constructor

@@ -5,6 +5,7 @@ namespace Galnolor.EpsInterface.User.GroupPurview
 	/// <summary>
 	/// 类 TBrUserGroupManageUnit 的摘要说明。
 	/// </summary>
+	[System.Serializable]
 	public class TBrUserGroupManageUnit : Galnolor.CoBusiness.TBoDatum
 	{
 		private string	m_strGroupId;

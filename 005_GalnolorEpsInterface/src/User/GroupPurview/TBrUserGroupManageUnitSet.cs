@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.User.GroupPurview
     /// <summary>
     /// <p>集合</p>
     /// </summary>
+    [Serializable]
     public class TBrUserGroupManageUnitSet : TBoRecordSet<TBrUserGroupManageUnit>
     {
         #region 构造函数

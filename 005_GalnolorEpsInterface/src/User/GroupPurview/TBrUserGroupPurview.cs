@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.User.GroupPurview
 	/// <summary>
 	/// 用户组权限
 	/// </summary>
+	[Serializable]
 	public class TBrUserGroupPurview : TBoDatum
 	{
 		#region 成员变量

@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.User.GroupPurview
 	/// <summary>
 	/// TBrUserGroupPurviewSet 的摘要说明。
 	/// </summary>
+	[System.Serializable]
 	public class TBrUserGroupPurviewSet : TBoRecordSet<TBrUserGroupPurview>
 	{
         /// <summary>

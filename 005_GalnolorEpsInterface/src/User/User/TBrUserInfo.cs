@@ -16,6 +16,7 @@ namespace Galnolor.EpsInterface.User.User
     /// <summary>
     /// TBrUserInfo 的摘要说明。
     /// </summary>
+    [Serializable]
     public class TBrUserInfo : TBoDatum
     {
         #region Constructors 构造方法
@@ -27,7 +28,7 @@ namespace Galnolor.EpsInterface.User.User
             : base()
         {
             m_strUserId = string.Empty;                                      //用户编号
-            m_IsManager = CoBooleanType.bnUnknow;                            //是否业务管理员
+            m_IsManager = CoBooleanType.Unknown;                            //是否业务管理员
             m_strDescribe = string.Empty;                                    //授权信息
             m_strFromUserId = string.Empty;                                  //操作用户编号
             m_strToUserId = string.Empty;                                    //被操作用户编号

@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.User.User
     /// <summary>
     /// 基础身份信息 TBrUserInfo 的对象集合
     /// </summary>
+    [System.Serializable]
     public class TBrUserInfoSet : TBoRecordSet<TBrUserInfo>
     {
         /// <summary>

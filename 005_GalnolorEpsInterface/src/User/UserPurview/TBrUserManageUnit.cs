@@ -7,6 +7,7 @@ using System.Runtime.Serialization;
 
 namespace Galnolor.EpsInterface.User.UserPurview
 {
+	[Serializable]
 	public class TBrUserManageUnit: Galnolor.CoBusiness.TBoDatum
 	{
 		public TBrUserManageUnit():

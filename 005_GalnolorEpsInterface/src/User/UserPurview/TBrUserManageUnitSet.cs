@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.User.UserPurview
     /// <summary>
     /// <p>管理用户管理单位权限表集合类</p> 
     /// </summary>
+    [Serializable]
     public class TBrUserManageUnitSet : TBoRecordSet<TBrUserManageUnit>
     {
          #region 构造函数

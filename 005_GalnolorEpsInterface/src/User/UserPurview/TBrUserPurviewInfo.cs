@@ -136,6 +136,7 @@ namespace Galnolor.EpsInterface.User.UserPurview
     /// Purview record for one user. The copy constructor, binary, XML and JSON paths each list the
     /// same eight fields, so a new field must be added to all of them.
     /// </summary>
+    [Serializable]
     public class TBrUserPurviewInfo : TBoDatum
     {
         private string m_strUserId; //用户账号

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.User.UserPurview
 	/// A set of TBrUserPurviewInfo records. Copying it clones every record, so the copy and the
 	/// source can be edited separately.
 	/// </summary>
+	[System.Serializable]
 	public class TBrUserPurviewInfoSet : TBoRecordSet<TBrUserPurviewInfo>
 	{
 		public TBrUserPurviewInfoSet()

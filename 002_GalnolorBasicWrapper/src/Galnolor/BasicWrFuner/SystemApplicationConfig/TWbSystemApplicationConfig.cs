@@ -34,19 +34,19 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 		protected override string GetWsmethodName(WbWsmethodType method)
 		{
 			switch (method) {
-			case WbWsmethodType.CREATE_METHOD: {
+			case WbWsmethodType.Create: {
 					return "CreateSystemApplicationConfig";
 				}
-			case WbWsmethodType.UPDATE_METHOD: {
+			case WbWsmethodType.Update: {
 					return "UpdateSystemApplicationConfig";
 				}
-			case WbWsmethodType.READ_METHOD: {
+			case WbWsmethodType.Read: {
 					return "ReadSystemApplicationConfig";
 				}
-			case WbWsmethodType.READ_BY_CODE_METHOD: {
+			case WbWsmethodType.ReadByCode: {
 					return "ReadSystemApplicationConfigByCode";
 				}
-			case WbWsmethodType.DELETE_METHOD: {
+			case WbWsmethodType.Delete: {
 					return "DeleteSystemApplicationConfig";
 				}
 			default: {
@@ -173,12 +173,12 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
                 string spacetype = GetSpaceTypes(relations, item.ApplicationCode);
                 // A record flagged as deleted is dropped from the pool even when the refresh
                 // carried only some fields.
-                if (item.IsDelete == CoBooleanType.TRUE) {
+                if (item.IsDelete == CoBooleanType.True) {
                     m_Pool.RemoveSystemApplicationConfig(item.ApplicationCode);
                 } else if (part_space) {
 					// An unknown delete flag means the record's state is not settled, so it may
 					// only update an entry that already exists and never adds a new one.
-					if (item.IsDelete != CoBooleanType.UNKNOWN) {
+					if (item.IsDelete != CoBooleanType.Unknown) {
                     	m_Pool.AddOrModifySystemApplicationConfig(item.ApplicationCode, item.ApplicationName, item.ApplicationAddress, item.ApplicationSystemCode, item.IconPath, item.PurviewCode, item.WsPath, spacetype, item.IsFail);
 					} else {
 						m_Pool.ModifySystemApplicationConfig(item.ApplicationCode, item.ApplicationName, item.ApplicationAddress, item.ApplicationSystemCode, item.IconPath, item.PurviewCode, item.WsPath, spacetype, item.IsFail);

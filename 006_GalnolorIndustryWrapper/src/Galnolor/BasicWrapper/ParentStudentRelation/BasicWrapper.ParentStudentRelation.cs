@@ -31,7 +31,7 @@ namespace Galnolor.BasicWrapper.ParentStudentRelation
 					return "UpdateParentStudentRelation";
 				case WbWsmethodType.Read:
 					return "ReadParentStudentRelation";
-				case WbWsmethodType.Gain:
+				case WbWsmethodType.ReadByCode:
 					return "ReadParentStudentRelationByCode";
 				case WbWsmethodType.Delete:
 					return "DeleteParentStudentRelation";

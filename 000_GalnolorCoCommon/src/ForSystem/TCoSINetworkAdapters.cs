@@ -1,0 +1,9 @@
+using System;
+
+namespace Galnolor.CoCommon.ForSystem
+{
+	/// <summary>The network adapters of this machine.</summary>
+	public class TCoSINetworkAdapters : TCoList<TCoSINetworkAdapter>
+	{
+	}
+}

@@ -1,0 +1,386 @@
+// STAND-IN, not part of the product: the EPS data service that the wrappers of 002, 005 and 006
+// reach through TBoHttpService.CallMethod. It takes POSTs to any address under /eps/ (for example
+// http://127.0.0.1:8090/eps/HttpService/Basic.aspx), reads each call with 010's
+// TSoAuthService.GetMethodParameter and answers with its GetOutputResult.
+//
+// Records are kept per record class ("<service class>/<record>", where <record> is the method name
+// without its Create/Read/Update/Delete verb and without a trailing ByCode) as the JSON objects
+// that the records export, in memory and in <data folder>/eps/<service class>.<record>.json.
+//   Create<R>(record)                      true, or false when a record with its key is kept already
+//   Read<R>(query, fields, orders, page)   {"Total":"n","List":[...]}: the records whose values equal
+//                                          every value of the query (a From<F>/To<F> value bounds F),
+//                                          sorted by the orders, cut to the page, only the fields asked
+//   Read<R>ByCode(["key",...], fields)     [...] the records with those keys
+//   Update<R>(record, fields)              true when the record with its key is kept; only the fields
+//                                          given (all the record's when none) are written
+//   Delete<R>(["key",...])                 true; the records with those keys go
+// A record's key is the field named by the setting eps.key.<record>, else the field ending in
+// Code/ID/Id whose stem is the longest part of the record name (FavoriteCode for FavoriteInfo).
+// A method that the wrappers call by its own name is a public method of this class with that name,
+// taking an EpsCall and returning the reply (EpsCall.Reply); later parts add theirs here.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using Galnolor.CoBusiness.HttpService;
+using Galnolor.CoCommon;
+using Galnolor.CoDatabase;
+using Galnolor.SoAuthService;
+
+namespace StubServer
+{
+	/// <summary>One call to the EPS data service.</summary>
+	public class EpsCall
+	{
+		private static readonly TSoAuthService s_Codec = new TSoAuthService( "127.0.0.1" );
+
+		public StubHost Host;
+		public EpsDataServer Server;
+		public string ClassName;
+		public string MethodName;
+		public List<string> Parameters;
+
+		/// <summary>The parameter at nIndex, or "" when the call has fewer.</summary>
+		public string Parameter( int nIndex )
+		{
+			return nIndex < Parameters.Count ? Parameters[ nIndex ] : "";
+		}
+
+		public static string Reply( TBoType type, object value )
+		{
+			return s_Codec.GetOutputResult( type, value );
+		}
+
+		public static string Reply( bool value )
+		{
+			return s_Codec.GetOutputResult( TBoType.Boolean, value ? 1 : 0 );
+		}
+
+		/// <summary>The records kept for a record class of this call's service class.</summary>
+		public List<Hashtable> Records( string strRecord )
+		{
+			return Server.Records( Host, ClassName, strRecord );
+		}
+	}
+
+	public partial class EpsDataServer : IStubHandler
+	{
+		private readonly Dictionary<string, List<Hashtable>> m_Records = new Dictionary<string, List<Hashtable>>( StringComparer.OrdinalIgnoreCase );
+
+		public bool Handle( HttpListenerContext context, StubHost host )
+		{
+			if( !context.Request.Url.AbsolutePath.StartsWith( "/eps/", StringComparison.OrdinalIgnoreCase ) )
+				return false;
+
+			MemoryStream body = new MemoryStream();
+			context.Request.InputStream.CopyTo( body );
+			body.Position = 0;
+			TMethodParameter parameter = new TSoAuthService( "127.0.0.1" ).GetMethodParameter( body );
+			if( parameter == null )
+			{
+				StubHost.Reply( context, "the call does not parse", 400 );
+				return true;
+			}
+
+			EpsCall call = new EpsCall { Host = host, Server = this, ClassName = parameter.ClassName, MethodName = parameter.MethodName,
+				Parameters = parameter.Parameter.Cast<string>().ToList() };
+			string reply;
+			lock( m_Records )
+				reply = Call( call );
+			if( reply == null )
+				StubHost.Reply( context, "no stand-in for " + call.ClassName + "." + call.MethodName, 404 );
+			else
+				StubHost.Reply( context, reply );
+			return true;
+		}
+
+		private string Call( EpsCall call )
+		{
+			MethodInfo named = GetType().GetMethod( call.MethodName, BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof( EpsCall ) }, null );
+			if( named != null && named.ReturnType == typeof( string ) )
+				return (string)named.Invoke( this, new object[] { call } );
+
+			string method = call.MethodName;
+			if( method.StartsWith( "Create" ) )
+				return Create( call, method.Substring( 6 ) );
+			if( method.StartsWith( "Update" ) )
+				return Update( call, method.Substring( 6 ) );
+			if( method.StartsWith( "Delete" ) )
+				return Delete( call, method.Substring( 6 ) );
+			if( method.StartsWith( "Read" ) && method.EndsWith( "ByCode" ) )
+				return ReadByCode( call, method.Substring( 4, method.Length - 10 ) );
+			if( method.StartsWith( "Read" ) )
+				return Read( call, method.Substring( 4 ) );
+			return null;
+		}
+
+		#region store
+
+		internal List<Hashtable> Records( StubHost host, string strClass, string strRecord )
+		{
+			string name = strClass + "." + strRecord;
+			List<Hashtable> records;
+			if( !m_Records.TryGetValue( name, out records ) )
+			{
+				records = new List<Hashtable>();
+				string path = StorePath( host, name );
+				if( File.Exists( path ) )
+				{
+					ArrayList kept = JSON.JsonDecode( File.ReadAllText( path ) ) as ArrayList;
+					if( kept != null )
+						records.AddRange( kept.OfType<Hashtable>() );
+				}
+				m_Records[ name ] = records;
+			}
+			return records;
+		}
+
+		/// <summary>Writes a record class back to the data folder.</summary>
+		public void Save( EpsCall call, string strRecord )
+		{
+			string path = StorePath( call.Host, call.ClassName + "." + strRecord );
+			Directory.CreateDirectory( Path.GetDirectoryName( path ) );
+			File.WriteAllText( path, JSON.JsonEncode( new ArrayList( call.Records( strRecord ) ) ) );
+		}
+
+		private static string StorePath( StubHost host, string name )
+		{
+			foreach( char c in Path.GetInvalidFileNameChars() )
+				name = name.Replace( c, '_' );
+			return Path.Combine( Path.Combine( host.DataFolder, "eps" ), name + ".json" );
+		}
+
+		/// <summary>The key field of a record class (see the head of this file); null when none is seen.</summary>
+		public static string KeyField( StubHost host, string strRecord, IEnumerable<Hashtable> samples )
+		{
+			string key = host.Setting( "eps.key." + strRecord, null );
+			if( key != null )
+				return key;
+			string best = null;
+			int bestLength = 0;
+			foreach( string field in samples.SelectMany( h => h.Keys.Cast<string>() ).Distinct() )
+			{
+				string stem = StripSuffix( field, "Code" ) ?? StripSuffix( field, "ID" ) ?? StripSuffix( field, "Id" );
+				if( stem == null )
+					continue;
+				if( stem.Length == 0 && bestLength == 0 && best == null )
+				{
+					best = field;
+					continue;
+				}
+				if( stem.Length > bestLength && strRecord.IndexOf( stem, StringComparison.OrdinalIgnoreCase ) >= 0 )
+				{
+					best = field;
+					bestLength = stem.Length;
+				}
+			}
+			return best;
+		}
+
+		private static string StripSuffix( string field, string suffix )
+		{
+			return field.EndsWith( suffix, StringComparison.Ordinal ) ? field.Substring( 0, field.Length - suffix.Length ) : null;
+		}
+
+		private static string Text( object value )
+		{
+			if( value == null )
+				return "";
+			if( value is string )
+				return (string)value;
+			if( value is double )
+				return ( (double)value ).ToString( CultureInfo.InvariantCulture );
+			return JSON.JsonEncode( value );
+		}
+
+		#endregion
+
+		#region record methods
+
+		private string Create( EpsCall call, string strRecord )
+		{
+			Hashtable record = JSON.JsonDecode( call.Parameter( 0 ) ) as Hashtable;
+			if( record == null )
+				return EpsCall.Reply( false );
+			List<Hashtable> records = call.Records( strRecord );
+			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
+			if( key != null && record.ContainsKey( key ) && records.Any( r => Text( r[ key ] ) == Text( record[ key ] ) ) )
+				return EpsCall.Reply( false );
+			records.Add( record );
+			Save( call, strRecord );
+			return EpsCall.Reply( true );
+		}
+
+		private string Update( EpsCall call, string strRecord )
+		{
+			Hashtable record = JSON.JsonDecode( call.Parameter( 0 ) ) as Hashtable;
+			List<Hashtable> records = call.Records( strRecord );
+			string key = record == null ? null : KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
+			Hashtable kept = key == null || !record.ContainsKey( key ) ? null : records.FirstOrDefault( r => Text( r[ key ] ) == Text( record[ key ] ) );
+			if( kept == null )
+				return EpsCall.Reply( false );
+			List<string> fields = Fields( call.Parameter( 1 ) ) ?? record.Keys.Cast<string>().ToList();
+			foreach( string field in fields )
+			{
+				if( field == key )
+					continue;
+				// a field asked for but left out of the record is a field set to no value
+				if( record.ContainsKey( field ) )
+					kept[ field ] = record[ field ];
+				else
+					kept.Remove( field );
+			}
+			Save( call, strRecord );
+			return EpsCall.Reply( true );
+		}
+
+		private string Delete( EpsCall call, string strRecord )
+		{
+			List<Hashtable> records = call.Records( strRecord );
+			HashSet<string> keys = Keys( call.Parameter( 0 ) );
+			string key = KeyField( call.Host, strRecord, records );
+			if( key != null && keys.Count > 0 )
+			{
+				records.RemoveAll( r => keys.Contains( Text( r[ key ] ) ) );
+				Save( call, strRecord );
+			}
+			return EpsCall.Reply( true );
+		}
+
+		private string ReadByCode( EpsCall call, string strRecord )
+		{
+			List<Hashtable> records = call.Records( strRecord );
+			HashSet<string> keys = Keys( call.Parameter( 0 ) );
+			string key = KeyField( call.Host, strRecord, records );
+			List<string> fields = Fields( call.Parameter( 1 ) );
+			ArrayList list = new ArrayList();
+			if( key != null )
+			{
+				foreach( Hashtable record in records.Where( r => keys.Contains( Text( r[ key ] ) ) ) )
+					list.Add( Select( record, fields ) );
+			}
+			return EpsCall.Reply( TBoType.Json, JSON.JsonEncode( list ) );
+		}
+
+		private string Read( EpsCall call, string strRecord )
+		{
+			Hashtable query = JSON.JsonDecode( call.Parameter( 0 ) ) as Hashtable ?? new Hashtable();
+			List<string> fields = Fields( call.Parameter( 1 ) );
+			IEnumerable<Hashtable> found = call.Records( strRecord ).Where( r => Matches( r, query ) );
+			found = Order( found, call.Parameter( 2 ) );
+			List<Hashtable> all = found.ToList();
+
+			TCoPageObject page = TCoPageObject.JsonParse( call.Parameter( 3 ) ) ?? new TCoPageObject();
+			int count = page.Take( all.Count );
+			ArrayList list = new ArrayList();
+			foreach( Hashtable record in all.Skip( page.StartIndex ).Take( count ) )
+				list.Add( Select( record, fields ) );
+
+			Hashtable result = new Hashtable();
+			result.Add( "Total", all.Count.ToString() );
+			result.Add( "List", list );
+			return EpsCall.Reply( TBoType.Json, JSON.JsonEncode( result ) );
+		}
+
+		#endregion
+
+		#region query helpers
+
+		/// <summary>The field names of a fields JSON ({"Flds":[...]}), or null when none are given.</summary>
+		public static List<string> Fields( string strFields )
+		{
+			Hashtable element = JSON.JsonDecode( strFields ) as Hashtable;
+			ArrayList list = element == null ? null : element[ "Flds" ] as ArrayList;
+			return list == null || list.Count == 0 ? null : list.Cast<object>().Select( Text ).ToList();
+		}
+
+		/// <summary>The keys of a JSON array of keys.</summary>
+		public static HashSet<string> Keys( string strKeys )
+		{
+			ArrayList list = JSON.JsonDecode( strKeys ) as ArrayList;
+			return new HashSet<string>( list == null ? Enumerable.Empty<string>() : list.Cast<object>().Select( Text ) );
+		}
+
+		/// <summary>A copy of the record with the fields asked for only (all when fields is null).</summary>
+		public static Hashtable Select( Hashtable record, List<string> fields )
+		{
+			Hashtable copy = new Hashtable();
+			foreach( DictionaryEntry entry in record )
+			{
+				if( fields == null || fields.Contains( (string)entry.Key ) )
+					copy[ entry.Key ] = entry.Value;
+			}
+			return copy;
+		}
+
+		/// <summary>True when the record holds every value of the query; From F / To F bound F.</summary>
+		public static bool Matches( Hashtable record, Hashtable query )
+		{
+			foreach( DictionaryEntry entry in query )
+			{
+				string field = (string)entry.Key;
+				string value = Text( entry.Value );
+				if( !record.ContainsKey( field ) )
+				{
+					if( field.StartsWith( "From" ) && record.ContainsKey( field.Substring( 4 ) ) )
+					{
+						if( Compare( Text( record[ field.Substring( 4 ) ] ), value ) < 0 )
+							return false;
+						continue;
+					}
+					if( field.StartsWith( "To" ) && record.ContainsKey( field.Substring( 2 ) ) )
+					{
+						if( Compare( Text( record[ field.Substring( 2 ) ] ), value ) > 0 )
+							return false;
+						continue;
+					}
+				}
+				if( Text( record[ field ] ) != value )
+					return false;
+			}
+			return true;
+		}
+
+		/// <summary>Sorts by an orders JSON ({"Ords":[{"Fld":"F","Type":"Asc|Desc"}]}).</summary>
+		public static IEnumerable<Hashtable> Order( IEnumerable<Hashtable> records, string strOrders )
+		{
+			Hashtable element = JSON.JsonDecode( strOrders ) as Hashtable;
+			ArrayList orders = element == null ? null : element[ "Ords" ] as ArrayList;
+			if( orders == null || orders.Count == 0 )
+				return records;
+			List<Hashtable> list = records.ToList();
+			list.Sort( ( a, b ) =>
+			{
+				foreach( Hashtable order in orders.OfType<Hashtable>() )
+				{
+					string field = Text( order[ "Fld" ] );
+					int result = Compare( Text( a[ field ] ), Text( b[ field ] ) );
+					if( "Desc".Equals( Text( order[ "Type" ] ), StringComparison.OrdinalIgnoreCase ) )
+						result = -result;
+					if( result != 0 )
+						return result;
+				}
+				return 0;
+			} );
+			return list;
+		}
+
+		/// <summary>Compares two values as numbers or dates when both read so, else as text.</summary>
+		public static int Compare( string a, string b )
+		{
+			decimal da, db;
+			if( decimal.TryParse( a, NumberStyles.Number, CultureInfo.InvariantCulture, out da ) && decimal.TryParse( b, NumberStyles.Number, CultureInfo.InvariantCulture, out db ) )
+				return da.CompareTo( db );
+			DateTime ta, tb;
+			if( DateTime.TryParse( a, CultureInfo.InvariantCulture, DateTimeStyles.None, out ta ) && DateTime.TryParse( b, CultureInfo.InvariantCulture, DateTimeStyles.None, out tb ) )
+				return ta.CompareTo( tb );
+			return string.CompareOrdinal( a, b );
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Galnolor.Kernel.Data;
+using Newtonsoft.Json.Linq;
+using PostTrainingResourceClient.Biz;
+using PostTrainingResourceClient.BusinessThread;
+using PostTrainingResourceClient.Common;
+using PostTrainingResourceClient.Enum;
+using PostTrainingResourceClient.Local;
+using PostTrainingResourceClient.Model;
+using PostTrainingResourceClient.Script;
+using Xunit;
+
+namespace Enterprise.Tests.PostTrainingResourceClient
+{
+	[Collection( "PostTrainingResourceClient" )]
+	public class ClientJobsTests
+	{
+		private readonly ClientFixture m_Client;
+
+		public ClientJobsTests( ClientFixture client )
+		{
+			m_Client = client;
+		}
+
+		[Fact]
+		public void StartReadsTheSettingsAndTheClientId()
+		{
+			Assert.True( m_Client.InitResult );
+			Assert.Equal( "http://127.0.0.1:8090", m_Client.ShippedBusinessURL );
+			Assert.Equal( 32, TApplication.ClientID.Length );
+			Assert.Equal( "client01", TApplication.Config.Current.Auth.Code );
+		}
+
+		[Fact]
+		public void LoginReadsUserAndFileConfigurationAndRefusesAWrongPassword()
+		{
+			string message;
+			Assert.Null( TBusinessController.Login( ClientFixture.USER, "wrong", TApplication.ClientID, out message ) );
+			Assert.Equal( "用户名或密码错误", message );
+
+			TPlatformInfo info = m_Client.PlatformInfo;
+			Assert.NotNull( info );
+			Assert.Equal( "Teacher One", info.UserInfo.UserName );
+			Assert.Equal( "127.0.0.1:" + Stub.Host.Port, info.FileConfig.ManangeURL );
+			Assert.Equal( 3, info.FileConfig.WorksVideosLimit.LimitCount );
+			Assert.Equal( 2048, info.FileConfig.VideoBirate );
+		}
+
+		[Fact]
+		public void QueuedFileIsUploadedWithProgressAndItsStateReported()
+		{
+			string path = m_Client.MakeFile( "design.pdf", 2500000 );
+			TLocalFileInfo file = m_Client.NewFile( path, 1 );
+			TUploadTaskAssign.UploadFiles( new List<TLocalFileInfo> { file } );
+
+			Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Finish ) );
+			Assert.NotNull( ClientFixture.FindOnStandIn( File.ReadAllBytes( path ) ) );
+			JsonMap progress = FindProgress( file.FileCode );
+			Assert.Equal( "100", progress.GetString( "progress" ) );
+			Assert.Equal( "2", progress.GetString( "uploadstate" ) );
+			Assert.Equal( 2, (int)SchoolServerFile( "states.json" )[ file.FileCode ] );
+		}
+
+		[Fact]
+		public void FileThatCannotBeOpenedFailsAndIsUploadedOnRetry()
+		{
+			string path = m_Client.MakeFile( "courseware.ppt", 300000 );
+			TLocalFileInfo file = m_Client.NewFile( path, 2 );
+			using( FileStream held = new FileStream( path, FileMode.Open, FileAccess.ReadWrite, FileShare.None ) )
+			{
+				TUploadTaskAssign.UploadFile( file );
+				Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Fail ) );
+			}
+			Assert.Equal( 3, (int)SchoolServerFile( "states.json" )[ file.FileCode ] );
+
+			new TUploadProgressScript().Retry( file.FileCode );
+			Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Finish ) );
+			Assert.NotNull( ClientFixture.FindOnStandIn( File.ReadAllBytes( path ) ) );
+		}
+
+		[Fact]
+		public void UnfinishedUploadInTheLocalStoreIsResumedAtSignIn()
+		{
+			string path = m_Client.MakeFile( "job.doc", 200000 );
+			TLocalFileInfo file = m_Client.NewFile( path, 3 );
+			file.UploadState = UploadStateEnum.Going;
+			System.Data.SQLite.SQLiteConnection con = TSqliteHelper.getConnection();
+			System.Data.SQLite.SQLiteTransaction tran = con.BeginTransaction();
+			Assert.True( TLocalData.AddFile( con, tran, file ) );
+			tran.Commit();
+			con.Close();
+			Assert.Null( TUploadTaskAssign.UploadTaskList.GetItemByID( file.FileCode ) );
+
+			TApplication.InitObject( m_Client.PlatformInfo );
+
+			Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Finish ) );
+			Assert.NotNull( ClientFixture.FindOnStandIn( File.ReadAllBytes( path ) ) );
+		}
+
+		[Fact]
+		public void VersionCheckOffersANewerVersion()
+		{
+			Stub.Host.Settings[ "school.version" ] = "1.2.0";
+			try
+			{
+				TVersionInfo offered = null;
+				bool finished = false;
+				TThreadCheckVersion thread = new TThreadCheckVersion();
+				thread.OnFinish += () => finished = true;
+				thread.OnUpade += ( info ) => offered = info;
+				thread.Start();
+				for( int i = 0; i < 100 && offered == null && !finished; i++ )
+					Thread.Sleep( 100 );
+				Assert.NotNull( offered );
+				Assert.Equal( "1.2.0", offered.Version );
+				Assert.Equal( Stub.Url( "/update.rar" ), offered.DonwLoadURL );
+			}
+			finally
+			{
+				Stub.Host.Settings.Remove( "school.version" );
+			}
+		}
+
+		[Fact]
+		public void LogoutReachesTheStandIn()
+		{
+			string message;
+			Assert.NotNull( TBusinessController.Login( "t002", "pw002", TApplication.ClientID, out message ) );
+			Assert.NotNull( SchoolServerFile( "online.json" )[ "t002" ] );
+			Assert.True( TBusinessController.Logout( "t002" ) );
+			Assert.Null( SchoolServerFile( "online.json" )[ "t002" ] );
+			Assert.False( TBusinessController.Logout( "t002" ) );
+		}
+
+		private static JsonMap FindProgress( string fileCode )
+		{
+			JsonList list = JsonResolver.DecodeJsonList( new TUploadProgressScript().GetProgress() );
+			for( int i = 0; i < list.Count; i++ )
+			{
+				if( list.GetMap( i ).GetString( "filecode" ) == fileCode )
+					return list.GetMap( i );
+			}
+			return null;
+		}
+
+		private static JObject SchoolServerFile( string name )
+		{
+			return JObject.Parse( File.ReadAllText( Path.Combine( Stub.Host.DataFolder, "school", name ) ) );
+		}
+	}
+}

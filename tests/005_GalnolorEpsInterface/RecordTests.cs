@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Galnolor.CoBusiness;
+using Galnolor.CoDatabase;
+using Galnolor.EpsInterface.EducationBureau;
+using Xunit;
+
+namespace Enterprise.Tests.EpsInterface
+{
+	public class RecordTests
+	{
+		// A table with strings, numbers, dates, three-state flags, enumerated integers and an array.
+		private static TBrEducationBureauInfo Bureau()
+		{
+			TBrEducationBureauInfo info = new TBrEducationBureauInfo();
+			RecordProps.Fill( info );
+			return info;
+		}
+
+		[Fact]
+		public void JsonExportAndImportGiveAnEqualRecord()
+		{
+			TBrEducationBureauInfo source = Bureau();
+			TBrEducationBureauInfo read = new TBrEducationBureauInfo();
+			read.ImportJsonString( source.ExportJsonString() );
+			RecordProps.AssertSame( source, read, RecordProps.Settable( typeof( TBrEducationBureauInfo ) ) );
+			Assert.Equal( 2, read.UnitCodes.Length );
+		}
+
+		[Fact]
+		public void NewRecordSendsOnlyWhatWasSet()
+		{
+			TBrEducationBureauInfo query = new TBrEducationBureauInfo();
+			Assert.Equal( "{}", query.ExportJsonString().Replace( " ", "" ) );
+
+			query.UnitCode = " U1 ";
+			query.IsEntity = CoBooleanType.False;
+			TBrEducationBureauInfo read = new TBrEducationBureauInfo();
+			read.ImportJsonString( query.ExportJsonString() );
+			Assert.Equal( "U1", read.UnitCode );
+			Assert.Equal( CoBooleanType.False, read.IsEntity );
+			Assert.Equal( CoBooleanType.Unknown, read.IsFail );
+			Assert.Equal( CoEnumerateInteger.Unknown, read.CheckState );
+			Assert.Equal( DateTime.MinValue, read.MakeTime );
+			Assert.Equal( int.MinValue, read.StaffingNumber );
+			Assert.Empty( read.UnitCodes );
+		}
+
+		[Fact]
+		public void XmlAndBinaryRoundTripsAndCloneKeepEveryField()
+		{
+			TBrEducationBureauInfo source = Bureau();
+			PropertyInfo[] props = RecordProps.Settable( typeof( TBrEducationBureauInfo ) );
+			RecordProps.AssertSame( source, RecordProps.XmlRoundTrip( source ), props );
+			RecordProps.AssertSame( source, RecordProps.BinaryRoundTrip( source ), props );
+
+			TBrEducationBureauInfo copy = (TBrEducationBureauInfo)source.Clone();
+			RecordProps.AssertSame( source, copy, props );
+			copy.UnitName = "changed";
+			Assert.Equal( "v1", source.UnitName );
+		}
+
+		// Tables whose records have no JSON form: their callers build the JSON themselves.
+		private static readonly string[] NoJson = { "TBrDataCompanyConfig", "TBrDataHostConfig", "TBrDataIPConfig", "TBrParameterConfig", "TBrTeacherRankInfo", "TBoPurviewSeries" };
+
+		[Fact]
+		public void EveryTableRecordRoundTripsThroughJsonXmlAndBinary()
+		{
+			Type[] records = typeof( TBrEducationBureauInfo ).Assembly.GetTypes()
+				.Where( t => typeof( TBoDatum ).IsAssignableFrom( t ) && !t.IsAbstract && t.Name.StartsWith( "TBr" ) && !t.Name.EndsWith( "Order" ) && !typeof( System.Collections.IEnumerable ).IsAssignableFrom( t )
+					&& t.GetConstructor( Type.EmptyTypes ) != null )
+				.ToArray();
+			Assert.True( records.Length > 350 );
+			foreach( Type type in records )
+			{
+				TBoDatum source = (TBoDatum)Activator.CreateInstance( type );
+				PropertyInfo[] props = RecordProps.Fill( source );
+				if( !NoJson.Contains( type.Name ) )
+				{
+					TBoDatum read = (TBoDatum)Activator.CreateInstance( type );
+					read.ImportJsonString( source.ExportJsonString() );
+					// The group purview's query-only fields are not part of its JSON form.
+					RecordProps.AssertSame( source, read, props.Where( p => !( type.Name == "TBrUserGroupPurview" && p.Name.StartsWith( "Query" ) ) ) );
+				}
+				RecordProps.AssertSame( source, RecordProps.XmlRoundTrip( source ), props );
+				Assert.True( type.IsSerializable, type.Name + " is not serializable" );
+				RecordProps.AssertSame( source, RecordProps.BinaryRoundTrip( source ), props );
+			}
+		}
+	}
+}
