@@ -8,7 +8,7 @@ namespace Galnolor.CoCommon
 	/// A list whose indexer, Add and Insert can be overridden (for example to refuse null items).
 	/// </summary>
 	[Serializable]
-	public class TCoList<T> : IList<T>, IList
+	public class TCoList<T> : IList<T>
 	{
 		private List<T> m_Items;
 
@@ -92,61 +92,5 @@ namespace Galnolor.CoCommon
 		{
 			return m_Items.GetEnumerator();
 		}
-
-		#region IList
-
-		object IList.this[ int nIndex ]
-		{
-			get { return this[ nIndex ]; }
-			set { this[ nIndex ] = (T)value; }
-		}
-
-		bool IList.IsFixedSize
-		{
-			get { return false; }
-		}
-
-		bool ICollection.IsSynchronized
-		{
-			get { return false; }
-		}
-
-		object ICollection.SyncRoot
-		{
-			get { return ( (ICollection)m_Items ).SyncRoot; }
-		}
-
-		int IList.Add( object value )
-		{
-			Add( (T)value );
-			return Count - 1;
-		}
-
-		bool IList.Contains( object value )
-		{
-			return value is T && Contains( (T)value );
-		}
-
-		int IList.IndexOf( object value )
-		{
-			return value is T ? IndexOf( (T)value ) : -1;
-		}
-
-		void IList.Insert( int nIndex, object value )
-		{
-			Insert( nIndex, (T)value );
-		}
-
-		void IList.Remove( object value )
-		{
-			if( value is T ) Remove( (T)value );
-		}
-
-		void ICollection.CopyTo( Array array, int nIndex )
-		{
-			( (ICollection)m_Items ).CopyTo( array, nIndex );
-		}
-
-		#endregion
 	}
 }

@@ -73,7 +73,7 @@ namespace Enterprise.Tests.EpsInterface
 				Assert.True( type.IsSerializable, type.Name + " is not serializable" );
 				object read = RecordProps.BinaryRoundTrip( set );
 				Assert.IsType( type, read );
-				RecordProps.AssertSame( record, ( (System.Collections.IList)read )[ 0 ], props );
+				RecordProps.AssertSame( record, ( (System.Collections.IEnumerable)read ).Cast<object>().Single(), props );
 			}
 		}
 	}

@@ -119,10 +119,11 @@ namespace PostTrainingResourceClient.Common
         {
             // The database file sits next to the executable. The caller must close the returned
             // open connection.
-            string dbLocation = Application.StartupPath + "\\data.db";
+            string dbLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.db");
             string m_strDBLinkDefiner = "Data Source=" + dbLocation;
             // A missing database is created from the schema shipped beside the program.
-            bool bCreate = !System.IO.File.Exists(dbLocation);
+            string strSchema = System.IO.File.Exists(dbLocation) ? null
+                : System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.sql"));
             SQLiteConnection con = new SQLiteConnection(m_strDBLinkDefiner);
             if (con == null)
                 return null;
@@ -131,9 +132,9 @@ namespace PostTrainingResourceClient.Common
                 con.Close();
             }
             con.Open();
-            if (bCreate)
+            if (strSchema != null)
             {
-                SQLiteCommand cmd = new SQLiteCommand(System.IO.File.ReadAllText(Application.StartupPath + "\\data.sql"), con);
+                SQLiteCommand cmd = new SQLiteCommand(strSchema, con);
                 cmd.ExecuteNonQuery();
             }
             return con;

@@ -101,7 +101,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         {
             TBrCity bi;
             fields = new TBrCityFields(BrCityField.SerialID, BrCityField.CityID, BrCityField.CityName,
-                BrCityField.CityUpId, BrCityField.CityUpIdNumber, BrCityField.CityPath, BrCityField.CityType,
+                BrCityField.CityUpID, BrCityField.CityUpIDNumber, BrCityField.CityPath, BrCityField.CityType,
                 BrCityField.CityTypeNumber, BrCityField.ShortName, BrCityField.Spell, BrCityField.AreaID,
                 BrCityField.PostCode, BrCityField.IsFail, BrCityField.IsDelete);
             bi = new TBrCity();
@@ -135,8 +135,8 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             //字段
             bCityID = pFields == null || pFields.Contains(BrCityField.CityID);
             bCityName = pFields == null || pFields.Contains(BrCityField.CityName);
-            bCityUpId = pFields == null || pFields.Contains(BrCityField.CityUpId);
-            bCityUpIdNumber = pFields == null || pFields.Contains(BrCityField.CityUpIdNumber);
+            bCityUpId = pFields == null || pFields.Contains(BrCityField.CityUpID);
+            bCityUpIdNumber = pFields == null || pFields.Contains(BrCityField.CityUpIDNumber);
             bCityPath = pFields == null || pFields.Contains(BrCityField.CityPath);
             bCityType = pFields == null || pFields.Contains(BrCityField.CityType);
             bCityTypeNumber = pFields == null || pFields.Contains(BrCityField.CityTypeNumber);

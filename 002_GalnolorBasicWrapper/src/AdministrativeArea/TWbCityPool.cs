@@ -1,7 +1,6 @@
 using System;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForStructure;
-using Galnolor.EpsInterface.AdministrativeArea;
 using Galnolor.CoDatabase;
 using System.Collections.Generic;
 

@@ -69,9 +69,9 @@ namespace Galnolor.BasicWrapper.AppCategory
 
 			// Ties on SortOrder are broken by name, which fixes the order that duplicates are
 			// numbered in below.
-			orders.Add(new TBrCategoryInfoOrder(BrCategoryInfoField.SortOrder, BoOrderEnum.Up)) ;
+			orders.Add(new TBrCategoryInfoOrder(BrCategoryInfoField.SortOrder, BoOrderEnum.Asc)) ;
 
-			orders.Add(new TBrCategoryInfoOrder(BrCategoryInfoField.CategoryName, BoOrderEnum.Up)) ;
+			orders.Add(new TBrCategoryInfoOrder(BrCategoryInfoField.CategoryName, BoOrderEnum.Asc)) ;
 
 			infos = treat.ReadCategoryInfo(info, fields, orders, null) ;
 

@@ -1,15 +1,9 @@
 using System;
 using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.CoBusiness.EntityClass;
-using Galnolor.CoBusiness.DAOUtils;
-using Galnolor.EpsInterface.Core;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.CoBusiness.DAOUtils.Parser;
 using Galnolor.CoDatabase;
-using Galnolor.CoBusiness.DAOUtils.Router;
 using Galnolor.CoBusiness;
-using Galnolor.EpsInterface.AppLexical;
 using Galnolor.CoBusiness.HttpService;
 
 

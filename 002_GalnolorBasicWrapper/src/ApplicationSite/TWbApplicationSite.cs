@@ -5,7 +5,6 @@ using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoBusiness;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.Stru;
 using Galnolor.EpsInterface.DataCenter.DataAppSiteConfig;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsBasic.Pool;

@@ -68,12 +68,12 @@ namespace Galnolor.BasicWrapper.ApplicationSystem
         {
             fields = new TBrDataAppSysConfigFields(new BrDataAppSysConfigField[] 
             {
-                BrDataAppSysConfigField.Code,
-                BrDataAppSysConfigField.Name,
+                BrDataAppSysConfigField.AppCode,
+                BrDataAppSysConfigField.AppName,
                 BrDataAppSysConfigField.DatabaseType,
-                BrDataAppSysConfigField.IsThird,
-                BrDataAppSysConfigField.SupplyCode,
-                BrDataAppSysConfigField.AppType,
+                BrDataAppSysConfigField.IsThirdParty,
+                BrDataAppSysConfigField.SupplierCode,
+                BrDataAppSysConfigField.IsSaas,
                 BrDataAppSysConfigField.IsFail,
                 BrDataAppSysConfigField.IsDelete
             });
@@ -91,14 +91,14 @@ namespace Galnolor.BasicWrapper.ApplicationSystem
         {
             // Without the Code field no record can be matched to a pool entry, so the whole batch
             // is ignored. A null field list means all fields were returned.
-            if (infos.Count == 0 || fields != null && !fields.Contains(BrDataAppSysConfigField.Code)) return;
+            if (infos.Count == 0 || fields != null && !fields.Contains(BrDataAppSysConfigField.AppCode)) return;
 
-            bool bHadAppCode = fields == null || fields.Contains(BrDataAppSysConfigField.Code);
-            bool bHadAppName = fields == null || fields.Contains(BrDataAppSysConfigField.Name);
+            bool bHadAppCode = fields == null || fields.Contains(BrDataAppSysConfigField.AppCode);
+            bool bHadAppName = fields == null || fields.Contains(BrDataAppSysConfigField.AppName);
             bool bHadDatabaseType = fields == null || fields.Contains(BrDataAppSysConfigField.DatabaseType);
-            bool bHadIsThird = fields == null || fields.Contains(BrDataAppSysConfigField.IsThird);
-            bool bHadSupplyCode = fields == null || fields.Contains(BrDataAppSysConfigField.SupplyCode);
-            bool bHadAppType = fields == null || fields.Contains(BrDataAppSysConfigField.AppType);
+            bool bHadIsThird = fields == null || fields.Contains(BrDataAppSysConfigField.IsThirdParty);
+            bool bHadSupplyCode = fields == null || fields.Contains(BrDataAppSysConfigField.SupplierCode);
+            bool bHadAppType = fields == null || fields.Contains(BrDataAppSysConfigField.IsSaas);
             bool bHadIsFail = fields == null || fields.Contains(BrDataAppSysConfigField.IsFail);
             if (!bHadAppCode && !bHadAppName && !bHadDatabaseType && !bHadIsThird && !bHadSupplyCode && !bHadAppType && !bHadIsFail) return;
             // Only a full field set is enough to add a missing entry. A partial set can only patch

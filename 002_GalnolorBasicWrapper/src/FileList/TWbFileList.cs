@@ -3,7 +3,6 @@ using Galnolor.CoCommon;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoBusiness;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.Stru;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.EpsBasic.Pool;
 using Galnolor.EpsInterface.Helper.File;

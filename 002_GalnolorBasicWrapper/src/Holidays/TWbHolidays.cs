@@ -5,9 +5,6 @@ using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.Holidays;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.Core;
-using Galnolor.CoBusiness.EntityClass;
-using Galnolor.CoBusiness.DAOUtils;
 using Galnolor.CoBusiness.HttpService;
 using System.Collections;
 

@@ -2,8 +2,6 @@ using System;
 using Galnolor.CoDatabase;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.EpsInterface.Wrapper;
-using Galnolor.EpsInterface.Lemma;
-using Galnolor.EpsInterface.Lexical;
 
 namespace Galnolor.BasicWrapper.Lexical
 {

@@ -1,6 +1,5 @@
 using System;
 using Galnolor.CoCommon.ForAffair;
-using Galnolor.EpsInterface.Lexical;
 using Galnolor.CoDatabase;
 
 namespace Galnolor.BasicWrapper.Lexical

@@ -64,10 +64,10 @@ namespace Galnolor.BasicWrapper.ServiceHeartbeat
         {
             fields = new TBrServiceHeartbeatFields(new BrServiceHeartbeatField[] 
             {
-                BrServiceHeartbeatField.Code,
-                BrServiceHeartbeatField.Description,
-                BrServiceHeartbeatField.EditTime,
-                BrServiceHeartbeatField.HeatTime
+                BrServiceHeartbeatField.HeatCode,
+                BrServiceHeartbeatField.HeartAddress,
+                BrServiceHeartbeatField.HeatCycle,
+                BrServiceHeartbeatField.HeartTime
             });
 
             TBrServiceHeartbeat oInfo = new TBrServiceHeartbeat();

@@ -62,6 +62,7 @@ namespace Galnolor.CoBusiness.WebService
 
 			//得到服务描述
 			ServiceDescription description = ServiceDescription.Read(stream);
+			stream.Close();
 			ServiceDescriptionImporter appImporter = new ServiceDescriptionImporter();
 			appImporter.ProtocolName = "soap";
 			appImporter.Style = ServiceDescriptionImportStyle.Client;

@@ -87,7 +87,7 @@ namespace Galnolor.IndustryWrapper.Assets
 		/// 初始化固定资产基础信息参数对象的新实例
 		/// </summary>
 		public TWbAssetHouseInfo()
-            : base(new CoEnumerateInteger((int)eBrXyAssetType.House))
+            : base(new CoEnumerateInteger((int)WbAssetType.House))
 		{
 			// IsDepreciation starts at CoBooleanType.Unknown rather than an explicit yes or no, so
 			// an untouched object carries neither answer.
@@ -965,7 +965,7 @@ namespace Galnolor.IndustryWrapper.Assets
         /// <summary>
         /// 初始化固定资产基础信息参数对象的新实例
         /// </summary>
-        public TWbAssetGeneralInfo() : base(new CoEnumerateInteger((int)eBrXyAssetType.Device))
+        public TWbAssetGeneralInfo() : base(new CoEnumerateInteger((int)WbAssetType.General))
         {
             // IsDepreciation starts at CoBooleanType.Unknown, as in the house class, so a new
             // general asset carries neither a yes nor a no.

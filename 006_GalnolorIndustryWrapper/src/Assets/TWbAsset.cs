@@ -46,8 +46,8 @@ namespace Galnolor.IndustryWrapper.Assets
 		{
             if(fields == null)
 				return null;
-			if(fields.IndexOf(BrAssetBaseInfoField.Name)==-1)
-				fields.Add(BrAssetBaseInfoField.Name);
+			if(fields.IndexOf(BrAssetBaseInfoField.AssetsName)==-1)
+				fields.Add(BrAssetBaseInfoField.AssetsName);
 			return fields;
 		}
 		#endregion

@@ -87,8 +87,8 @@ namespace Galnolor.IndustryWrapper.Assets
             fies[2] = BrAssetAllocationListField.ClassCode;
             fies[3] = BrAssetAllocationListField.UnitTypeCode;
             fies[4] = BrAssetAllocationListField.AssetsTypeCode;
-            fies[5] = BrAssetAllocationListField.CreateTime;
-            fies[6] = BrAssetAllocationListField.ModifyTime;
+            fies[5] = BrAssetAllocationListField.MakeTime;
+            fies[6] = BrAssetAllocationListField.EditTime;
             fies[7] = BrAssetAllocationListField.ListCode;
             fields = new TBrAssetAllocationListFields(fies);
             TBrAssetAllocationList info = new TBrAssetAllocationList();

@@ -15,7 +15,7 @@ namespace Galnolor.IndustryWrapper.Assets
         #region 构造函数
 
         public TWbAssetCarInfo()
-            : base( new CoEnumerateInteger( (int)TbrAssetType.Car ) )
+            : base( new CoEnumerateInteger( (int)WbAssetType.Car ) )
         {
             // Defaults mark every field as not set: empty strings, DateTime.MinValue for dates and
             // -1 for numbers, because kilometres and volume may legitimately be 0.

@@ -62,13 +62,13 @@ namespace Galnolor.IndustryWrapper.Assets
             // back unset.
             fields = new TBrAssetConfigFields(
                 BrAssetConfigField.ConfigCode,
-                BrAssetConfigField.ConfigName, 
-                BrAssetConfigField.ConfigType,
-                BrAssetConfigField.ProcessorType,
-                BrAssetConfigField.ConfigContext,
-                BrAssetConfigField.CreatorCode,
-                BrAssetConfigField.CreateName,
-                BrAssetConfigField.CreateTime
+                BrAssetConfigField.ConfigModel, 
+                BrAssetConfigField.ConfigTypeCode,
+                BrAssetConfigField.ConfigClassCode,
+                BrAssetConfigField.ConfigNumber,
+                BrAssetConfigField.MakeMan,
+                BrAssetConfigField.MakeMan,
+                BrAssetConfigField.MakeTime
             );
             // The request carries no filter, unlike the student wrapper, which asks only for rows
             // edited since the last refresh.

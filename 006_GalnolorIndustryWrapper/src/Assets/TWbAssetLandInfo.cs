@@ -67,7 +67,7 @@ namespace Galnolor.IndustryWrapper.Assets
         /// without callers setting the type.
         /// </summary>
         public TWbAssetLandInfo()
-            : base(new CoEnumerateInteger((int)EwbAssetInfoType.Land))
+            : base(new CoEnumerateInteger((int)WbAssetType.Land))
         {
             m_strOwner                      = string.Empty;
             // DateTime.MinValue stands for "no date set" on the certificate date and on both of

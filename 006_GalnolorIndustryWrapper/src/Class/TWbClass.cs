@@ -90,7 +90,7 @@ namespace Galnolor.IndustryWrapper.Class
             fields = new TBrClassFields(
                 BrClassField.ClassId,
                 BrClassField.ClassNumber,
-                BrClassField.ClassName,
+                BrClassField.ClassAnotherName,
                 BrClassField.SchoolCode,
                 BrClassField.BuildClassDate,
                 BrClassField.SchoolStage,

@@ -85,7 +85,7 @@ namespace Galnolor.IndustryWrapper.Classroom
             // IsDelete is requested so deleted records can be dropped from the pool, and Code so
             // each row can be matched to its cache entry.
             fields = new TBrClassroomFields( new BrClassroomField[] {
-                BrClassroomField.Code,
+                BrClassroomField.ClassroomCode,
                 BrClassroomField.ClassroomNumber, BrClassroomField.UnitCode,
                 BrClassroomField.Area, BrClassroomField.Face,
                 BrClassroomField.Floor, BrClassroomField.Property,
@@ -111,11 +111,11 @@ namespace Galnolor.IndustryWrapper.Classroom
             // Without the code column no row can be matched to a cache entry, so the whole batch
             // is ignored.
             if ( infos.Count == 0 || fields != null
-                && !fields.Contains( BrClassroomField.Code ) )
+                && !fields.Contains( BrClassroomField.ClassroomCode ) )
                 return;
             bool bClassroomCode, bClassroomNumber, bUnitCode, bArea, bFace, bFloor;
             bool bProperty, bClassID, bCapacity, bFail, bContains;
-            bClassroomCode = fields == null || fields.Contains( BrClassroomField.Code );
+            bClassroomCode = fields == null || fields.Contains( BrClassroomField.ClassroomCode );
             bClassroomNumber = fields == null || fields.Contains( BrClassroomField.ClassroomNumber );
             bUnitCode = fields == null || fields.Contains( BrClassroomField.UnitCode );
             bArea = fields == null || fields.Contains( BrClassroomField.Area );

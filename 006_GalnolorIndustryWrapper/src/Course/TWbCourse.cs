@@ -110,7 +110,7 @@ namespace Galnolor.IndustryWrapper.Course
             fldFilter[9] = BrCourseInfoField.IsFail;
             fldFilter[10] = BrCourseInfoField.TermCode;
             fldFilter[11] = BrCourseInfoField.Semester;
-            fldFilter[12] = BrCourseInfoField.IsSingleCreditCounted;
+            fldFilter[12] = BrCourseInfoField.IsDelete;
             fields = new TBrCourseInfoFields(fldFilter);
             //构造查询主体
             TBrCourseInfo Info = new TBrCourseInfo();

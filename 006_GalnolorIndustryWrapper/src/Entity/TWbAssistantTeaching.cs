@@ -84,7 +84,7 @@ namespace Galnolor.IndustryWrapper.Entity
         /// </summary>
         protected override TBrAssistantTeachingInfo PrepareRefresh(DateTime dtRefreshTime, object interfix, out TBrAssistantTeachingInfoFields fields)
         {
-            fields = new TBrAssistantTeachingInfoFields(new BrAssistantTeachingInfoField[5] { BrAssistantTeachingInfoField.UnitCode, BrAssistantTeachingInfoField.UnitName, BrAssistantTeachingInfoField.ShortName, BrAssistantTeachingInfoField.IsFail, BrAssistantTeachingInfoField.TimeStamp });
+            fields = new TBrAssistantTeachingInfoFields(new BrAssistantTeachingInfoField[5] { BrAssistantTeachingInfoField.UnitCode, BrAssistantTeachingInfoField.UnitName, BrAssistantTeachingInfoField.ShortName, BrAssistantTeachingInfoField.IsFail, BrAssistantTeachingInfoField.EditTime });
             TBrAssistantTeachingInfo tBrAssistantTeachingInfo = new TBrAssistantTeachingInfo();
             // Must be read before UpdateTime is overwritten below, otherwise the query window
             // would start at the new time and return nothing.

@@ -79,8 +79,8 @@ namespace Galnolor.IndustryWrapper.Entity
             object interfix, out TBrPurchasingUnitInfoFields fields )
         {
             fields = new TBrPurchasingUnitInfoFields( new BrPurchasingUnitInfoField[] {
-                BrPurchasingUnitInfoField.Code,
-                BrPurchasingUnitInfoField.Name, BrPurchasingUnitInfoField.ShortName,
+                BrPurchasingUnitInfoField.UnitCode,
+                BrPurchasingUnitInfoField.UnitName, BrPurchasingUnitInfoField.ShortName,
                 BrPurchasingUnitInfoField.IsFail, BrPurchasingUnitInfoField.IsDelete
             });
 
@@ -99,10 +99,10 @@ namespace Galnolor.IndustryWrapper.Entity
             // Rows without the code column cannot be matched to cache entries, so the batch is
             // ignored.
             if ( infos.Count == 0 || fields != null
-                && !fields.Contains( BrPurchasingUnitInfoField.Code ) )
+                && !fields.Contains( BrPurchasingUnitInfoField.UnitCode ) )
                 return;
             bool bUnitName, bShortName, bFail, bContains;
-            bUnitName = fields == null || fields.Contains( BrPurchasingUnitInfoField.Name );
+            bUnitName = fields == null || fields.Contains( BrPurchasingUnitInfoField.UnitName );
             bShortName = fields == null || fields.Contains( BrPurchasingUnitInfoField.ShortName );
             bFail = fields == null || fields.Contains( BrPurchasingUnitInfoField.IsFail );
             if ( !bUnitName && !bShortName && !bFail ) return;

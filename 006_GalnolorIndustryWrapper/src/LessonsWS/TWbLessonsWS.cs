@@ -126,7 +126,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 			fs[5] = BrLessonsField.SortOrder;
 			fs[6] = BrLessonsField.TermCode;
 			fs[7] = BrLessonsField.IsFail;
-			fs[8] = BrLessonsField.blfFromEditTime;
+			fs[8] = BrLessonsField.EditTime;
 			fields = new TBrLessonsFields(fs);
 
 			// 填充入参

@@ -73,7 +73,7 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 		{
 			fields = new TBrMediaSchoolFields(
 				BrMediaSchoolField.SchoolsId, BrMediaSchoolField.Dmain
-				, BrMediaSchoolField.Ip, BrMediaSchoolField.IsFail, BrMediaSchoolField.FromEditTime);
+				, BrMediaSchoolField.Ip, BrMediaSchoolField.IsFail, BrMediaSchoolField.EditTime);
 			TBrMediaSchool paInfoMediaSchool = new TBrMediaSchool();
 			paInfoMediaSchool.FromEditTime = m_Pool.UpdateTime;
 			m_Pool.UpdateTime = dtRefreshTime;

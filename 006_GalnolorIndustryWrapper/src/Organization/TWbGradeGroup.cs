@@ -105,7 +105,7 @@ namespace Galnolor.IndustryWrapper.Organization
             // Rows cannot be matched to pool items without the primary key, so nothing is merged
             // if it was not read.
             bool bKey =infos.Count > 0&&
-                (fields==null||fields.Contains(GradeGroup.BrGradeGroupField.Primary));
+                (fields==null||fields.Contains(GradeGroup.BrGradeGroupField.GradeGroupCode));
             if (!bKey) return;
 
             bool bField1 = fields == null || fields.Contains(GradeGroup.BrGradeGroupField.GradeGroupCode);

@@ -71,7 +71,7 @@ namespace Galnolor.IndustryWrapper.Parent
 		protected override TBrParentsInfo PrepareRefresh(DateTime dtRefreshTime, object interfix, out TBrParentsInfoFields fields)
 		{
 			fields = new TBrParentsInfoFields(
-				BrParentsInfoField.ParentCode, BrParentsInfoField.ParentName, BrParentsInfoField.IsFail, BrParentsInfoField.FromEditTime);
+				BrParentsInfoField.ParentCode, BrParentsInfoField.ParentName, BrParentsInfoField.IsFail, BrParentsInfoField.EditTime);
 			TBrParentsInfo paInfoParent = new TBrParentsInfo();
 			paInfoParent.FromEditTime = m_Pool.UpdateTime;
 			m_Pool.UpdateTime = dtRefreshTime;

@@ -104,7 +104,7 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 			// bfUpdateTime must stay in this set. UpdatePoolContent ignores any result whose field
 			// set lacks it.
 			fields = new Galnolor.EpsInterface.PrivateKindergarten.TBrPrivateKindergartenFields(
-					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfUpdateTime,
+					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.EditTime,
 					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindName,
 					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindSex,
 					Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindUnit,
@@ -146,7 +146,7 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 			TWbPrivateKindergartenItem item;
 
 			// A null field set means every field was returned.
-			if (infos.Count == 0 || (fields != null && !fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.bfUpdateTime)))
+			if (infos.Count == 0 || (fields != null && !fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.EditTime)))
 				return;
 			bNameChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindName));
 			bSexChanged = (fields == null || fields.Contains(Galnolor.EpsInterface.PrivateKindergarten.BrPrivateKindergartenField.PrivkindSex));

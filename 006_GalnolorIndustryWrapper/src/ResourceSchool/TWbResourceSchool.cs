@@ -300,8 +300,8 @@ namespace Galnolor.IndustryWrapper.ResourceSchool
 			//fields中添加Code字段
 			if ( fields != null )
 			{
-				if ( !fields.Contains( BrResourceSchoolField.Code ) )
-					fields.Add( BrResourceSchoolField.Code );
+				if ( !fields.Contains( BrResourceSchoolField.ResourceCode ) )
+					fields.Add( BrResourceSchoolField.ResourceCode );
 			}
 			//建立连接
 			TCoOleDbConnection conn = m_Parameter.DatabasePool.CreateConnection();
@@ -740,7 +740,7 @@ namespace Galnolor.IndustryWrapper.ResourceSchool
 				TBrResourceSchoolFields fields = new TBrResourceSchoolFields();
 				// ModifyDate is listed with the counter but not assigned on info, so the value
 				// written for it is whatever a new TBrResourceSchool holds.
-				fields.Add( BrResourceSchoolField.ModifyDate );
+				fields.Add( BrResourceSchoolField.EditTime );
 				fields.Add( BrResourceSchoolField.CommentCounts );
 				if ( bizRS.UpdateResourceSchool( info, fields ) == false )
 				{
@@ -799,7 +799,7 @@ namespace Galnolor.IndustryWrapper.ResourceSchool
 				TBrResourceSchoolFields fields = new TBrResourceSchoolFields();
 				// Code is always in the field list so the update can locate the row by
 				// ResourceCode; only the one counter chosen below is written besides it.
-				fields.Add( BrResourceSchoolField.Code );
+				fields.Add( BrResourceSchoolField.ResourceCode );
 
 				// The type must match one of the four lower-case names exactly after trimming; any
 				// other value rolls back and returns false, so "Click" is rejected.

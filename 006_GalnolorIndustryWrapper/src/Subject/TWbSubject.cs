@@ -101,7 +101,7 @@ namespace Galnolor.IndustryWrapper.Subject
             fields = new TBrSubjectInfoFields(new BrSubjectInfoField[] {
                 BrSubjectInfoField.SubjectId,
                 BrSubjectInfoField.SubjectCode,
-                BrSubjectInfoField.Term_Code,
+                BrSubjectInfoField.TermCodes,
                 BrSubjectInfoField.FieldCode,
                 BrSubjectInfoField.SubjectName,
                 BrSubjectInfoField.IsFail,
@@ -134,7 +134,7 @@ namespace Galnolor.IndustryWrapper.Subject
             // A null field set means every field is present.
             Boolean bInfrom00 = (fields == null) || fields.Contains(BrSubjectInfoField.SubjectId);
             Boolean bInfrom01 = (fields == null) || fields.Contains(BrSubjectInfoField.SubjectCode);
-            Boolean bInfrom02 = (fields == null) || fields.Contains(BrSubjectInfoField.Term_Code);
+            Boolean bInfrom02 = (fields == null) || fields.Contains(BrSubjectInfoField.TermCodes);
             Boolean bInfrom03 = (fields == null) || fields.Contains(BrSubjectInfoField.FieldCode);
             Boolean bInfrom04 = (fields == null) || fields.Contains(BrSubjectInfoField.SubjectName);
             Boolean bInfrom07 = (fields == null) || fields.Contains(BrSubjectInfoField.IsFail);

@@ -89,7 +89,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 BrSubjectContentInfoField.SubjectContentName,
                 BrSubjectContentInfoField.SubjectContentNumber,
                 BrSubjectContentInfoField.SubjectId,
-                BrSubjectContentInfoField.ParentSubjectContentId,
+                BrSubjectContentInfoField.ParentSubjectContentCode,
                 BrSubjectContentInfoField.SubjectContentCode,
                 BrSubjectContentInfoField.IsFail,
                 BrSubjectContentInfoField.IsDelete,
@@ -132,7 +132,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             Boolean bSubjectId = (fields == null ||
                     fields.Contains(BrSubjectContentInfoField.SubjectId));
             Boolean bParentId = (fields == null ||
-                    fields.Contains(BrSubjectContentInfoField.ParentSubjectContentId));
+                    fields.Contains(BrSubjectContentInfoField.ParentSubjectContentCode));
             Boolean bCode = (fields == null ||
                     fields.Contains(BrSubjectContentInfoField.SubjectContentCode));
             Boolean bFailure = (fields == null ||
@@ -248,7 +248,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         {
             TWbSubjectContent wsfactory = new TWbSubjectContent( strWebServiceUrl, strWebServiceClass, nValidity );
 
-            if( !wsfactory.RefreshPool() )
+            if( !wsfactory.RefreshPool(null) )
                 throw wsfactory.ExceptionInfo;
 
         }
@@ -270,7 +270,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             if (Regulatedkeys.Length == 0)
                 return new Dictionary<string, string>();
 
-            RefreshPool();
+            RefreshPool(null);
 
             return GetPoolEntityNames(Regulatedkeys);
         }
@@ -285,7 +285,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool();
+            RefreshPool(null);
 
 			Dictionary<string, string> dicResult;
 	
@@ -297,7 +297,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
 
         public TWbSubjectContentItem[] GetSubjectContentItems()
         {
-            RefreshPool();
+            RefreshPool(null);
             return GetPoolEntityBriefs( null );
         }
 
@@ -314,7 +314,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             if (Regulatedkeys.Length == 0)
                 return new TWbSubjectContentItem[0];
 
-            RefreshPool();
+            RefreshPool(null);
 
             return GetPoolEntityBriefs(Regulatedkeys);
         }
@@ -329,7 +329,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool();
+            RefreshPool(null);
 	
 			TWbSubjectContentItem[] result;
 
@@ -380,7 +380,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-			RefreshPool();
+			RefreshPool(null);
 
 			return m_Pool.GetSubjectContentTree( strSubjectCode, strRootId, strRootName, true );
 		}
@@ -396,7 +396,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool();
+            RefreshPool(null);
 
             return m_Pool.GetSubjectContentTree(strSubjectCode, true);
         }
@@ -412,7 +412,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-			RefreshPool();
+			RefreshPool(null);
 			
 			return m_Pool.GetSubjectContentTreeBySubjectContentCode( strKey, true );
 		}
@@ -464,7 +464,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         /// <returns>实体集合</returns>
         public TWbSubjectContentItem[] GetSubjectContentItems(Boolean bHaveFail)
         {
-            RefreshPool();
+            RefreshPool(null);
             // When false, only entries whose failure flag is cbFalse are returned.
             if (!bHaveFail)
                 return m_Pool.GetSubjectContents(CoDatabase.CoBooleanType.False);
@@ -508,7 +508,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool();
+            RefreshPool(null);
 
             return m_Pool.GetSubjectContentTree(strSubjectCode, strRootId, strRootName, bHaveFail);
         }
@@ -528,7 +528,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool();
+            RefreshPool(null);
 
             return m_Pool.GetSubjectContentTree(strSubjectCode, bHaveFail);
         }
@@ -548,7 +548,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool();
+            RefreshPool(null);
 
             return m_Pool.GetSubjectContentTreeBySubjectContentCode(strKey, bHaveFail);
         }

@@ -91,7 +91,7 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
             fields = new TBrTeachingResearchStaffFields(
                  BrTeachingResearchStaffField.TeacherCode, 
                  BrTeachingResearchStaffField.IsFail,
-                 BrTeachingResearchStaffField.UpdateTime);
+                 BrTeachingResearchStaffField.EditTime);
 
             TBrTeachingResearchStaff filler = new TBrTeachingResearchStaff();
             // Asks the service only for rows edited since the previous refresh, so each refresh is

@@ -133,7 +133,7 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 		{
 			TBrSystemApplicationConfig info;
 
-			fields = new TBrSystemApplicationConfigFields(BrSystemApplicationConfigField.APPLICATION_CODE, BrSystemApplicationConfigField.APPLICATION_NAME, BrSystemApplicationConfigField.APPLICATION_ADDRESS, BrSystemApplicationConfigField.WS_PATH, BrSystemApplicationConfigField.APPLICATION_SYSTEM_CODE, BrSystemApplicationConfigField.ICON_PATH, BrSystemApplicationConfigField.IS_FAIL, BrSystemApplicationConfigField.PURVIEW_CODE, BrSystemApplicationConfigField.IS_DELETE);
+			fields = new TBrSystemApplicationConfigFields(BrSystemApplicationConfigField.ApplicationCode, BrSystemApplicationConfigField.ApplicationName, BrSystemApplicationConfigField.ApplicationAddress, BrSystemApplicationConfigField.WsPath, BrSystemApplicationConfigField.ApplicationSystemCode, BrSystemApplicationConfigField.IconPath, BrSystemApplicationConfigField.IsFail, BrSystemApplicationConfigField.PurviewCode, BrSystemApplicationConfigField.IsDelete);
 			info = new TBrSystemApplicationConfig();
 			// The new request asks only for records edited since the last refresh. The pool time
 			// moves to dtRefreshTime before the fetch runs, so a fetch that fails is not retried
@@ -148,15 +148,15 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 			// Only a record set that carries the application code can be matched to cached
 			// entries, so a set without it changes nothing. An empty set also stops here, before
 			// any remote call for relations.
-			if (infos.Count == 0 || (fields != null && !fields.Contains(BrSystemApplicationConfigField.APPLICATION_CODE))) return;
-			bool full = fields == null || fields.Contains(BrSystemApplicationConfigField.APPLICATION_CODE);
-			bool part_name = fields == null || fields.Contains(BrSystemApplicationConfigField.APPLICATION_NAME);
-			bool part_address = fields == null || fields.Contains(BrSystemApplicationConfigField.APPLICATION_ADDRESS);
-			bool part_wspath = fields == null || fields.Contains(BrSystemApplicationConfigField.WS_PATH);
-			bool part_icon = fields == null || fields.Contains(BrSystemApplicationConfigField.ICON_PATH);
-			bool part_system = fields == null || fields.Contains(BrSystemApplicationConfigField.APPLICATION_SYSTEM_CODE);
-			bool part_purview = fields == null || fields.Contains(BrSystemApplicationConfigField.PURVIEW_CODE);
-			bool part_fail = fields == null || fields.Contains(BrSystemApplicationConfigField.IS_FAIL);
+			if (infos.Count == 0 || (fields != null && !fields.Contains(BrSystemApplicationConfigField.ApplicationCode))) return;
+			bool full = fields == null || fields.Contains(BrSystemApplicationConfigField.ApplicationCode);
+			bool part_name = fields == null || fields.Contains(BrSystemApplicationConfigField.ApplicationName);
+			bool part_address = fields == null || fields.Contains(BrSystemApplicationConfigField.ApplicationAddress);
+			bool part_wspath = fields == null || fields.Contains(BrSystemApplicationConfigField.WsPath);
+			bool part_icon = fields == null || fields.Contains(BrSystemApplicationConfigField.IconPath);
+			bool part_system = fields == null || fields.Contains(BrSystemApplicationConfigField.ApplicationSystemCode);
+			bool part_purview = fields == null || fields.Contains(BrSystemApplicationConfigField.PurviewCode);
+			bool part_fail = fields == null || fields.Contains(BrSystemApplicationConfigField.IsFail);
 			if (!full && !part_name && !part_address && !part_icon && !part_wspath && !part_purview && !part_system && !part_fail) return;
 			// Entries are only added or fully rewritten when every listed field came back. A
 			// partial refresh only patches entries already in the pool, field by field.
@@ -179,9 +179,9 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 					// An unknown delete flag means the record's state is not settled, so it may
 					// only update an entry that already exists and never adds a new one.
 					if (item.IsDelete != CoBooleanType.Unknown) {
-                    	m_Pool.AddOrModifySystemApplicationConfig(item.ApplicationCode, item.ApplicationName, item.ApplicationAddress, item.ApplicationSystemCode, item.IconPath, item.PurviewCode, item.WsPath, spacetype, item.IsFail);
+                    	m_Pool.AddOrModifySystemApplicationConfig(item.ApplicationCode, item.ApplicationName, item.ApplicationAddress, item.ApplicationSystemCode, item.IconPath, CoEnumerateInteger.JsonParse(item.PurviewCode), item.WsPath, spacetype, item.IsFail);
 					} else {
-						m_Pool.ModifySystemApplicationConfig(item.ApplicationCode, item.ApplicationName, item.ApplicationAddress, item.ApplicationSystemCode, item.IconPath, item.PurviewCode, item.WsPath, spacetype, item.IsFail);
+						m_Pool.ModifySystemApplicationConfig(item.ApplicationCode, item.ApplicationName, item.ApplicationAddress, item.ApplicationSystemCode, item.IconPath, CoEnumerateInteger.JsonParse(item.PurviewCode), item.WsPath, spacetype, item.IsFail);
 					}
                 } else {
                     // In a partial refresh a code missing from the pool is skipped, because the
@@ -195,7 +195,7 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
                         if (part_wspath) myitem.WsPath = item.WsPath;
                         if (part_icon) myitem.IconPath = item.IconPath;
                         if (part_system) myitem.ApplicationSystemCode = item.ApplicationSystemCode;
-                        if (part_purview) myitem.PurviewCode = item.PurviewCode;
+                        if (part_purview) myitem.PurviewCode = CoEnumerateInteger.JsonParse(item.PurviewCode);
                         if (part_fail) myitem.IsFail = item.IsFail;
 						m_Pool.ModifySystemApplicationConfig(myitem.ApplicationCode, myitem.ApplicationName, myitem.ApplicationAddress, myitem.ApplicationSystemCode, myitem.IconPath, myitem.PurviewCode, myitem.WsPath, spacetype, myitem.IsFail);
                     }

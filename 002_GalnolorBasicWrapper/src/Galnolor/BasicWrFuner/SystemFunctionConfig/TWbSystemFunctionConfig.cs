@@ -181,7 +181,7 @@ namespace Galnolor.BasicWrFuner.SystemFunctionConfig
                 BrSystemFunctionConfigField.FundAdress,BrSystemFunctionConfigField.WsPath,
                 BrSystemFunctionConfigField.AppCode,BrSystemFunctionConfigField.IconPath,
                 BrSystemFunctionConfigField.IsFail,BrSystemFunctionConfigField.PurviewCode,
-                BrSystemFunctionConfigField.Classify});
+                BrSystemFunctionConfigField.IsDelete});
 
             //创建检索条件
             TBrSystemFunctionConfig systemfunctionconfig = new TBrSystemFunctionConfig();

@@ -87,12 +87,12 @@ namespace Galnolor.BasicWrapper.ParentStudentRelation
 			TBrStudentFamilyMembersFields fields = new TBrStudentFamilyMembersFields();
 			fields.Add(BrStudentFamilyMembersField.MemberId);
 			fields.Add(BrStudentFamilyMembersField.MemberName);
-			fields.Add(BrStudentFamilyMembersField.RelaToStudent);
+			fields.Add(BrStudentFamilyMembersField.FamilyRelation);
 			fields.Add(BrStudentFamilyMembersField.StudentId);
-			fields.Add(BrStudentFamilyMembersField.WorkUnit);
+			fields.Add(BrStudentFamilyMembersField.CompanyName);
 			TBrStudentFamilyMembersOrders orders = new TBrStudentFamilyMembersOrders();
 			// Results are sorted by member name, ascending.
-			orders.Add(new TBrStudentFamilyMembersOrder(BrStudentFamilyMembersField.MemberName, BoOrderEnum.Ascending));
+			orders.Add(new TBrStudentFamilyMembersOrder(BrStudentFamilyMembersField.MemberName, BoOrderEnum.Asc));
 			TBrStudentFamilyMembers info = new TBrStudentFamilyMembers();
 			info.StudentId = strStudentId;
 			TBrStudentFamilyMembersSet t = Read(info, fields, orders, null);
@@ -107,11 +107,11 @@ namespace Galnolor.BasicWrapper.ParentStudentRelation
 			TBrStudentFamilyMembersFields fields = new TBrStudentFamilyMembersFields();
 			fields.Add(BrStudentFamilyMembersField.MemberId);
 			fields.Add(BrStudentFamilyMembersField.MemberName);
-			fields.Add(BrStudentFamilyMembersField.RelaToStudent);
+			fields.Add(BrStudentFamilyMembersField.FamilyRelation);
 			fields.Add(BrStudentFamilyMembersField.StudentId);
-			fields.Add(BrStudentFamilyMembersField.WorkUnit);
+			fields.Add(BrStudentFamilyMembersField.CompanyName);
 			TBrStudentFamilyMembersOrders orders = new TBrStudentFamilyMembersOrders();
-			orders.Add(new TBrStudentFamilyMembersOrder(BrStudentFamilyMembersField.MemberName, BoOrderEnum.Ascending));
+			orders.Add(new TBrStudentFamilyMembersOrder(BrStudentFamilyMembersField.MemberName, BoOrderEnum.Asc));
 			TBrStudentFamilyMembers info = new TBrStudentFamilyMembers();
 			// The parent code is matched against MemberName, not MemberId.
 			info.MemberName = strParentCode;

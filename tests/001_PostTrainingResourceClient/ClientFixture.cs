@@ -26,6 +26,12 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 
 		public ClientFixture()
 		{
+			// The runner may load a shadow copy of System.Data.SQLite.dll; Mono looks for its native library beside it.
+			string shadow = Path.Combine( Path.GetDirectoryName( typeof( System.Data.SQLite.SQLiteConnection ).Assembly.Location ), "SQLite.Interop.dll" );
+			if( !File.Exists( shadow ) )
+				File.Copy( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "SQLite.Interop.dll" ), shadow );
+			// A fresh local store, created from the shipped schema.
+			File.Delete( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, "data.db" ) );
 			Stub.Host.Settings[ "school.user." + USER ] = PASSWORD;
 			Stub.Host.Settings[ "school.username." + USER ] = "Teacher One";
 			Stub.Host.Settings[ "school.user.t002" ] = "pw002";
@@ -86,6 +92,7 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 		public void Dispose()
 		{
 			TUploadTaskAssign.Stop();
+			Directory.Delete( WorkFolder, true );
 		}
 	}
 

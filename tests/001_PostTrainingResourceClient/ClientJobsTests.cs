@@ -8,7 +8,6 @@ using PostTrainingResourceClient.Biz;
 using PostTrainingResourceClient.BusinessThread;
 using PostTrainingResourceClient.Common;
 using PostTrainingResourceClient.Enum;
-using PostTrainingResourceClient.Local;
 using PostTrainingResourceClient.Model;
 using PostTrainingResourceClient.Script;
 using Xunit;
@@ -86,12 +85,10 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 		{
 			string path = m_Client.MakeFile( "job.doc", 200000 );
 			TLocalFileInfo file = m_Client.NewFile( path, 3 );
-			file.UploadState = UploadStateEnum.Going;
-			System.Data.SQLite.SQLiteConnection con = TSqliteHelper.getConnection();
-			System.Data.SQLite.SQLiteTransaction tran = con.BeginTransaction();
-			Assert.True( TLocalData.AddFile( con, tran, file ) );
-			tran.Commit();
-			con.Close();
+			TUploadTaskAssign.Stop();
+			TUploadTaskAssign.UploadFile( file );
+			TUploadTaskAssign.UploadTaskList = new TUploadTaskList();
+			TUploadTaskAssign.Start();
 			Assert.Null( TUploadTaskAssign.UploadTaskList.GetItemByID( file.FileCode ) );
 
 			TApplication.InitObject( m_Client.PlatformInfo );
