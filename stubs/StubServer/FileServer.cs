@@ -8,6 +8,7 @@
 // the value. Everything is kept in <data>/fileservice/*.json and read back from there; the bytes of a
 // file land in <data>/<cabin path>/<file id>. A file token is a TSoFileMark string; only tokens issued
 // here and not yet finished are taken.
+//   GET <any path>?alrf=<TSoFileMark>  the bytes of a finished file (the address TSoFileHelper.BuildFileUrl builds)
 // Settings: file.storage (address of the storage used while none is added, default 127.0.0.1:<port>),
 // file.cabin (path of the cabin used while none is added, default files), file.ureqlife (seconds a
 // token may wait for WriteStart, default 3600).
@@ -32,6 +33,8 @@ namespace StubServer
 
 		public bool Handle( HttpListenerContext context, StubHost host )
 		{
+			if( context.Request.HttpMethod == "GET" && context.Request.QueryString[ TSoFileUrlParam.FILEMARK ] != null )
+				return Download( context, host );
 			string path = context.Request.Url.AbsolutePath.ToLowerInvariant();
 			string service;
 			if( path.EndsWith( "/httpservice/filebalance.aspx" ) ) service = "FileBalance";
@@ -70,6 +73,32 @@ namespace StubServer
 				return true;
 			}
 			StubHost.Reply( context, Output( result ) );
+			return true;
+		}
+
+		/// <summary>A finished file's bytes, found by the file id of the mark in the address; 404 when there is none.</summary>
+		private bool Download( HttpListenerContext context, StubHost host )
+		{
+			TSoFileMark mark = TSoFileMark.Parse( context.Request.QueryString[ TSoFileUrlParam.FILEMARK ] );
+			TSoFileStorageInfo info = null;
+			string path = null;
+			lock( m_Lock )
+			{
+				m_Host = host;
+				string json = mark == null ? null : GetFileStorageInfo( mark.FileId );
+				if( json != null )
+				{
+					info = TSoFileStorageInfo.JsonParse( json );
+					path = FilePath( info.CabinRoot, mark.FileId );
+				}
+			}
+			if( path == null || !File.Exists( path ) )
+			{
+				StubHost.Reply( context, "no such file", 404 );
+				return true;
+			}
+			context.Response.AddHeader( "Content-Disposition", "attachment; filename=" + Uri.EscapeDataString( info.OriginalName ) );
+			StubHost.Reply( context, File.ReadAllBytes( path ), 200, info.FileMime.Length > 0 ? info.FileMime : "application/octet-stream" );
 			return true;
 		}
 

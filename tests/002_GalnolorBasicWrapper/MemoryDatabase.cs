@@ -118,7 +118,7 @@ namespace Enterprise.Tests.BasicWrapper
 		}
 	}
 
-	/// <summary>Test helper: the row operations a business module does, on one table of a MemoryDatabase.</summary>
+	/// <summary>Test helper: the row operations a business module does, on one table of a MemoryDatabase (strKey null: rows may repeat).</summary>
 	public class MemoryTable<V> where V : TBoDatum, new()
 	{
 		private readonly List<Hashtable> m_Rows;
@@ -143,15 +143,15 @@ namespace Enterprise.Tests.BasicWrapper
 		public bool Create( V info )
 		{
 			Hashtable row = Element( info );
-			if( m_Rows.Any( r => Json( r[ m_strKey ] ) == Json( row[ m_strKey ] ) ) )
+			if( m_strKey != null && m_Rows.Any( r => Json( r[ m_strKey ] ) == Json( row[ m_strKey ] ) ) )
 				return false;
 			m_Rows.Add( row );
 			return true;
 		}
 
-		public List<V> Read( V info, TBoFields fieldsJson, string strOrders )
+		public List<V> Read( V info, string strFields, string strOrders )
 		{
-			List<string> fields = fieldsJson == null ? null : EpsDataServer.Fields( fieldsJson.ExportJsonString() );
+			List<string> fields = EpsDataServer.Fields( strFields );
 			List<V> list = new List<V>();
 			foreach( Hashtable row in EpsDataServer.Order( m_Rows.Where( r => EpsDataServer.Matches( r, Element( info ) ) ), strOrders ) )
 			{
@@ -162,14 +162,15 @@ namespace Enterprise.Tests.BasicWrapper
 			return list;
 		}
 
-		/// <summary>Writes the given fields (all the record's when none) of the row with the record's key.</summary>
-		public bool Update( V info, TBoFields fieldsJson )
+		/// <summary>Writes the given fields (every column when none) of the row with the record's key.</summary>
+		public bool Update( V info, string strFields )
 		{
 			Hashtable row = Element( info );
 			Hashtable kept = m_Rows.FirstOrDefault( r => Json( r[ m_strKey ] ) == Json( row[ m_strKey ] ) );
 			if( kept == null )
 				return false;
-			List<string> fields = ( fieldsJson == null ? null : EpsDataServer.Fields( fieldsJson.ExportJsonString() ) ) ?? row.Keys.Cast<string>().ToList();
+			// no fields: every column is written, so one the record leaves out is set to no value
+			List<string> fields = EpsDataServer.Fields( strFields ) ?? row.Keys.Cast<string>().Union( kept.Keys.Cast<string>() ).Where( f => f != m_strKey ).ToList();
 			foreach( string field in fields )
 			{
 				if( row.ContainsKey( field ) )

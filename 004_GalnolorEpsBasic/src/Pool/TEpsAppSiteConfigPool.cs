@@ -203,6 +203,7 @@ namespace Galnolor.EpsBasic.Pool
                 appSiteConfig.ConStr = strConStr;
                 appSiteConfig.IntranetIP = strIntranetIP;
                 appSiteConfig.EducationNetworkIP = strEducationNetworkIP;
+                appSiteConfig.SiteState = SiteState;
                 appSiteConfig.SpaceTypes = strSpaceTypes;
                 appSiteConfig.SiteProperty = SiteProperty;
                 appSiteConfig.IsSaas = IsSaas;

@@ -44,13 +44,13 @@ namespace Galnolor.EpsInterface.SchoolYear
 			m_strSchoolYearId = String.Empty;
 			m_strSchoolYearName = String.Empty;
 			m_SchoolYear = DateTime.MinValue;
-			m_IsFail = CoBooleanType.False;
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;
 			m_EditTime = DateTime.MinValue;
 			m_strRemark = String.Empty;
-			m_IsDelete = CoBooleanType.False;
+			m_IsDelete = CoBooleanType.Unknown;
 		}
 
 		/// <summary>

@@ -15,8 +15,7 @@ namespace Galnolor.IndustryWrapper.Student
   public class TWbStudentPool : TCoRwObject
   {
     /// <summary>
-    /// Students keyed by the school roll code exactly as it was passed in when added, without
-    /// trimming.
+    /// Students keyed by the student code (the item trims it as it is stored).
     /// </summary>
     private SortedList<string, TWbStudentItem> m_Items;
     private TCoChainVessel m_ChainVessel;//链表容器实例
@@ -74,8 +73,7 @@ namespace Galnolor.IndustryWrapper.Student
     #region 在写锁定下调用的私有方法
     private int IndexOf(string strSchoolRollCode)
     {
-      // The lookup key is trimmed but the stored key is not, so a roll code added with surrounding
-      // spaces can never be found again.
+      // The lookup key is trimmed, as the stored student code is.
       return m_Items.IndexOfKey(TCoStringAffair.TrimString(strSchoolRollCode));
     }
 
@@ -116,9 +114,9 @@ namespace Galnolor.IndustryWrapper.Student
     public void AddOrModifyStudent(string strStudentCode, string strStudentName, string strSchoolCode, string strSchoolRollCode, Int32 nStudentNum, string strSecondary, string strClassCode, CoEnumerateInteger StudentSource, CoEnumerateInteger SchoolRollState, CoBooleanType IsFail)
     {
       BeginWrite();
-      // The lookup and the insert happen under one write lock, so concurrent adds of the same roll
+      // The lookup and the insert happen under one write lock, so concurrent adds of the same student
       // code cannot both insert.
-      TWbStudentItem item = Locate(strSchoolRollCode);
+      TWbStudentItem item = Locate(strStudentCode);
       if(item == null)
       {
         item = new TWbStudentItem();
@@ -132,17 +130,14 @@ namespace Galnolor.IndustryWrapper.Student
         item.StudentSource = StudentSource;
         item.SchoolRollState = SchoolRollState;
         item.IsFail = IsFail;
-        // Keyed by the raw roll code argument; a null code here makes SortedList.Add throw while
-        // the write lock is held.
-        m_Items.Add(item.SchoolRollCode, item);
+        // Keyed by the student code.
+        m_Items.Add(item.StudentCode, item);
       }
       else
       {
         item.StudentCode = strStudentCode;
         item.StudentName = strStudentName;
         item.SchoolCode = strSchoolCode;
-        // The roll code is overwritten, but the dictionary key stays the one found by the trimmed
-        // lookup.
         item.SchoolRollCode = strSchoolRollCode;
         item.StudentNum = nStudentNum;
         item.Secondary = strSecondary;
@@ -170,7 +165,7 @@ namespace Galnolor.IndustryWrapper.Student
     {
       BeginWrite();
       // Existing students are left unchanged; use AddOrModifyStudent to overwrite them.
-      if(IndexOf(strSchoolRollCode) == -1)
+      if(IndexOf(strStudentCode) == -1)
       {
         TWbStudentItem item = new TWbStudentItem();
         item.StudentCode = strStudentCode;
@@ -183,7 +178,7 @@ namespace Galnolor.IndustryWrapper.Student
         item.StudentSource = StudentSource;
         item.SchoolRollState = SchoolRollState;
         item.IsFail = IsFail;
-        m_Items.Add(item.SchoolRollCode, item);
+        m_Items.Add(item.StudentCode, item);
       }
       EndWrite();
     }
@@ -203,13 +198,12 @@ namespace Galnolor.IndustryWrapper.Student
     public void ModifyStudent(string strStudentCode, string strStudentName, string strSchoolCode, string strSchoolRollCode, Int32 nStudentNum, string strSecondary, string strClassCode, CoEnumerateInteger StudentSource, CoEnumerateInteger SchoolRollState, CoBooleanType IsFail)
     {
       BeginWrite();
-      TWbStudentItem item = Locate(strSchoolRollCode);
+      TWbStudentItem item = Locate(strStudentCode);
       if(item != null)
       {
         item.StudentCode = strStudentCode;
         item.StudentName = strStudentName;
         item.SchoolCode = strSchoolCode;
-        // Changing the roll code here does not re-key the entry; the item stays under its old key.
         item.SchoolRollCode = strSchoolRollCode;
         item.StudentNum = nStudentNum;
         item.Secondary = strSecondary;
