@@ -73,6 +73,9 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 				TUploadTaskAssign.UploadFile( file );
 				Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Fail ) );
 			}
+			// the failed state reaches the business site after the queue shows it
+			for( int i = 0; i < 100 && (int)SchoolServerFile( "states.json" )[ file.FileCode ] != 3; i++ )
+				System.Threading.Thread.Sleep( 100 );
 			Assert.Equal( 3, (int)SchoolServerFile( "states.json" )[ file.FileCode ] );
 
 			new TUploadProgressScript().Retry( file.FileCode );

@@ -56,6 +56,8 @@ namespace Enterprise.Tests.BasicWrapper
 			Assert.Equal( "Portal one", site.SiteName );
 			Assert.Equal( ";2;5;", site.SpaceTypes );
 			Assert.Equal( new[] { s1 }, always.GetAppSites( unit, EpsSiteState.Enabled, WbWorkSpaceType.ResearchStaff, WbApplicationSiteProperty.Business, CoBooleanType.Unknown ).Select( s => s.SiteCode ) );
+			// an enumeration's Unknown is no filter
+			Assert.Equal( new[] { s1 }, always.GetAppSites( unit, EpsSiteState.Unknown, WbWorkSpaceType.ResearchStaff, WbApplicationSiteProperty.Unknown, CoBooleanType.Unknown ).Select( s => s.SiteCode ) );
 			Assert.Equal( 2, always.GetAppSiteItems( unit, EpsSiteState.Enabled ).Length );
 			Assert.Equal( s1, always.ReadAppSiteBySiteAddr( " http://" + s1 ).SiteCode );
 			Assert.Null( always.ReadAppSiteBySiteAddr( "http://nowhere" ) );

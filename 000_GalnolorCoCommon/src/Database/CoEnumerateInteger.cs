@@ -5,13 +5,13 @@ namespace Galnolor.CoDatabase
 {
 	/// <summary>
 	/// An integer code of an open enumeration (a type, a state, a unit kind...). Unknown
-	/// (Int32.MinValue) is the no-value marker: a record's constructor sets it and TBoDatum's JSON
+	/// (-1, as the Unknown member of the enumerations it carries) is the no-value marker: a record's constructor sets it and TBoDatum's JSON
 	/// helpers leave it out. Default is the code 0. Compared by value.
 	/// </summary>
 	[Serializable]
 	public struct CoEnumerateInteger : IComparable, IComparable<CoEnumerateInteger>, IEquatable<CoEnumerateInteger>
 	{
-		public static readonly CoEnumerateInteger Unknown = new CoEnumerateInteger( Int32.MinValue );
+		public static readonly CoEnumerateInteger Unknown = new CoEnumerateInteger( -1 );
 		public static readonly CoEnumerateInteger Default = new CoEnumerateInteger( 0 );
 
 		private int m_nValue;

@@ -121,7 +121,7 @@ namespace Galnolor.BasicWrapper.AppLexical
                 return false;
             TCoOleDbTransaction myTran = myConn.BeginTransaction();
             IBmLexica myHelper = Parameter.InstanceFactory.CreateIBmLexica(myConn, myTran);
-            if (!myHelper.UpdateLexica(info, null))
+            if (!myHelper.UpdateLexica(info, fields))
             {
                 myTran.Rollback();
                 myConn.Close();
