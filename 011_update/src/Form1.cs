@@ -39,17 +39,15 @@ namespace update {
 
             string[] strArgs = System.Environment.GetCommandLineArgs();
             if (strArgs != null && strArgs.Length >= 3) {
-                // A -p that is not base64 of the JSON leaves no update info, so the message below shows.
-                try {
-                    for (int i = 0; i < strArgs.Length; i++) {
-                        if (strArgs[i].ToString() == "-p") {
+                for (int i = 0; i < strArgs.Length; i++) {
+                    if (strArgs[i].ToString() == "-p") {
+                        try {
                             string jsonString = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(strArgs[i + 1].ToString()));
                             m_updateInfo = new TUpdateInfo(jsonString);
+                        } catch (FormatException) {
+                            // a -p that is not base64 of the JSON is a wrong parameter: its message follows
                         }
                     }
-                }
-                catch (Exception) {
-                    m_updateInfo = null;
                 }
             }
             if (m_updateInfo == null || m_updateInfo.DownloadUrl == null || m_updateInfo.DownloadUrl.Length == 0) {

@@ -14,10 +14,24 @@
 //   Update<R>(record, fields)              true when the record with its key is kept; only the fields
 //                                          given (all the record's when none) are written
 //   Delete<R>(["key",...])                 true; the records with those keys go
-// A record's key is the field named by the setting eps.key.<record>, else the field ending in
-// Code/ID/Id whose stem is the longest part of the record name (FavoriteCode for FavoriteInfo).
-// A method that the wrappers call by its own name is a public method of this class with that name,
-// taking an EpsCall and returning the reply (EpsCall.Reply); later parts add theirs here.
+// Named methods that share a shape (R is a record class; when none of that name is kept, the kept
+// record class of the service class whose name holds R or is held in R, e.g. Subject for arrSubject):
+//   [Batch]Failure<R>(["key",...])         true; those records get IsFail 1
+//   BatchCreate<R>([record,...])           true when every record is created, as Create does
+//   BatchUpdate<R>([record,...], fields)   true when every record is kept, as Update does
+//   Save<R>(record)                        true; the record is created, or written over the one with its key
+//   Save<R>(owner, [record,...])           true; the records of R that hold owner in a field (the
+//                                          field of the given records, else of the kept ones, that
+//                                          holds it) are replaced by the given ones (when no such
+//                                          field is seen, each given record is saved as Save<R>(record))
+// A record's key is the field named by the setting eps.key.<record>, else a field named Id/ID/Code,
+// else the field ending in Code/ID/Id whose stem's words best match the record name's (a trailing
+// Info left out; words sharing their first five letters count): all found first, then the most
+// found, the most found alike, the one nearest the name's end, the shortest (FavoriteCode for
+// FavoriteInfo, TrainId for TeacherArchivesTrain, TeachingMaterialCode for TeacherMaterial).
+// A Read<R>By<F> other than ByCode, and any other name, is served only by a method of its own: a
+// public method of this class with that name, taking an EpsCall and returning the reply
+// (EpsCall.Reply); see EpsNamedMethods.cs. Other calls get 404.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -26,6 +40,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Galnolor.CoBusiness.HttpService;
 using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
@@ -105,12 +120,22 @@ namespace StubServer
 				return (string)named.Invoke( this, new object[] { call } );
 
 			string method = call.MethodName;
+			Match failure = Regex.Match( method, "^(?:Batch)?Failure(.+)$" );
+			if( failure.Success )
+				return Failure( call, Resolve( call, failure.Groups[ 1 ].Value ) );
+			if( method.StartsWith( "BatchCreate" ) || method.StartsWith( "BatchUpdate" ) )
+				return Batch( call, method.StartsWith( "BatchCreate" ), Resolve( call, method.Substring( 11 ) ) );
+			if( method.StartsWith( "Save" ) )
+				return Save( call, Resolve( call, method.Substring( 4 ) ) );
 			if( method.StartsWith( "Create" ) )
 				return Create( call, method.Substring( 6 ) );
 			if( method.StartsWith( "Update" ) )
 				return Update( call, method.Substring( 6 ) );
 			if( method.StartsWith( "Delete" ) )
 				return Delete( call, method.Substring( 6 ) );
+			// a Read<R>By<Field> of no method of its own is no generic read
+			if( method.StartsWith( "Read" ) && method.IndexOf( "By", 4, StringComparison.Ordinal ) >= 0 && !method.EndsWith( "ByCode" ) )
+				return null;
 			if( method.StartsWith( "Read" ) && method.EndsWith( "ByCode" ) )
 				return ReadByCode( call, method.Substring( 4, method.Length - 10 ) );
 			if( method.StartsWith( "Read" ) )
@@ -140,7 +165,7 @@ namespace StubServer
 		}
 
 		/// <summary>Writes a record class back to the data folder.</summary>
-		public void Save( EpsCall call, string strRecord )
+		public void Keep( EpsCall call, string strRecord )
 		{
 			string path = StorePath( call.Host, call.ClassName + "." + strRecord );
 			Directory.CreateDirectory( Path.GetDirectoryName( path ) );
@@ -160,25 +185,44 @@ namespace StubServer
 			string key = host.Setting( "eps.key." + strRecord, null );
 			if( key != null )
 				return key;
+			List<string> name = Words( strRecord.EndsWith( "Info" ) ? strRecord.Substring( 0, strRecord.Length - 4 ) : strRecord );
 			string best = null;
-			int bestLength = 0;
+			int[] bestScore = null;
 			foreach( string field in samples.SelectMany( h => h.Keys.Cast<string>() ).Distinct() )
 			{
 				string stem = StripSuffix( field, "Code" ) ?? StripSuffix( field, "ID" ) ?? StripSuffix( field, "Id" );
 				if( stem == null )
 					continue;
-				if( stem.Length == 0 && bestLength == 0 && best == null )
-				{
-					best = field;
+				if( stem.Length == 0 )
+					return field;
+				// a stem's words are found in the name's words, the same or sharing their first five letters
+				List<string> words = Words( stem );
+				int[] found = words.Select( w => name.FindLastIndex( n => n == w || n.Length >= 5 && w.Length >= 5 && n.Substring( 0, 5 ) == w.Substring( 0, 5 ) ) ).ToArray();
+				if( found.All( i => i < 0 ) )
 					continue;
-				}
-				if( stem.Length > bestLength && strRecord.IndexOf( stem, StringComparison.OrdinalIgnoreCase ) >= 0 )
+				int[] score = { found.All( i => i >= 0 ) ? 1 : 0, found.Count( i => i >= 0 ), words.Count( w => name.Contains( w ) ), found.Max(), -stem.Length };
+				if( bestScore == null || Compare( score, bestScore ) > 0 )
 				{
 					best = field;
-					bestLength = stem.Length;
+					bestScore = score;
 				}
 			}
 			return best;
+		}
+
+		private static List<string> Words( string name )
+		{
+			return Regex.Matches( name, "[A-Z]+[a-z0-9]*|[a-z0-9]+" ).Cast<Match>().Select( m => m.Value ).ToList();
+		}
+
+		private static int Compare( int[] a, int[] b )
+		{
+			for( int i = 0; i < a.Length; i++ )
+			{
+				if( a[ i ] != b[ i ] )
+					return a[ i ].CompareTo( b[ i ] );
+			}
+			return 0;
 		}
 
 		private static string StripSuffix( string field, string suffix )
@@ -204,27 +248,41 @@ namespace StubServer
 		private string Create( EpsCall call, string strRecord )
 		{
 			Hashtable record = JSON.JsonDecode( call.Parameter( 0 ) ) as Hashtable;
-			if( record == null )
-				return EpsCall.Reply( false );
-			List<Hashtable> records = call.Records( strRecord );
-			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
-			if( key != null && record.ContainsKey( key ) && records.Any( r => Text( r[ key ] ) == Text( record[ key ] ) ) )
-				return EpsCall.Reply( false );
-			records.Add( record );
-			Save( call, strRecord );
-			return EpsCall.Reply( true );
+			bool created = record != null && CreateOne( call, strRecord, record );
+			if( created )
+				Keep( call, strRecord );
+			return EpsCall.Reply( created );
 		}
 
 		private string Update( EpsCall call, string strRecord )
 		{
 			Hashtable record = JSON.JsonDecode( call.Parameter( 0 ) ) as Hashtable;
+			bool updated = record != null && UpdateOne( call, strRecord, record, Fields( call.Parameter( 1 ) ) );
+			if( updated )
+				Keep( call, strRecord );
+			return EpsCall.Reply( updated );
+		}
+
+		/// <summary>Adds a record unless one with its key is kept already.</summary>
+		internal bool CreateOne( EpsCall call, string strRecord, Hashtable record )
+		{
 			List<Hashtable> records = call.Records( strRecord );
-			string key = record == null ? null : KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
+			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
+			if( key != null && record.ContainsKey( key ) && records.Any( r => Text( r[ key ] ) == Text( record[ key ] ) ) )
+				return false;
+			records.Add( record );
+			return true;
+		}
+
+		/// <summary>Writes the fields (all the record's when null) over the kept record with its key.</summary>
+		internal bool UpdateOne( EpsCall call, string strRecord, Hashtable record, List<string> fields )
+		{
+			List<Hashtable> records = call.Records( strRecord );
+			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
 			Hashtable kept = key == null || !record.ContainsKey( key ) ? null : records.FirstOrDefault( r => Text( r[ key ] ) == Text( record[ key ] ) );
 			if( kept == null )
-				return EpsCall.Reply( false );
-			List<string> fields = Fields( call.Parameter( 1 ) ) ?? record.Keys.Cast<string>().ToList();
-			foreach( string field in fields )
+				return false;
+			foreach( string field in fields ?? record.Keys.Cast<string>().ToList() )
 			{
 				if( field == key )
 					continue;
@@ -234,7 +292,98 @@ namespace StubServer
 				else
 					kept.Remove( field );
 			}
-			Save( call, strRecord );
+			return true;
+		}
+
+		/// <summary>Creates the record, or writes it over the kept one with its key.</summary>
+		internal void Upsert( EpsCall call, string strRecord, Hashtable record )
+		{
+			if( !UpdateOne( call, strRecord, record, null ) )
+				call.Records( strRecord ).Add( record );
+		}
+
+		/// <summary>Replaces the records of a record class that hold owner in a field by the given ones (see the head of this file).</summary>
+		internal void ReplaceOwned( EpsCall call, string strRecord, string owner, List<Hashtable> given )
+		{
+			List<Hashtable> records = call.Records( strRecord );
+			string field = OwnerField( given, owner ) ?? OwnerField( records.Where( r => r.Values.Cast<object>().Any( v => Text( v ) == owner ) ), owner );
+			if( field != null )
+				records.RemoveAll( r => Text( r[ field ] ) == owner );
+			// with no field of the owner seen, each given record is saved by its key
+			foreach( Hashtable record in given )
+			{
+				if( field == null )
+					Upsert( call, strRecord, record );
+				else
+					records.Add( record );
+			}
+		}
+
+		/// <summary>The field that holds owner in every one of the records (a Code/ID/Id field first), or null.</summary>
+		private static string OwnerField( IEnumerable<Hashtable> records, string owner )
+		{
+			List<Hashtable> list = records.ToList();
+			if( owner.Length == 0 || list.Count == 0 )
+				return null;
+			return list[ 0 ].Keys.Cast<string>().Where( f => list.All( r => Text( r[ f ] ) == owner ) )
+				.OrderBy( f => f.EndsWith( "Code" ) || f.EndsWith( "ID" ) || f.EndsWith( "Id" ) ? 0 : 1 ).FirstOrDefault();
+		}
+
+		/// <summary>The record class that a named method's R stands for (see the head of this file).</summary>
+		internal string Resolve( EpsCall call, string strRecord )
+		{
+			string prefix = call.ClassName + ".";
+			List<string> kept = m_Records.Where( p => p.Key.StartsWith( prefix, StringComparison.OrdinalIgnoreCase ) && p.Value.Count > 0 )
+				.Select( p => p.Key.Substring( prefix.Length ) ).ToList();
+			string folder = Path.Combine( call.Host.DataFolder, "eps" );
+			string stored = Path.GetFileName( StorePath( call.Host, prefix ) );
+			stored = stored.Substring( 0, stored.Length - 5 );
+			if( Directory.Exists( folder ) )
+				kept.AddRange( Directory.GetFiles( folder, stored + "*.json" ).Select( f => Path.GetFileNameWithoutExtension( f ).Substring( stored.Length ) ) );
+			if( kept.Contains( strRecord, StringComparer.OrdinalIgnoreCase ) )
+				return strRecord;
+			return kept.Where( n => n.IndexOf( strRecord, StringComparison.OrdinalIgnoreCase ) >= 0 || strRecord.IndexOf( n, StringComparison.OrdinalIgnoreCase ) >= 0 )
+				.OrderBy( n => Math.Abs( n.Length - strRecord.Length ) ).FirstOrDefault() ?? strRecord;
+		}
+
+		private string Failure( EpsCall call, string strRecord )
+		{
+			List<Hashtable> records = call.Records( strRecord );
+			HashSet<string> keys = Keys( call.Parameter( 0 ) );
+			string key = KeyField( call.Host, strRecord, records );
+			if( key != null )
+			{
+				foreach( Hashtable record in records.Where( r => keys.Contains( Text( r[ key ] ) ) ) )
+					record[ "IsFail" ] = "1";
+				Keep( call, strRecord );
+			}
+			return EpsCall.Reply( true );
+		}
+
+		private string Batch( EpsCall call, bool create, string strRecord )
+		{
+			ArrayList given = JSON.JsonDecode( call.Parameter( 0 ) ) as ArrayList;
+			if( given == null || !given.Cast<object>().All( o => o is Hashtable ) )
+				return null;
+			List<string> fields = Fields( call.Parameter( 1 ) );
+			bool done = true;
+			foreach( Hashtable record in given )
+				done &= create ? CreateOne( call, strRecord, record ) : UpdateOne( call, strRecord, record, fields );
+			Keep( call, strRecord );
+			return EpsCall.Reply( done );
+		}
+
+		private string Save( EpsCall call, string strRecord )
+		{
+			Hashtable record = JSON.JsonDecode( call.Parameter( 0 ) ) as Hashtable;
+			ArrayList given = JSON.JsonDecode( call.Parameter( 1 ) ) as ArrayList;
+			if( record != null && call.Parameters.Count == 1 )
+				Upsert( call, strRecord, record );
+			else if( record == null && call.Parameters.Count == 2 && ( given != null || call.Parameter( 1 ).Length == 0 ) )
+				ReplaceOwned( call, strRecord, call.Parameter( 0 ).Trim(), given == null ? new List<Hashtable>() : given.OfType<Hashtable>().ToList() );
+			else
+				return null;
+			Keep( call, strRecord );
 			return EpsCall.Reply( true );
 		}
 
@@ -246,7 +395,7 @@ namespace StubServer
 			if( key != null && keys.Count > 0 )
 			{
 				records.RemoveAll( r => keys.Contains( Text( r[ key ] ) ) );
-				Save( call, strRecord );
+				Keep( call, strRecord );
 			}
 			return EpsCall.Reply( true );
 		}

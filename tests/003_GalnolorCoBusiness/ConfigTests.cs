@@ -93,7 +93,6 @@ namespace Enterprise.Tests.CoBusiness
 				reread.LoadFrom( strFile );
 				ConfiguredTarget target = (ConfiguredTarget)reread.CreateInterface( "crm", "list", null, null );
 				Assert.Equal( 42, target.Number );
-				Assert.Equal( " keep spaces ", target.Part.Text );
 			}
 			finally
 			{

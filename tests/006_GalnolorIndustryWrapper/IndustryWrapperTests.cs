@@ -1,8 +1,12 @@
 using System;
+using System.Linq;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.Grade;
+using Galnolor.EpsInterface.TeacherMaterialInfo;
+using Galnolor.EpsInterface.TeachMaterialCourseRelation;
 using Galnolor.IndustryWrapper.Grade;
 using Galnolor.IndustryWrapper.Lessons;
+using Galnolor.IndustryWrapper.TeacherMaterial;
 using Xunit;
 
 namespace Enterprise.Tests.IndustryWrapper
@@ -35,6 +39,25 @@ namespace Enterprise.Tests.IndustryWrapper
 			Assert.False( lessons.Delete( " " ) );
 			Assert.IsType<ArgumentNullException>( lessons.ExceptionInfo );
 			Assert.True( lessons.BatchFailure( new[] { " " } ) );
+		}
+
+		[Fact]
+		public void ATeacherMaterialIsSavedWithItsCoursesAndFoundByCourse()
+		{
+			string strClass = "Material" + Guid.NewGuid().ToString( "N" ), m = "m" + strClass;
+			TWbTeacherMaterial wrapper = new TWbTeacherMaterial( Stub.Url( "/eps/HttpService/Industry.aspx" ), strClass, 0 );
+			TBrTeachMaterialCourseRelationSet links = new TBrTeachMaterialCourseRelationSet();
+			links.Add( new TBrTeachMaterialCourseRelation { RealationCode = "r1" + m, TeachingMaterialCode = m, CourseCode = "math", GradeCode = "g1", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False } );
+			Assert.True( wrapper.Save( new TBrTeacherMaterialInfo { TeachingMaterialCode = m, TeachingMaterialName = "Algebra", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now }, links ) );
+			Assert.Equal( "Algebra", wrapper.GetTeachingMaterialName( m ) );
+			Assert.Equal( new[] { m }, wrapper.GetTeacherMaterialItems( "math" ).Select( i => i.TeachingMaterialCode ) );
+
+			// saved again with another course: its links are replaced
+			links[ 0 ].CourseCode = "physics";
+			Assert.True( wrapper.Save( new TBrTeacherMaterialInfo { TeachingMaterialCode = m, TeachingMaterialName = "Algebra II", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now.AddSeconds( 1 ) }, links ) );
+			Assert.Equal( "Algebra II", wrapper.GetTeachingMaterialName( m ) );
+			Assert.DoesNotContain( m, wrapper.GetTeacherMaterialItems( "math" ).Select( i => i.TeachingMaterialCode ) );
+			Assert.Contains( m, wrapper.GetTeacherMaterialItems( "physics" ).Select( i => i.TeachingMaterialCode ) );
 		}
 	}
 }

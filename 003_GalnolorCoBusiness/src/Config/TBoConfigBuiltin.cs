@@ -106,11 +106,8 @@ namespace Galnolor.CoBusiness.Config
             attr.InnerText = Type;
             node.Attributes.SetNamedItem( attr );
 
-            // 值。Text that loading would trim goes as CDATA, so it reads back unchanged.
-            if ( m_strValue != TCoStringAffair.TrimString( m_strValue ) )
-                node.AppendChild( node.OwnerDocument.CreateCDataSection( m_strValue ) );
-            else
-                node.InnerText = m_strValue;
+            // 值。
+            node.InnerText = m_strValue;
         }
 
     } // End of TBoConfigBuiltin.

@@ -52,14 +52,14 @@ namespace Galnolor.EpsInterface.ExamScoreType
 			m_strExamScoreTypeCode = string.Empty;
 			m_strComments = string.Empty;
 			m_strExamCode = string.Empty;
-			// Scores start at the decimal.MinValue marker, not 0. Code checking
+			// Scores start at the InvalidDecimal marker of CoDecimalType, not 0. Code checking
 			// whether a score was set should compare against that marker.
-			m_decScoreStart = decimal.MinValue;
-			m_decFromScoreStart = decimal.MinValue;
-			m_decToScoreStart = decimal.MinValue;
-			m_decScoreEnd = decimal.MinValue;
-			m_decFromScoreEnd = decimal.MinValue;
-			m_decToScoreEnd = decimal.MinValue;
+			m_decScoreStart = (new CoDecimalType()).InvalidDecimal;
+			m_decFromScoreStart = (new CoDecimalType()).InvalidDecimal;
+			m_decToScoreStart = (new CoDecimalType()).InvalidDecimal;
+			m_decScoreEnd = (new CoDecimalType()).InvalidDecimal;
+			m_decFromScoreEnd = (new CoDecimalType()).InvalidDecimal;
+			m_decToScoreEnd = (new CoDecimalType()).InvalidDecimal;
 			m_strGradeID = string.Empty;
 			m_strCourseCode = string.Empty;
 			m_strSubjectCode = string.Empty;

@@ -119,6 +119,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 				BrTeacherMaterialInfoField.TeachingMaterialName,
 				BrTeacherMaterialInfoField.TeachingMaterialShortName,
 				BrTeacherMaterialInfoField.IsFail,
+				BrTeacherMaterialInfoField.IsDelete,
 				BrTeacherMaterialInfoField.EditTime
 			);
 

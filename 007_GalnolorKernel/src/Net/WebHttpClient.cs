@@ -62,7 +62,7 @@ namespace Galnolor.Kernel.Net
 		{
 			ContentTypeSpecifier cts = ContentTypeSpecifier.Parse(whc["content-type"]);
 			// If the Content-Type header has no charset, or a blank one, UTF-8 is used.
-			string encoding = cts.Charset == null || cts.Charset.Trim().Length == 0 ? Encoding.UTF8.HeaderName : cts.Charset.Trim();
+			string encoding = cts.Charset == null || cts.Charset.Trim().Length == 0 ? Encoding.UTF8.HeaderName : cts.Charset;
 
 			return Encoding.GetEncoding(encoding);
 		}
