@@ -83,8 +83,15 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 		{
 			foreach( string path in Directory.GetFiles( Stub.Host.DataFolder, "*", SearchOption.AllDirectories ) )
 			{
-				if( new FileInfo( path ).Length == bytes.Length && ( (System.Collections.IStructuralEquatable)File.ReadAllBytes( path ) ).Equals( bytes, System.Collections.StructuralComparisons.StructuralEqualityComparer ) )
-					return path;
+				try
+				{
+					if( new FileInfo( path ).Length == bytes.Length && ( (System.Collections.IStructuralEquatable)File.ReadAllBytes( path ) ).Equals( bytes, System.Collections.StructuralComparisons.StructuralEqualityComparer ) )
+						return path;
+				}
+				catch( IOException )
+				{
+					// a file the stand-in moved or rewrote meanwhile (an upload in progress, a state file)
+				}
 			}
 			return null;
 		}

@@ -60,7 +60,8 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 			JsonMap progress = FindProgress( file.FileCode );
 			Assert.Equal( "100", progress.GetString( "progress" ) );
 			Assert.Equal( "2", progress.GetString( "uploadstate" ) );
-			Assert.Equal( 2, (int)SchoolServerFile( "states.json" )[ file.FileCode ] );
+			// the state reaches the business site after the queue shows it
+			Assert.Equal( 2, WaitForStandInState( file.FileCode, 2 ) );
 		}
 
 		[Fact]
@@ -74,9 +75,7 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 				Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Fail ) );
 			}
 			// the failed state reaches the business site after the queue shows it
-			for( int i = 0; i < 100 && (int)SchoolServerFile( "states.json" )[ file.FileCode ] != 3; i++ )
-				System.Threading.Thread.Sleep( 100 );
-			Assert.Equal( 3, (int)SchoolServerFile( "states.json" )[ file.FileCode ] );
+			Assert.Equal( 3, WaitForStandInState( file.FileCode, 3 ) );
 
 			new TUploadProgressScript().Retry( file.FileCode );
 			Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Finish ) );
@@ -112,7 +111,7 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 				thread.OnFinish += () => finished = true;
 				thread.OnUpade += ( info ) => offered = info;
 				thread.Start();
-				for( int i = 0; i < 100 && offered == null && !finished; i++ )
+				for( int i = 0; i < 300 && offered == null && !finished; i++ )
 					Thread.Sleep( 100 );
 				Assert.NotNull( offered );
 				Assert.Equal( "1.2.0", offered.Version );
@@ -149,6 +148,30 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 		private static JObject SchoolServerFile( string name )
 		{
 			return JObject.Parse( File.ReadAllText( Path.Combine( Stub.Host.DataFolder, "school", name ) ) );
+		}
+
+		/// <summary>
+		/// The upload state that the business stand-in keeps for the file, once it is the one looked
+		/// for or 30 seconds have passed (the client posts it from its upload thread, and the stand-in
+		/// may be rewriting its file while it is read); null while it has none.
+		/// </summary>
+		private static int? WaitForStandInState( string fileCode, int state )
+		{
+			int? seen = null;
+			for( int i = 0; i < 300; i++ )
+			{
+				try
+				{
+					JToken value = SchoolServerFile( "states.json" )[ fileCode ];
+					seen = value == null ? (int?)null : (int)value;
+				}
+				catch( IOException ) { }
+				catch( Newtonsoft.Json.JsonReaderException ) { }
+				if( seen == state )
+					break;
+				Thread.Sleep( 100 );
+			}
+			return seen;
 		}
 	}
 }

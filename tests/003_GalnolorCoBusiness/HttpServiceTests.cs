@@ -85,7 +85,7 @@ namespace Enterprise.Tests.CoBusiness
 		{
 			WebException refused = Assert.Throws<WebException>( () => TBoHttpService.CallMethod( URL, "People", "Frobnicate", "x" ) );
 			Assert.Equal( HttpStatusCode.NotFound, ( (HttpWebResponse)refused.Response ).StatusCode );
-			Assert.Throws<WebException>( () => TBoHttpService.CallMethod( "http://127.0.0.1:9/eps/x.aspx", "People", "ReadPerson" ) );
+			Assert.Throws<WebException>( () => TBoHttpService.CallMethod( Stub.UnreachableUrl( "/eps/x.aspx" ), "People", "ReadPerson" ) );
 			// a reply that carries no type tag is not taken for a value
 			Assert.Throws<FormatException>( () => TBoHttpService.CallMethod( Stub.Url( "/authtoken.aspx" ), "People", "ReadPerson" ) );
 		}

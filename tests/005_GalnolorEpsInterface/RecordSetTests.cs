@@ -54,6 +54,9 @@ namespace Enterprise.Tests.EpsInterface
 			AssertSameSet( set, read );
 			AssertSameSet( set, RecordProps.XmlRoundTrip( set ) );
 			AssertSameSet( set, RecordProps.BinaryRoundTrip( set ) );
+
+			// an empty set is written as an empty element and read back empty
+			Assert.Empty( (TBrEducationBureauInfoSet)RecordProps.XmlRoundTrip( new TBrEducationBureauInfoSet() ) );
 		}
 
 		[Fact]

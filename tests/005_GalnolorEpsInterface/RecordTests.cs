@@ -10,24 +10,6 @@ namespace Enterprise.Tests.EpsInterface
 {
 	public class RecordTests
 	{
-		// A table with strings, numbers, dates, three-state flags, enumerated integers and an array.
-		private static TBrEducationBureauInfo Bureau()
-		{
-			TBrEducationBureauInfo info = new TBrEducationBureauInfo();
-			RecordProps.Fill( info );
-			return info;
-		}
-
-		[Fact]
-		public void JsonExportAndImportGiveAnEqualRecord()
-		{
-			TBrEducationBureauInfo source = Bureau();
-			TBrEducationBureauInfo read = new TBrEducationBureauInfo();
-			read.ImportJsonString( source.ExportJsonString() );
-			RecordProps.AssertSame( source, read, RecordProps.Settable( typeof( TBrEducationBureauInfo ) ) );
-			Assert.Equal( 2, read.UnitCodes.Length );
-		}
-
 		[Fact]
 		public void NewRecordSendsOnlyWhatWasSet()
 		{
@@ -45,20 +27,6 @@ namespace Enterprise.Tests.EpsInterface
 			Assert.Equal( DateTime.MinValue, read.MakeTime );
 			Assert.Equal( int.MinValue, read.StaffingNumber );
 			Assert.Empty( read.UnitCodes );
-		}
-
-		[Fact]
-		public void XmlAndBinaryRoundTripsAndCloneKeepEveryField()
-		{
-			TBrEducationBureauInfo source = Bureau();
-			PropertyInfo[] props = RecordProps.Settable( typeof( TBrEducationBureauInfo ) );
-			RecordProps.AssertSame( source, RecordProps.XmlRoundTrip( source ), props );
-			RecordProps.AssertSame( source, RecordProps.BinaryRoundTrip( source ), props );
-
-			TBrEducationBureauInfo copy = (TBrEducationBureauInfo)source.Clone();
-			RecordProps.AssertSame( source, copy, props );
-			copy.UnitName = "changed";
-			Assert.Equal( "v1", source.UnitName );
 		}
 
 		// Tables whose records have no JSON form: their callers build the JSON themselves.

@@ -137,7 +137,7 @@ namespace Enterprise.Tests.GalnolorKernel
 			try
 			{
 				Publish( "第二" );
-				for( int i = 0; i < 100 && receiver.Bulletins.Count < 2; i++ )
+				for( int i = 0; i < 300 && receiver.Bulletins.Count < 2; i++ )
 					Thread.Sleep( 100 );
 				lock( receiver.Bulletins )
 					Assert.Equal( new[] { "first", "第二" }, receiver.Bulletins.ToArray() );

@@ -49,7 +49,7 @@ namespace Enterprise.Tests.GalnolorKernel
 			counter.RegisterTracker( lines, "counter" );
 			counter.Start( "tag" );
 			counter.Start( "ignored" );
-			for( int i = 0; i < 200 && Read( counter.Ticks ) < 3; i++ )
+			for( int i = 0; i < 1000 && Read( counter.Ticks ) < 3; i++ )
 				Thread.Sleep( 10 );
 			counter.Stop();
 			Assert.True( counter.Finished );

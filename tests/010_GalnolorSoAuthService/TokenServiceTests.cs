@@ -26,9 +26,9 @@ namespace Enterprise.Tests.SoAuthService
 		[Fact]
 		public void TokenIsReusedUntilItExpiresAndThenRenewed()
 		{
-			// a client whose tokens live 31 s: 1 s past the authenticator's 30 s allowance
+			// a client whose tokens live 33 s: 3 s past the authenticator's 30 s allowance
 			Stub.Host.Settings[ "token.key.short01" ] = "shortkey";
-			Stub.Host.Settings[ "token.seconds.short01" ] = "31";
+			Stub.Host.Settings[ "token.seconds.short01" ] = "33";
 			TAuthenticator authenticator = Authenticator( "short01", "shortkey" );
 			string error;
 			string first = authenticator.Authorize( out error );
@@ -36,7 +36,8 @@ namespace Enterprise.Tests.SoAuthService
 			Assert.Equal( first, authenticator.Authorize() );
 			Assert.True( Service().AuthToken( first ) );
 
-			Thread.Sleep( 1200 );
+			// past 3 s it is within the allowance of its end and renewed
+			Thread.Sleep( 3200 );
 			string second = authenticator.Authorize();
 			Assert.False( string.IsNullOrEmpty( second ) );
 			Assert.NotEqual( first, second );

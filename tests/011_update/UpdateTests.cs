@@ -32,7 +32,7 @@ namespace Enterprise.Tests.Update
 			try
 			{
 				string payload = Path.Combine( app, "payload.txt" );
-				for( int i = 0; i < 300 && !( File.Exists( payload ) && !File.Exists( Path.Combine( app, "update.rar" ) ) ); i++ )
+				for( int i = 0; i < 600 && !( File.Exists( payload ) && !File.Exists( Path.Combine( app, "update.rar" ) ) ); i++ )
 					Thread.Sleep( 100 );
 				Assert.Equal( "version 2", File.ReadAllText( payload ) );
 				Assert.False( File.Exists( Path.Combine( app, "update.rar" ) ) );

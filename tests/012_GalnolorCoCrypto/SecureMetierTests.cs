@@ -48,7 +48,7 @@ namespace Enterprise.Tests.CoCrypto
 		[Fact]
 		public void AuthorizeReportsAnUnreachableService()
 		{
-			TAuthenticator authenticator = new TAuthenticator( "http://127.0.0.1:9/gettoken.aspx" );
+			TAuthenticator authenticator = new TAuthenticator( Stub.UnreachableUrl( "/gettoken.aspx" ) );
 			authenticator.SetCertification( "client01", "key-1", "alice", "pw" );
 			string error;
 			Assert.Null( authenticator.Authorize( out error ) );

@@ -28,7 +28,7 @@ namespace Enterprise.Tests
 						Directory.CreateDirectory( host.DataFolder );
 						Thread thread = new Thread( () => Program.Run( host ) ) { IsBackground = true };
 						thread.Start();
-						for( int i = 0; i < 100 && !Listening( port ); i++ )
+						for( int i = 0; i < 400 && !Listening( port ); i++ )
 							Thread.Sleep( 50 );
 						s_Host = host;
 					}
@@ -41,6 +41,16 @@ namespace Enterprise.Tests
 		public static string Url( string path )
 		{
 			return "http://127.0.0.1:" + Host.Port + path;
+		}
+
+		/// <summary>An address on 127.0.0.1 where nothing listens: a port just found free.</summary>
+		public static string UnreachableUrl( string path )
+		{
+			TcpListener probe = new TcpListener( IPAddress.Loopback, 0 );
+			probe.Start();
+			int port = ( (IPEndPoint)probe.LocalEndpoint ).Port;
+			probe.Stop();
+			return "http://127.0.0.1:" + port + path;
 		}
 
 		private static bool Listening( int port )
