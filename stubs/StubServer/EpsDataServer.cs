@@ -423,10 +423,8 @@ namespace StubServer
 			found = Order( found, call.Parameter( 2 ) );
 			List<Hashtable> all = found.ToList();
 
-			TCoPageObject page = TCoPageObject.JsonParse( call.Parameter( 3 ) ) ?? new TCoPageObject();
-			int count = page.Take( all.Count );
 			ArrayList list = new ArrayList();
-			foreach( Hashtable record in all.Skip( page.StartIndex ).Take( count ) )
+			foreach( Hashtable record in Page( all, call.Parameter( 3 ) ) )
 				list.Add( Select( record, fields ) );
 
 			Hashtable result = new Hashtable();
@@ -438,6 +436,16 @@ namespace StubServer
 		#endregion
 
 		#region query helpers
+
+		/// <summary>The records of the page that a TCoPageObject's JSON asks for (Index from 1); all when it sets no Size.</summary>
+		public static List<Hashtable> Page( List<Hashtable> all, string strPage )
+		{
+			Hashtable page = JSON.JsonDecode( strPage ) as Hashtable ?? new Hashtable();
+			int index, size;
+			int.TryParse( Convert.ToString( page[ "Index" ], CultureInfo.InvariantCulture ), out index );
+			int.TryParse( Convert.ToString( page[ "Size" ], CultureInfo.InvariantCulture ), out size );
+			return size <= 0 ? all : all.Skip( ( Math.Max( index, 1 ) - 1 ) * size ).Take( size ).ToList();
+		}
 
 		/// <summary>The field names of a fields JSON ({"Flds":[...]}), or null when none are given.</summary>
 		public static List<string> Fields( string strFields )

@@ -862,8 +862,7 @@ namespace StubServer
 			Hashtable condition = JSON.JsonDecode( strCondition ) as Hashtable ?? new Hashtable();
 			List<Hashtable> all = EpsDataServer.Order( LoadRecords( name, out table ).Cast<Hashtable>()
 				.Where( r => EpsDataServer.Matches( r, condition ) ), strOrders ).ToList();
-			TCoPageObject page = TCoPageObject.JsonParse( strPage ) ?? new TCoPageObject();
-			return QueryResult( all.Skip( page.StartIndex ).Take( page.Take( all.Count ) ).ToList(), all.Count, strFields );
+			return QueryResult( EpsDataServer.Page( all, strPage ), all.Count, strFields );
 		}
 
 		/// <summary>A TBoQueryResult's JSON: the total and the records, cut down to the fields asked.</summary>

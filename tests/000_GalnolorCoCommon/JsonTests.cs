@@ -48,20 +48,5 @@ namespace Enterprise.Tests.CoCommon
 			Assert.True( CoEnumerateInteger.JsonParse( "" ) == CoEnumerateInteger.Unknown );
 			Assert.NotEqual( CoEnumerateInteger.Default, CoEnumerateInteger.Unknown );
 		}
-
-		[Fact]
-		public void PageSendsItsPlaceAndTakesItsShare()
-		{
-			TCoPageObject page = TCoPageObject.JsonParse( new TCoPageObject( 3, 10 ).Json() );
-			Assert.Equal( 3, page.PageIndex );
-			Assert.Equal( 10, page.PageSize );
-			Assert.Equal( 20, page.StartIndex );
-			Assert.Equal( 5, page.Take( 25 ) );
-			Assert.Equal( 25, page.RecordTotal );
-			Assert.Equal( 3, page.PageCount );
-			Assert.Equal( 0, page.Take( 20 ) );
-			Assert.Equal( 25, new TCoPageObject().Take( 25 ) );          // no page size: everything
-			Assert.Null( TCoPageObject.JsonParse( "" ) );
-		}
 	}
 }

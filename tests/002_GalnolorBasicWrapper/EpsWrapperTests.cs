@@ -93,7 +93,7 @@ namespace Enterprise.Tests.BasicWrapper
 			Assert.True( favorites.CreateDetail( new TBrUserFavoriteInfo { UserFavoriteCode = "D3", FavoriteCode = "F2", ResourceCode = "R3", UserCode = "t1" } ) );
 			Assert.Equal( "R2", favorites.ReadDetail( " D2" ).ResourceCode );
 			Assert.Equal( 2, favorites.ReadDetailByFavoriteId( "F1" ).Count );
-			Galnolor.CoDatabase.TCoPageObject page = new Galnolor.CoDatabase.TCoPageObject( 1, 1 );
+			Galnolor.CoDatabase.TCoPageObject page = new Galnolor.CoDatabase.TCoPageObject { PageIndex = 1, PageSize = 1 };
 			Assert.Single( favorites.ReadDetail( new TBrUserFavoriteInfo { UserCode = "t1" }, null, null, page ).Cast<TBrUserFavoriteInfo>() );
 			Assert.Equal( 3, page.RecordTotal );
 

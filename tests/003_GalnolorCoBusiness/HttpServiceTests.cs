@@ -52,7 +52,7 @@ namespace Enterprise.Tests.CoBusiness
 
 			TBoQueryResult<PersonDatum, TBoRecordSet<PersonDatum>> result = Read( strClass, new PersonDatum(), new TBoFields<PersonField>(),
 				new TBoFieldOrders<PersonField, TBoFieldOrder<PersonField>>( new TBoFieldOrder<PersonField>( PersonField.Age, BoOrderEnum.Desc ) ),
-				new TCoPageObject( 1, 2 ) );
+				new TCoPageObject { PageIndex = 1, PageSize = 2 } );
 			Assert.Equal( 3, result.RecordTotal );
 			Assert.Equal( 2, result.DatumList.Count );
 			Assert.Equal( "p03", result.DatumList[ 0 ].Code );

@@ -77,7 +77,7 @@ namespace Enterprise.Tests.EpsInterface
 			Assert.True( handler.Create( Room( "c2", "102", 30 ) ) );
 			Assert.True( handler.Create( Room( "c3", "103", 50 ) ) );
 
-			TCoPageObject page = new TCoPageObject( 1, 2 );
+			TCoPageObject page = new TCoPageObject { PageIndex = 1, PageSize = 2 };
 			TBrClassroomSet read = handler.Read( new TBrClassroom(), null, new TBrClassroomOrders( new TBrClassroomOrder( BrClassroomField.Capacity, BoOrderEnum.Desc ) ), page );
 			Assert.Equal( 3, page.RecordTotal );
 			Assert.Equal( new[] { "c3", "c1" }, new[] { read[ 0 ].ClassroomCode, read[ 1 ].ClassroomCode } );
