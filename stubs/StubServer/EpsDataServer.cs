@@ -6,17 +6,23 @@
 // Records are kept per record class ("<service class>/<record>", where <record> is the method name
 // without its Create/Read/Update/Delete verb and without a trailing ByCode) as the JSON objects
 // that the records export, in memory and in <data folder>/eps/<service class>.<record>.json.
-//   Create<R>(record)                      true, or false when a record with its key is kept already
+//   Create<R>(record)                      true, or false when a record with its key (with no key
+//                                          field known, one alike) is kept already
 //   Read<R>(query, fields, orders, page)   {"Total":"n","List":[...]}: the records whose values equal
 //                                          every value of the query (a From<F>/To<F> value bounds F),
 //                                          sorted by the orders, cut to the page, only the fields asked
 //   Read<R>ByCode(["key",...], fields)     [...] the records with those keys
 //   Update<R>(record, fields)              true when the record with its key is kept; only the fields
 //                                          given (all the record's when none) are written
-//   Delete<R>(["key",...])                 true; the records with those keys go
+//   Delete<R>(["key",...])                 true when a record with one of those keys was kept; they go
+// A record sent with parts (objects, or their JSON text, as the question, resource and upload
+// wrappers of 006 send theirs: {"QuestionInfo":{...},"FileListSet":[...]}) is kept whole: its key
+// is read in the part that holds it, a query's part matches the record's part that holds its
+// values (an empty list asks for nothing), and the fields of an update are those of that part.
 // Named methods that share a shape (R is a record class; when none of that name is kept, the kept
 // record class of the service class whose name holds R or is held in R, e.g. Subject for arrSubject):
-//   [Batch]Failure<R>(["key",...])         true; those records get IsFail 1
+//   [Batch]Failure<R>(["key",...])         true when a record with one of those keys is kept; they get
+//                                          IsFail 1 (BatchFill<R> is the name 006 sends for its Fail)
 //   BatchCreate<R>([record,...])           true when every record is created, as Create does
 //   BatchUpdate<R>([record,...], fields)   true when every record is kept, as Update does
 //   Save<R>(record)                        true; the record is created, or written over the one with its key
@@ -24,11 +30,14 @@
 //                                          field of the given records, else of the kept ones, that
 //                                          holds it) are replaced by the given ones (when no such
 //                                          field is seen, each given record is saved as Save<R>(record))
-// A record's key is the field named by the setting eps.key.<record>, else a field named Id/ID/Code,
-// else the field ending in Code/ID/Id whose stem's words best match the record name's (a trailing
-// Info left out; words sharing their first five letters count): all found first, then the most
-// found, the most found alike, the one nearest the name's end, the shortest (FavoriteCode for
-// FavoriteInfo, TrainId for TeacherArchivesTrain, TeachingMaterialCode for TeacherMaterial).
+//   Save(Proportion|Number)[Term]SchoolEstablishment(Duty|Post|Level)   see EpsNamedMethods.cs
+// A record's key is the field named by the setting eps.key.<record> (ManagementScope: TeacherCode,
+// the staff member whose scopes its wrapper reads and deletes), else the first field of the 005
+// record class (TBr...) that holds every field of the records seen (of their parts, for records
+// with parts) and whose name's words best match the record name's (a trailing Info left out on
+// both; words sharing their first five letters count; then the same words, then the fewest other
+// words): FunCode for SystemFunctionConfig, ApplicationCode for SystemApplicationConfig, MemberId
+// for ParentStudentRelation (TBrStudentFamilyMembers); else a field named Id/ID/Code.
 // A Read<R>By<F> other than ByCode, and any other name, is served only by a method of its own: a
 // public method of this class with that name, taking an EpsCall and returning the reply
 // (EpsCall.Reply); see EpsNamedMethods.cs. Other calls get 404.
@@ -120,7 +129,10 @@ namespace StubServer
 				return (string)named.Invoke( this, new object[] { call } );
 
 			string method = call.MethodName;
-			Match failure = Regex.Match( method, "^(?:Batch)?Failure(.+)$" );
+			Match establishment = Regex.Match( method, "^Save(Proportion|Number)(Term)?SchoolEstablishment(Duty|Level|Post)$" );
+			if( establishment.Success )
+				return SaveEstablishment( call, establishment.Groups[ 3 ].Value, establishment.Groups[ 1 ].Value == "Number", establishment.Groups[ 2 ].Success );
+			Match failure = Regex.Match( method, "^(?:Batch)?(?:Failure|Fill)(.+)$" );
 			if( failure.Success )
 				return Failure( call, Resolve( call, failure.Groups[ 1 ].Value ) );
 			if( method.StartsWith( "BatchCreate" ) || method.StartsWith( "BatchUpdate" ) )
@@ -179,35 +191,80 @@ namespace StubServer
 			return Path.Combine( Path.Combine( host.DataFolder, "eps" ), name + ".json" );
 		}
 
+		private static List<KeyValuePair<Type, HashSet<string>>> s_RecordTypes;
+
 		/// <summary>The key field of a record class (see the head of this file); null when none is seen.</summary>
 		public static string KeyField( StubHost host, string strRecord, IEnumerable<Hashtable> samples )
 		{
-			string key = host.Setting( "eps.key." + strRecord, null );
+			// the scopes of a staff member are read and deleted by his TeacherCode
+			string key = host.Setting( "eps.key." + strRecord, strRecord == "ManagementScope" ? "TeacherCode" : null );
 			if( key != null )
 				return key;
-			List<string> name = Words( strRecord.EndsWith( "Info" ) ? strRecord.Substring( 0, strRecord.Length - 4 ) : strRecord );
-			string best = null;
-			int[] bestScore = null;
-			foreach( string field in samples.SelectMany( h => h.Keys.Cast<string>() ).Distinct() )
+			// the fields of a record, or of its parts when it has some
+			List<string> fields = samples.SelectMany( r =>
 			{
-				string stem = StripSuffix( field, "Code" ) ?? StripSuffix( field, "ID" ) ?? StripSuffix( field, "Id" );
-				if( stem == null )
-					continue;
-				if( stem.Length == 0 )
-					return field;
-				// a stem's words are found in the name's words, the same or sharing their first five letters
-				List<string> words = Words( stem );
-				int[] found = words.Select( w => name.FindLastIndex( n => n == w || n.Length >= 5 && w.Length >= 5 && n.Substring( 0, 5 ) == w.Substring( 0, 5 ) ) ).ToArray();
-				if( found.All( i => i < 0 ) )
-					continue;
-				int[] score = { found.All( i => i >= 0 ) ? 1 : 0, found.Count( i => i >= 0 ), words.Count( w => name.Contains( w ) ), found.Max(), -stem.Length };
-				if( bestScore == null || Compare( score, bestScore ) > 0 )
+				List<Hashtable> parts = r.Values.Cast<object>().Select( Nested ).Where( h => h != null ).ToList();
+				return parts.Count > 0 ? parts : new List<Hashtable> { r };
+			} ).SelectMany( h => h.Keys.Cast<string>() ).Distinct().ToList();
+			Type type = RecordType( strRecord, fields );
+			if( type != null )
+				return type.GetProperties( BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly ).OrderBy( p => p.MetadataToken ).First().Name;
+			return fields.FirstOrDefault( f => f == "Id" || f == "ID" || f == "Code" );
+		}
+
+		/// <summary>The 005 record class that holds every field seen whose name best matches the record's, or null.</summary>
+		private static Type RecordType( string strRecord, List<string> fields )
+		{
+			if( s_RecordTypes == null )
+				s_RecordTypes = typeof( Galnolor.EpsInterface.FavoriteInfo.TBrFavoriteInfo ).Assembly.GetTypes()
+					.Where( t => t.Name.StartsWith( "TBr" ) && !t.IsAbstract && t.IsSubclassOf( typeof( Galnolor.CoBusiness.TBoDatum ) ) )
+					.Select( t => new KeyValuePair<Type, HashSet<string>>( t, new HashSet<string>( t.GetProperties().Select( p => p.Name ) ) ) ).ToList();
+			List<string> name = Words( StripSuffix( strRecord, "Info" ) ?? strRecord );
+			Type best = null;
+			int[] bestScore = null;
+			foreach( KeyValuePair<Type, HashSet<string>> candidate in s_RecordTypes.Where( p => fields.All( p.Value.Contains ) ) )
+			{
+				string typeName = candidate.Key.Name.Substring( 3 );
+				List<string> words = Words( StripSuffix( typeName, "Info" ) ?? typeName );
+				// a name's words found in the type's, the same or sharing their first five letters; then the same; then the fewest other words
+				int found = name.Count( n => words.Any( w => w == n || n.Length >= 5 && w.Length >= 5 && n.Substring( 0, 5 ) == w.Substring( 0, 5 ) ) );
+				int[] score = { found, name.Count( words.Contains ), found - words.Count };
+				if( found > 0 && ( bestScore == null || Compare( score, bestScore ) > 0 ) )
 				{
-					best = field;
+					best = candidate.Key;
 					bestScore = score;
 				}
 			}
 			return best;
+		}
+
+		/// <summary>An object in a record's field, or the JSON text of one (as some wrappers send their parts); else null.</summary>
+		public static Hashtable Nested( object value )
+		{
+			string text = value as string;
+			return value as Hashtable ?? ( text != null && text.StartsWith( "{" ) ? JSON.JsonDecode( text ) as Hashtable : null );
+		}
+
+		/// <summary>The field of a record whose part holds strField ("" when the record itself holds it), or null.</summary>
+		private static string PartName( Hashtable record, string strField )
+		{
+			if( record.ContainsKey( strField ) )
+				return "";
+			return record.Keys.Cast<string>().FirstOrDefault( f => Nested( record[ f ] ) != null && Nested( record[ f ] ).ContainsKey( strField ) );
+		}
+
+		/// <summary>The part of a record that holds a field: the record, or an object nested in it; null when none does.</summary>
+		public static Hashtable Part( Hashtable record, string strField )
+		{
+			string name = strField == null ? null : PartName( record, strField );
+			return name == null ? null : name.Length == 0 ? record : Nested( record[ name ] );
+		}
+
+		/// <summary>A record's value of a field, in the record or in a part of it; "" when it holds none.</summary>
+		public static string KeyOf( Hashtable record, string strField )
+		{
+			Hashtable part = Part( record, strField );
+			return part == null ? "" : Text( part[ strField ] );
 		}
 
 		private static List<string> Words( string name )
@@ -263,35 +320,41 @@ namespace StubServer
 			return EpsCall.Reply( updated );
 		}
 
-		/// <summary>Adds a record unless one with its key is kept already.</summary>
+		/// <summary>Adds a record unless one with its key (with no key field known, one alike) is kept already.</summary>
 		internal bool CreateOne( EpsCall call, string strRecord, Hashtable record )
 		{
 			List<Hashtable> records = call.Records( strRecord );
-			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
-			if( key != null && record.ContainsKey( key ) && records.Any( r => Text( r[ key ] ) == Text( record[ key ] ) ) )
+			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) ), value = KeyOf( record, key );
+			if( key == null ? records.Any( r => r.Count == record.Count && record.Keys.Cast<object>().All( f => Text( r[ f ] ) == Text( record[ f ] ) ) )
+				: value.Length > 0 && records.Any( r => KeyOf( r, key ) == value ) )
 				return false;
 			records.Add( record );
 			return true;
 		}
 
-		/// <summary>Writes the fields (all the record's when null) over the kept record with its key.</summary>
+		/// <summary>Writes the fields (all the record's when null) over the kept record with its key; the fields of a record
+		/// with parts are those of the part that holds the key.</summary>
 		internal bool UpdateOne( EpsCall call, string strRecord, Hashtable record, List<string> fields )
 		{
 			List<Hashtable> records = call.Records( strRecord );
-			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) );
-			Hashtable kept = key == null || !record.ContainsKey( key ) ? null : records.FirstOrDefault( r => Text( r[ key ] ) == Text( record[ key ] ) );
+			string key = KeyField( call.Host, strRecord, records.Concat( new[] { record } ) ), value = KeyOf( record, key );
+			Hashtable kept = value.Length == 0 ? null : records.FirstOrDefault( r => KeyOf( r, key ) == value );
 			if( kept == null )
 				return false;
+			string part = fields == null ? "" : PartName( kept, key );
+			Hashtable target = part.Length == 0 ? kept : Nested( kept[ part ] ), given = part.Length == 0 ? record : Nested( record[ part ] ) ?? new Hashtable();
 			foreach( string field in fields ?? record.Keys.Cast<string>().ToList() )
 			{
 				if( field == key )
 					continue;
 				// a field asked for but left out of the record is a field set to no value
-				if( record.ContainsKey( field ) )
-					kept[ field ] = record[ field ];
+				if( given.ContainsKey( field ) )
+					target[ field ] = given[ field ];
 				else
-					kept.Remove( field );
+					target.Remove( field );
 			}
+			if( kept[ part ] is string )
+				kept[ part ] = JSON.JsonEncode( target );
 			return true;
 		}
 
@@ -332,6 +395,16 @@ namespace StubServer
 		/// <summary>The record class that a named method's R stands for (see the head of this file).</summary>
 		internal string Resolve( EpsCall call, string strRecord )
 		{
+			List<string> kept = KeptClasses( call );
+			if( kept.Contains( strRecord, StringComparer.OrdinalIgnoreCase ) )
+				return strRecord;
+			return kept.Where( n => n.IndexOf( strRecord, StringComparison.OrdinalIgnoreCase ) >= 0 || strRecord.IndexOf( n, StringComparison.OrdinalIgnoreCase ) >= 0 )
+				.OrderBy( n => Math.Abs( n.Length - strRecord.Length ) ).FirstOrDefault() ?? strRecord;
+		}
+
+		/// <summary>The record classes of the call's service class that hold records, in memory or in the data folder.</summary>
+		internal List<string> KeptClasses( EpsCall call )
+		{
 			string prefix = call.ClassName + ".";
 			List<string> kept = m_Records.Where( p => p.Key.StartsWith( prefix, StringComparison.OrdinalIgnoreCase ) && p.Value.Count > 0 )
 				.Select( p => p.Key.Substring( prefix.Length ) ).ToList();
@@ -340,24 +413,33 @@ namespace StubServer
 			stored = stored.Substring( 0, stored.Length - 5 );
 			if( Directory.Exists( folder ) )
 				kept.AddRange( Directory.GetFiles( folder, stored + "*.json" ).Select( f => Path.GetFileNameWithoutExtension( f ).Substring( stored.Length ) ) );
-			if( kept.Contains( strRecord, StringComparer.OrdinalIgnoreCase ) )
-				return strRecord;
-			return kept.Where( n => n.IndexOf( strRecord, StringComparison.OrdinalIgnoreCase ) >= 0 || strRecord.IndexOf( n, StringComparison.OrdinalIgnoreCase ) >= 0 )
-				.OrderBy( n => Math.Abs( n.Length - strRecord.Length ) ).FirstOrDefault() ?? strRecord;
+			return kept.Distinct( StringComparer.OrdinalIgnoreCase ).ToList();
 		}
 
 		private string Failure( EpsCall call, string strRecord )
 		{
+			return SetValues( call, strRecord, "IsFail", "1" );
+		}
+
+		/// <summary>Writes the values (field, value, ...) over the records with the keys of the call's first parameter;
+		/// true when one is kept.</summary>
+		internal string SetValues( EpsCall call, string strRecord, params string[] values )
+		{
 			List<Hashtable> records = call.Records( strRecord );
 			HashSet<string> keys = Keys( call.Parameter( 0 ) );
 			string key = KeyField( call.Host, strRecord, records );
-			if( key != null )
+			List<Hashtable> found = records.Where( r => keys.Contains( KeyOf( r, key ) ) ).ToList();
+			foreach( Hashtable record in found )
 			{
-				foreach( Hashtable record in records.Where( r => keys.Contains( Text( r[ key ] ) ) ) )
-					record[ "IsFail" ] = "1";
-				Keep( call, strRecord );
+				string part = PartName( record, key );
+				Hashtable target = Part( record, key );
+				for( int i = 0; i + 1 < values.Length; i += 2 )
+					target[ values[ i ] ] = values[ i + 1 ];
+				if( record[ part ] is string )
+					record[ part ] = JSON.JsonEncode( target );
 			}
-			return EpsCall.Reply( true );
+			Keep( call, strRecord );
+			return EpsCall.Reply( found.Count > 0 );
 		}
 
 		private string Batch( EpsCall call, bool create, string strRecord )
@@ -392,12 +474,9 @@ namespace StubServer
 			List<Hashtable> records = call.Records( strRecord );
 			HashSet<string> keys = Keys( call.Parameter( 0 ) );
 			string key = KeyField( call.Host, strRecord, records );
-			if( key != null && keys.Count > 0 )
-			{
-				records.RemoveAll( r => keys.Contains( Text( r[ key ] ) ) );
-				Keep( call, strRecord );
-			}
-			return EpsCall.Reply( true );
+			int removed = records.RemoveAll( r => keys.Contains( KeyOf( r, key ) ) );
+			Keep( call, strRecord );
+			return EpsCall.Reply( removed > 0 );
 		}
 
 		private string ReadByCode( EpsCall call, string strRecord )
@@ -406,13 +485,7 @@ namespace StubServer
 			HashSet<string> keys = Keys( call.Parameter( 0 ) );
 			string key = KeyField( call.Host, strRecord, records );
 			List<string> fields = Fields( call.Parameter( 1 ) );
-			ArrayList list = new ArrayList();
-			if( key != null )
-			{
-				foreach( Hashtable record in records.Where( r => keys.Contains( Text( r[ key ] ) ) ) )
-					list.Add( Select( record, fields ) );
-			}
-			return EpsCall.Reply( TBoType.Json, JSON.JsonEncode( list ) );
+			return EpsCall.Reply( TBoType.Json, JSON.JsonEncode( new ArrayList( records.Where( r => keys.Contains( KeyOf( r, key ) ) ).Select( r => Select( r, fields ) ).ToList() ) ) );
 		}
 
 		private string Read( EpsCall call, string strRecord )
@@ -455,32 +528,43 @@ namespace StubServer
 			return list == null || list.Count == 0 ? null : list.Cast<object>().Select( Text ).ToList();
 		}
 
-		/// <summary>The keys of a JSON array of keys.</summary>
+		/// <summary>The keys of a JSON array of keys, blank ones left out.</summary>
 		public static HashSet<string> Keys( string strKeys )
 		{
 			ArrayList list = JSON.JsonDecode( strKeys ) as ArrayList;
-			return new HashSet<string>( list == null ? Enumerable.Empty<string>() : list.Cast<object>().Select( Text ) );
+			return new HashSet<string>( list == null ? Enumerable.Empty<string>() : list.Cast<object>().Select( Text ).Where( k => k.Length > 0 ) );
 		}
 
-		/// <summary>A copy of the record with the fields asked for only (all when fields is null).</summary>
+		/// <summary>A copy of the record with the fields asked for only (all when fields is null); those of its objects are chosen within.</summary>
 		public static Hashtable Select( Hashtable record, List<string> fields )
 		{
 			Hashtable copy = new Hashtable();
 			foreach( DictionaryEntry entry in record )
 			{
-				if( fields == null || fields.Contains( (string)entry.Key ) )
+				if( entry.Value is Hashtable )
+					copy[ entry.Key ] = Select( (Hashtable)entry.Value, fields );
+				else if( fields == null || fields.Contains( (string)entry.Key ) || Nested( entry.Value ) != null )
 					copy[ entry.Key ] = entry.Value;
 			}
 			return copy;
 		}
 
-		/// <summary>True when the record holds every value of the query; From F / To F bound F.</summary>
+		/// <summary>True when the record holds every value of the query; From F / To F bound F; an object (or its JSON)
+		/// matches the record's part that holds its values; an empty list asks for nothing.</summary>
 		public static bool Matches( Hashtable record, Hashtable query )
 		{
 			foreach( DictionaryEntry entry in query )
 			{
 				string field = (string)entry.Key;
 				string value = Text( entry.Value );
+				if( Nested( entry.Value ) != null )
+				{
+					if( Nested( record[ field ] ) == null || !Matches( Nested( record[ field ] ), Nested( entry.Value ) ) )
+						return false;
+					continue;
+				}
+				if( value == "[]" )
+					continue;
 				if( !record.ContainsKey( field ) )
 				{
 					if( field.StartsWith( "From" ) && record.ContainsKey( field.Substring( 4 ) ) )

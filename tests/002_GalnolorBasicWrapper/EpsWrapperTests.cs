@@ -5,12 +5,18 @@ using Galnolor.BasicWrapper;
 using Galnolor.BasicWrapper.ApplicationSite;
 using Galnolor.BasicWrapper.Favorite;
 using Galnolor.BasicWrapper.UserOperationSite;
+using Galnolor.BasicWrapper.Country;
+using Galnolor.BasicWrFuner.SystemApplicationConfig;
+using Galnolor.BasicWrFuner.SystemFunctionConfig;
 using Galnolor.CoDatabase;
 using Galnolor.EpsBasic.Common;
 using Galnolor.EpsBasic.Pool;
+using Galnolor.EpsInterface.Country;
 using Galnolor.EpsInterface.DataCenter.DataAppSiteConfig;
 using Galnolor.EpsInterface.FavoriteInfo;
 using Galnolor.EpsInterface.SpaceSiteRelation;
+using Galnolor.EpsInterface.SystemApplicationConfig;
+using Galnolor.EpsInterface.SystemFunctionConfig;
 using Galnolor.EpsInterface.UserFavoriteInfo;
 using Galnolor.EpsInterface.UserOperationSite;
 using Xunit;
@@ -129,6 +135,40 @@ namespace Enterprise.Tests.BasicWrapper
 			Assert.False( sites.Save( "  ", items ) );
 			Assert.IsType<ArgumentException>( sites.ExceptionInfo );
 			Assert.False( sites.BatchFailure( new string[ 0 ] ) );
+		}
+
+		/// <summary>A record is read, updated and deleted by the field its wrapper reads by, with no key setting.</summary>
+		[Fact]
+		public void RecordsAreKeptByTheFieldTheirWrapperReadsBy()
+		{
+			string strClass = NewClass( "Config" );
+			TWbSystemFunctionConfig functions = new TWbSystemFunctionConfig( Url, strClass, 0 );
+			Assert.True( functions.Create( new TBrSystemFunctionConfig { FunCode = "F1", FunName = "Upload", AppCode = "A1" } ) );
+			Assert.Equal( "Upload", functions.Read( new[] { "F1" }, null )[ 0 ].FunName );
+			Assert.True( functions.Delete( "F1" ) );
+			Assert.Empty( functions.Read( new[] { "F1" }, null ).Cast<TBrSystemFunctionConfig>() );
+			Assert.False( functions.Delete( "F1" ) );
+
+			TWbSystemApplicationConfig applications = new TWbSystemApplicationConfig( Url, strClass, 0 );
+			Assert.True( applications.Create( new TBrSystemApplicationConfig { ApplicationCode = "A1", ApplicationName = "Works", ApplicationSystemCode = "S1" } ) );
+			Assert.True( applications.Update( new TBrSystemApplicationConfig { ApplicationCode = "A1", ApplicationName = "Works II" }, new TBrSystemApplicationConfigFields( BrSystemApplicationConfigField.ApplicationName ) ) );
+			Assert.Equal( "Works II", applications.Read( new[] { "A1" }, null )[ 0 ].ApplicationName );
+			Assert.Empty( applications.Read( new[] { "S1" }, null ).Cast<TBrSystemApplicationConfig>() );
+		}
+
+		/// <summary>A key already kept is refused, and a delete or failure that finds nothing answers false.</summary>
+		[Fact]
+		public void ADuplicateOrAMissingRecordIsAnsweredFalse()
+		{
+			string strClass = NewClass( "Countries" );
+			TWbCountry countries = new TWbCountry( Url, strClass, 0 );
+			Assert.True( countries.Create( new TBrCountry { CountryCode = "CN", CountryName = "China" } ) );
+			Assert.False( countries.Create( new TBrCountry { CountryCode = "CN", CountryName = "Again" } ) );
+			Assert.Equal( "China", countries.Read( "CN", null ).CountryName );
+			Assert.False( countries.BatchFailure( new[] { "FR" } ) );
+			Assert.True( countries.BatchFailure( new[] { "FR", "CN" } ) );
+			Assert.False( countries.Delete( new[] { "FR", "DE" } ) );
+			Assert.True( countries.Delete( new[] { "FR", "CN" } ) );
 		}
 
 		[Fact]
