@@ -1,17 +1,31 @@
 // STAND-IN, not part of the product: the platform's file services that 009's clients call
-// (TSoFileBalanceService, TSoFileDirectoryService, TSoFileStorageService, TSoFileManageService).
+// (TSoFileBalanceService, TSoFileDirectoryService, TSoFileStorageService, TSoFileManageService,
+// TSoFileOnlineViewService).
 //   /HttpService/FileBalance.aspx    storages, upload requests (file tokens), upload request life
-//   /HttpService/FileDirectory.aspx  cabins, file index, file locations, registered files, references
-//   /HttpService/FileStorage.aspx    WriteStart / WriteContent / WriteFinish of a file token
-//   /HttpService/FileManage.aspx     upload records, file change records, requests by file code
+//   /HttpService/FileDirectory.aspx  cabins, file index, file locations, registered files, references,
+//                                    files offered for a change, change states
+//   /HttpService/FileStorage.aspx    WriteStart / WriteContent / WriteFinish of a file token, and the
+//                                    *ByChange writes of a file's changed version
+//   /HttpService/FileManage.aspx     upload records, file change records, requests by file code,
+//                                    files offered for a change, storage records, online view
+//   /HttpService/FileOnlineView.aspx change, convert and storage records, online view, class videos
 // Calls come as TMethodParameter bodies and are answered as a TBoType tag, the split character and
 // the value. Everything is kept in <data>/fileservice/*.json and read back from there; the bytes of a
 // file land in <data>/<cabin path>/<file id>. A file token is a TSoFileMark string; only tokens issued
 // here and not yet finished are taken.
+// A change (a video or office file converted by a worker) is not made here: a finished upload record
+// whose file's name has a video or office extension is offered by GetChangeRegionVideo/GetChangeOffice
+// (the first after the AutoId asked, of the unit asked) until its change has a result; the worker
+// writes the changed version through RequestWriteByChange and the *ByChange writes (kept as the file
+// <file code>.change) and gives the result with SaveChangeState; DoFileChangeInfo puts a file back.
+// A file is viewed online at its changed version's address once its change succeeded, or at the Url
+// that SaveClassWebVideoFiles kept for its FileCode.
 //   GET <any path>?alrf=<TSoFileMark>  the bytes of a finished file (the address TSoFileHelper.BuildFileUrl builds)
 // Settings: file.storage (address of the storage used while none is added, default 127.0.0.1:<port>),
 // file.cabin (path of the cabin used while none is added, default files), file.ureqlife (seconds a
-// token may wait for WriteStart, default 3600).
+// token may wait for WriteStart, default 3600), file.videoext (GetVideoExt, default
+// *.mp4;*.flv;*.avi;*.mkv;*.wmv), file.officeext (default *.doc;*.docx;*.xls;*.xlsx;*.ppt;*.pptx),
+// file.videoformat (GetVideoFormat, the name a changed video takes, default mp4).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -41,6 +55,7 @@ namespace StubServer
 			else if( path.EndsWith( "/httpservice/filedirectory.aspx" ) ) service = "FileDirectory";
 			else if( path.EndsWith( "/httpservice/filestorage.aspx" ) ) service = "FileStorage";
 			else if( path.EndsWith( "/httpservice/filemanage.aspx" ) ) service = "FileManage";
+			else if( path.EndsWith( "/httpservice/fileonlineview.aspx" ) ) service = "FileOnlineView";
 			else return false;
 
 			MemoryStream body = new MemoryStream();
@@ -64,6 +79,7 @@ namespace StubServer
 					case "FileBalance": result = Balance( call.MethodName, args ); break;
 					case "FileDirectory": result = Directory( call.MethodName, args ); break;
 					case "FileStorage": result = Storage( call.MethodName, args ); break;
+					case "FileOnlineView": result = OnlineView( call.MethodName, args ); break;
 					default: result = Manage( call.MethodName, args ); break;
 				}
 			}
@@ -436,6 +452,14 @@ namespace StubServer
 				}
 				case "GetIndexPoolSize":
 					return Number( directory, "IndexSize", 0 );
+				case "GetChangeRegionVideo":
+					return OfferChange( LongArg( args, 0 ), "", VideoExt );
+				case "GetChangeOffice":
+					return OfferChange( LongArg( args, 0 ), "", OfficeExt );
+				case "SaveChangeState":
+					return SaveChangeState( Arg( args, 0 ).Trim(), BoolArg( args, 1 ) );
+				case "DoFileChangeInfo":
+					return DoFileChange( ObjectArg( args, 0 ) );
 				case "GetZeroReferenceLife":
 					return Number( directory, "ZeroLife", 0 );
 				case "SetConfigure":
@@ -568,9 +592,14 @@ namespace StubServer
 			Hashtable tokens = Load( "tokens" );
 			string token = Arg( args, 0 ).Trim();
 			Hashtable request = (Hashtable)tokens[ token ];
+			// a change token (RequestWriteByChange) is taken by the *ByChange writes only, and only they take one
+			bool byChange = method.EndsWith( "ByChange" );
+			if( request != null && request.ContainsKey( "Change" ) != byChange )
+				request = null;
 			switch( method )
 			{
 				case "WriteStart":
+				case "WriteStartByChange":
 				{
 					if( request == null || request.ContainsKey( "Path" ) || TSoFileMark.Parse( token ) == null )
 						return null;
@@ -581,10 +610,11 @@ namespace StubServer
 						Save( "tokens", tokens );
 						return null;
 					}
-					TSoFileFeature feature = TSoFileFeature.JsonParse( Arg( args, 1 ) );
-					if( feature.IsIllegal() )
+					// a changed version's size is not told: it is taken as written
+					TSoFileFeature feature = byChange ? null : TSoFileFeature.JsonParse( Arg( args, 1 ) );
+					if( feature != null && feature.IsIllegal() )
 						return null;
-					TSoFileLocation location = AcquireLocation( feature.FileSize );
+					TSoFileLocation location = AcquireLocation( feature == null ? 0 : feature.FileSize );
 					if( location == null )
 						return null;
 					string fileId = (string)request[ "FileId" ];
@@ -592,22 +622,26 @@ namespace StubServer
 					System.IO.Directory.CreateDirectory( Path.GetDirectoryName( path ) );
 					File.WriteAllBytes( path + ".part", new byte[ 0 ] );
 					request[ "Path" ] = path;
-					request[ "Feature" ] = feature.JsonElement();
+					if( feature != null )
+						request[ "Feature" ] = feature.JsonElement();
 					request[ "Location" ] = location.JsonElement();
 					Save( "tokens", tokens );
-					return TSoFileMark.ToComposeString( fileId );
+					// WriteStartByChange answers where the changed version is kept, under the data folder
+					return byChange ? path.Substring( m_Host.DataFolder.Length ).TrimStart( '/', '\\' ) : TSoFileMark.ToComposeString( fileId );
 				}
 				case "WriteContent":
+				case "WriteContentByChange":
 				{
 					if( request == null || !request.ContainsKey( "Path" ) )
 						return false;
 					long offset = LongArg( args, 1 );
 					byte[] buffer = BytesArg( args, 2 );
-					TSoFileFeature feature = TSoFileFeature.JsonParseElement( (Hashtable)request[ "Feature" ] );
+					Hashtable told = request[ "Feature" ] as Hashtable;
+					long size = told == null ? long.MaxValue : TSoFileFeature.JsonParseElement( told ).FileSize;
 					string part = (string)request[ "Path" ] + ".part";
 					using( FileStream stream = new FileStream( part, FileMode.Open, FileAccess.Write ) )
 					{
-						if( offset < 0 || offset > stream.Length || offset + buffer.Length > feature.FileSize )
+						if( offset < 0 || offset > stream.Length || offset + buffer.Length > size )
 							return false;
 						stream.Position = offset;
 						stream.Write( buffer, 0, buffer.Length );
@@ -615,11 +649,14 @@ namespace StubServer
 					return true;
 				}
 				case "WriteFinish":
+				case "WriteFinishByChange":
 				{
 					if( request == null || !request.ContainsKey( "Path" ) )
 						return false;
 					string path = (string)request[ "Path" ];
-					TSoFileFeature feature = TSoFileFeature.JsonParseElement( (Hashtable)request[ "Feature" ] );
+					Hashtable told = request[ "Feature" ] as Hashtable;
+					TSoFileFeature feature = told == null ? ChangedFeature( (string)request[ "Change" ], new FileInfo( path + ".part" ).Length )
+						: TSoFileFeature.JsonParseElement( told );
 					if( BoolArg( args, 1 ) )
 					{
 						File.Delete( path + ".part" );
@@ -652,6 +689,8 @@ namespace StubServer
 					File.Move( path + ".part", path );
 					tokens.Remove( token );
 					Save( "tokens", tokens );
+					if( byChange )
+						KeepChangedLocation( (string)request[ "Change" ], location );
 					return true;
 				}
 				default:
@@ -675,19 +714,39 @@ namespace StubServer
 			switch( method )
 			{
 				case "RequestUpload":
-					return RequestByCode( Arg( args, 0 ), IntArg( args, 1 ), null );
+					return RequestByCode( Arg( args, 0 ), IntArg( args, 1 ), Arg( args, 3 ), null );
 				case "RequestUploadByCode":
-					return RequestByCode( Arg( args, 0 ), IntArg( args, 1 ), Arg( args, 4 ) );
+					return RequestByCode( Arg( args, 0 ), IntArg( args, 1 ), Arg( args, 3 ), Arg( args, 4 ) );
 				case "RequestWrite":
-					return RequestByCode( "", IntArg( args, 0 ), null );
+					return RequestByCode( "", IntArg( args, 0 ), Arg( args, 2 ), null );
 				case "RequestWriteByCode":
-					return RequestByCode( "", IntArg( args, 0 ), Arg( args, 3 ) );
+					return RequestByCode( "", IntArg( args, 0 ), Arg( args, 2 ), Arg( args, 3 ) );
+				case "RequestWriteByChange":
+					return RequestByChange( Arg( args, 0 ).Trim() );
+				case "GetVideoExt":
+					return VideoExt;
+				case "GetVideoFormat":
+					return VideoFormat;
+				case "GetChangeRegionVideo":
+					return OfferChange( LongArg( args, 0 ), Arg( args, 1 ).Trim(), VideoExt );
+				case "GetChangeOffice":
+					return OfferChange( LongArg( args, 0 ), Arg( args, 1 ).Trim(), OfficeExt );
+				case "SaveChangeState":
+					return SaveChangeState( Arg( args, 0 ).Trim(), BoolArg( args, 1 ) );
+				case "IsOnlineView":
+					return OnlineViewUrl( Arg( args, 0 ).Trim() ) != null;
+				case "GetOnlineViewURL":
+					return OnlineViewUrl( Arg( args, 0 ).Trim() );
+				case "SaveClassWebVideoFiles":
+					return SaveClassVideos( Arg( args, 0 ) );
+				case "ReadStorageRecordInfo":
+					return ReadRecords( STORAGE_RECORDS, Arg( args, 1 ), Arg( args, 2 ), "", "", true );
 				case "GetFileUploadServiceCode":
 					return ApplyStorage().StorageCode;
 				case "GetFileUploadControlInitInfo":
 				{
 					int[] types = StringsArg( args, 1 ).Select( int.Parse ).ToArray();
-					return RequestByCode( Arg( args, 0 ), types.Length > 0 ? types[ 0 ] : 0, null );
+					return RequestByCode( Arg( args, 0 ), types.Length > 0 ? types[ 0 ] : 0, Arg( args, 3 ), null );
 				}
 				case "IsDownload":
 					return GetFileStorageInfo( Arg( args, 0 ) ) != null;
@@ -705,27 +764,27 @@ namespace StubServer
 				case "GetZeroReferenceLife":
 					return Directory( "GetZeroReferenceLife", new string[ 0 ] );
 				case "SaveFileUploadInfo":
-					return SaveRecords( "uploadinfo", JSON.JsonDecode( Arg( args, 0 ) ) as ArrayList );
+					return SaveRecords( UPLOADS, JSON.JsonDecode( Arg( args, 0 ) ) as ArrayList );
 				case "CreateFileUploadInfo":
-					return CreateRecord( "uploadinfo", ObjectArg( args, 0 ) );
+					return CreateRecord( UPLOADS, ObjectArg( args, 0 ) );
 				case "ReadFileUploadInfo":
-					return ReadRecords( "uploadinfo", Arg( args, 0 ), Arg( args, 1 ), Arg( args, 2 ), Arg( args, 3 ) );
+					return ReadRecords( UPLOADS, Arg( args, 0 ), Arg( args, 1 ), Arg( args, 2 ), Arg( args, 3 ), false );
 				case "ReadFileUploadInfoByCode":
-					return ReadRecordsByCode( "uploadinfo", StringsArg( args, 0 ), Arg( args, 1 ) );
+					return ReadRecordsByCode( UPLOADS, StringsArg( args, 0 ), Arg( args, 1 ), false );
 				case "UpdateFileUploadInfo":
-					return UpdateRecord( "uploadinfo", ObjectArg( args, 0 ), Arg( args, 1 ) );
+					return UpdateRecord( UPLOADS, ObjectArg( args, 0 ), Arg( args, 1 ) );
 				case "DeleteFileUploadInfo":
-					return DeleteRecords( "uploadinfo", StringsArg( args, 0 ) );
+					return DeleteRecords( UPLOADS, StringsArg( args, 0 ) );
 				case "CreateFileChangeInfo":
-					return CreateRecord( "filechange", ObjectArg( args, 0 ) );
+					return CreateRecord( CHANGES, ObjectArg( args, 0 ) );
 				case "ReadFileChangeInfo":
-					return ReadRecords( "filechange", Arg( args, 1 ), Arg( args, 2 ), Arg( args, 3 ), Arg( args, 4 ) );
+					return ReadRecords( CHANGES, Arg( args, 1 ), Arg( args, 2 ), Arg( args, 3 ), Arg( args, 4 ), false );
 				case "ReadFileChangeInfoByCode":
-					return ReadRecordsByCode( "filechange", StringsArg( args, 0 ), Arg( args, 1 ) );
+					return ReadRecordsByCode( CHANGES, StringsArg( args, 0 ), Arg( args, 1 ), false );
 				case "UpdateFileChangeInfo":
-					return UpdateRecord( "filechange", ObjectArg( args, 0 ), Arg( args, 1 ) );
+					return UpdateRecord( CHANGES, ObjectArg( args, 0 ), Arg( args, 1 ) );
 				case "DeleteFileChangeInfo":
-					return DeleteRecords( "filechange", new[] { Arg( args, 0 ).Trim() } );
+					return DeleteRecords( CHANGES, new[] { Arg( args, 0 ).Trim() } );
 				default:
 					return NoMethod;
 			}
@@ -733,9 +792,10 @@ namespace StubServer
 
 		/// <summary>
 		/// A file token for a unit's file; with a file code the token is for that file and its upload
-		/// record (file code, the storage's code as service code, file type) is kept.
+		/// record (file code, the storage's code as service code, file type, and the unit's code that
+		/// GetChangeRegionVideo/GetChangeOffice ask by) is kept.
 		/// </summary>
-		private string RequestByCode( string strUser, int nFileType, string strFileCode )
+		private string RequestByCode( string strUser, int nFileType, string strUnitCode, string strFileCode )
 		{
 			TSoFileRequestFeedback feedback = Request( strUser, strFileCode );
 			if( !string.IsNullOrEmpty( strFileCode ) )
@@ -744,13 +804,25 @@ namespace StubServer
 				record[ "FileCode" ] = strFileCode.Trim();
 				record[ "ServiceCode" ] = ApplyStorage().StorageCode;
 				record[ "FileType" ] = nFileType.ToString();
-				SaveRecords( "uploadinfo", new ArrayList { record } );
+				record[ "UnitCode" ] = strUnitCode.Trim();
+				SaveRecords( UPLOADS, new ArrayList { record } );
 			}
 			return feedback.Json();
 		}
 
+		private const string UPLOADS = "uploadinfo";
+		private const string CHANGES = "filechange";
+		private const string CONVERTS = "convertfile";
+		private const string STORAGE_RECORDS = "storagerecord";
+		private const string CLASS_VIDEOS = "classvideo";
 		private const string KEY_CODE = "FileCode";
 		private const string KEY_AUTOID = "AutoId";
+
+		/// <summary>The key field of a kind of record: RecCode for storage records, FileCode for the others.</summary>
+		private static string Key( string name )
+		{
+			return name == STORAGE_RECORDS ? "RecCode" : KEY_CODE;
+		}
 
 		private ArrayList LoadRecords( string name, out Hashtable table )
 		{
@@ -758,10 +830,10 @@ namespace StubServer
 			return List( table, "List" );
 		}
 
-		private static Hashtable FindRecord( ArrayList records, string code )
+		private static Hashtable FindRecord( ArrayList records, string key, string code )
 		{
 			foreach( Hashtable record in records )
-				if( (string)record[ KEY_CODE ] == code )
+				if( (string)record[ key ] == code )
 					return record;
 			return null;
 		}
@@ -779,8 +851,8 @@ namespace StubServer
 		{
 			Hashtable table;
 			ArrayList records = LoadRecords( name, out table );
-			string code = record == null ? null : record[ KEY_CODE ] as string;
-			if( string.IsNullOrEmpty( code ) || FindRecord( records, code ) != null )
+			string code = record == null ? null : record[ Key( name ) ] as string;
+			if( string.IsNullOrEmpty( code ) || FindRecord( records, Key( name ), code ) != null )
 				return false;
 			Stamp( table, record );
 			records.Add( record );
@@ -791,13 +863,13 @@ namespace StubServer
 		/// <summary>Each record is added, or replaces the values it holds in the kept record of its code.</summary>
 		private bool SaveRecords( string name, ArrayList list )
 		{
-			if( list == null || list.Cast<object>().Any( r => !( r is Hashtable ) || string.IsNullOrEmpty( ( (Hashtable)r )[ KEY_CODE ] as string ) ) )
+			if( list == null || list.Cast<object>().Any( r => !( r is Hashtable ) || string.IsNullOrEmpty( ( (Hashtable)r )[ Key( name ) ] as string ) ) )
 				return false;
 			Hashtable table;
 			ArrayList records = LoadRecords( name, out table );
 			foreach( Hashtable record in list )
 			{
-				Hashtable kept = FindRecord( records, (string)record[ KEY_CODE ] );
+				Hashtable kept = FindRecord( records, Key( name ), (string)record[ Key( name ) ] );
 				if( kept == null )
 				{
 					Stamp( table, record );
@@ -819,11 +891,11 @@ namespace StubServer
 		{
 			Hashtable table;
 			ArrayList records = LoadRecords( name, out table );
-			Hashtable kept = record == null ? null : FindRecord( records, record[ KEY_CODE ] as string );
+			Hashtable kept = record == null ? null : FindRecord( records, Key( name ), record[ Key( name ) ] as string );
 			if( kept == null )
 				return false;
 			IEnumerable<string> keys = (IEnumerable<string>)EpsDataServer.Fields( strFields ) ?? record.Keys.Cast<string>();
-			foreach( string key in keys.Where( k => k != KEY_CODE && k != KEY_AUTOID ).ToList() )
+			foreach( string key in keys.Where( k => k != Key( name ) && k != KEY_AUTOID ).ToList() )
 			{
 				if( record.ContainsKey( key ) )
 					kept[ key ] = record[ key ];
@@ -838,7 +910,7 @@ namespace StubServer
 		{
 			Hashtable table;
 			ArrayList records = LoadRecords( name, out table );
-			List<Hashtable> found = codes.Select( c => FindRecord( records, c ) ).ToList();
+			List<Hashtable> found = codes.Select( c => FindRecord( records, Key( name ), c ) ).ToList();
 			if( codes.Length == 0 || found.Any( r => r == null ) )
 				return false;
 			foreach( Hashtable record in found )
@@ -847,32 +919,247 @@ namespace StubServer
 			return true;
 		}
 
-		private string ReadRecordsByCode( string name, string[] codes, string strFields )
+		private string ReadRecordsByCode( string name, string[] codes, string strFields, bool bSet )
 		{
 			Hashtable table;
 			List<Hashtable> found = LoadRecords( name, out table ).Cast<Hashtable>()
-				.Where( r => codes.Contains( r[ KEY_CODE ] as string ) ).ToList();
-			return QueryResult( found, found.Count, strFields );
+				.Where( r => codes.Contains( r[ Key( name ) ] as string ) ).ToList();
+			return QueryResult( found, found.Count, strFields, bSet );
 		}
 
 		/// <summary>The records that hold every value of the condition, in the order and page asked, with the fields asked.</summary>
-		private string ReadRecords( string name, string strCondition, string strFields, string strOrders, string strPage )
+		private string ReadRecords( string name, string strCondition, string strFields, string strOrders, string strPage, bool bSet )
 		{
 			Hashtable table;
 			Hashtable condition = JSON.JsonDecode( strCondition ) as Hashtable ?? new Hashtable();
 			List<Hashtable> all = EpsDataServer.Order( LoadRecords( name, out table ).Cast<Hashtable>()
 				.Where( r => EpsDataServer.Matches( r, condition ) ), strOrders ).ToList();
-			return QueryResult( EpsDataServer.Page( all, strPage ), all.Count, strFields );
+			return QueryResult( EpsDataServer.Page( all, strPage ), all.Count, strFields, bSet );
 		}
 
-		/// <summary>A TBoQueryResult's JSON: the total and the records, cut down to the fields asked.</summary>
-		private static string QueryResult( List<Hashtable> records, int total, string strFields )
+		/// <summary>
+		/// A TBoQueryResult's JSON: the total and the records, cut down to the fields asked; with bSet
+		/// the records alone, as a record set's JSON.
+		/// </summary>
+		private static string QueryResult( List<Hashtable> records, int total, string strFields, bool bSet )
 		{
 			List<string> fields = EpsDataServer.Fields( strFields );
+			ArrayList list = new ArrayList( records.Select( r => EpsDataServer.Select( r, fields ) ).ToList() );
+			if( bSet )
+				return JSON.JsonEncode( list );
 			Hashtable result = new Hashtable();
 			result[ "Total" ] = total.ToString();
-			result[ "List" ] = new ArrayList( records.Select( r => EpsDataServer.Select( r, fields ) ).ToList() );
+			result[ "List" ] = list;
 			return JSON.JsonEncode( result );
+		}
+
+		#endregion
+
+		#region changes: files offered for a change, their changed versions and states, online view
+
+		private string VideoExt
+		{
+			get { return m_Host.Setting( "file.videoext", "*.mp4;*.flv;*.avi;*.mkv;*.wmv" ); }
+		}
+
+		private string OfficeExt
+		{
+			get { return m_Host.Setting( "file.officeext", "*.doc;*.docx;*.xls;*.xlsx;*.ppt;*.pptx" ); }
+		}
+
+		private string VideoFormat
+		{
+			get { return m_Host.Setting( "file.videoformat", "mp4" ); }
+		}
+
+		/// <summary>True when the name ends in one of the extensions of a list such as "*.mp4;*.flv".</summary>
+		private static bool HasExtension( string strName, string strList )
+		{
+			int dot = strName.LastIndexOf( '.' );
+			string ext = dot < 0 ? "" : strName.Substring( dot + 1 ).ToLowerInvariant();
+			return strList.Split( new[] { ';', ',', '|', ' ' }, StringSplitOptions.RemoveEmptyEntries )
+				.Any( e => e.TrimStart( '*', '.' ).ToLowerInvariant() == ext );
+		}
+
+		/// <summary>The file id of a file's changed version.</summary>
+		private static string ChangedId( string strFileCode )
+		{
+			return strFileCode + ".change";
+		}
+
+		private Hashtable FindChange( string strFileCode )
+		{
+			Hashtable table;
+			return FindRecord( LoadRecords( CHANGES, out table ), KEY_CODE, strFileCode );
+		}
+
+		/// <summary>True when the file's change has a result (Success or Failure).</summary>
+		private bool Changed( string strFileCode )
+		{
+			Hashtable change = FindChange( strFileCode );
+			int state = change == null ? 0 : Number( change, "ChangeState", 0 );
+			return state == (int)BrFileChangeInfoState.Success || state == (int)BrFileChangeInfoState.Failure;
+		}
+
+		/// <summary>
+		/// The code of the first upload record after lAutoId (of the unit, when one is asked) whose file
+		/// is kept, is named with one of the extensions and has no change result; its change record is
+		/// kept (made, with the upload's file type, when missing). Null when there is none.
+		/// </summary>
+		private string OfferChange( long lAutoId, string strUnitCode, string strExtList )
+		{
+			Hashtable files = Load( "files" );
+			Hashtable table;
+			foreach( Hashtable upload in LoadRecords( UPLOADS, out table ) )
+			{
+				string code = (string)upload[ KEY_CODE ];
+				Hashtable file = files[ code ] as Hashtable;
+				if( Number( upload, KEY_AUTOID, 0 ) <= lAutoId || strUnitCode.Length > 0 && (string)upload[ "UnitCode" ] != strUnitCode
+					|| file == null || !HasExtension( TSoFileStorageInfo.JsonParseElement( file ).OriginalName, strExtList ) || Changed( code ) )
+					continue;
+				KeepChange( code, false );
+				return code;
+			}
+			return null;
+		}
+
+		/// <summary>Keeps a file's change record, made when missing; bReset takes its result away (the change waits again).</summary>
+		private void KeepChange( string strFileCode, bool bReset )
+		{
+			Hashtable table, uploads;
+			ArrayList changes = LoadRecords( CHANGES, out table );
+			Hashtable change = FindRecord( changes, KEY_CODE, strFileCode );
+			if( change == null )
+			{
+				change = new Hashtable();
+				change[ KEY_CODE ] = strFileCode;
+				Hashtable upload = FindRecord( LoadRecords( UPLOADS, out uploads ), KEY_CODE, strFileCode );
+				if( upload != null && upload[ "FileType" ] != null )
+					change[ "FileType" ] = upload[ "FileType" ];
+				Stamp( table, change );
+				changes.Add( change );
+			}
+			else if( bReset )
+				change.Remove( "ChangeState" );
+			Save( CHANGES, table );
+		}
+
+		/// <summary>Saves an upload record and puts its kept file's change back to waiting; false when its file is not kept.</summary>
+		private bool DoFileChange( Hashtable upload )
+		{
+			string code = upload == null ? null : upload[ KEY_CODE ] as string;
+			if( string.IsNullOrEmpty( code ) || GetFileStorageInfo( code ) == null || !SaveRecords( UPLOADS, new ArrayList { upload } ) )
+				return false;
+			KeepChange( code, true );
+			return true;
+		}
+
+		/// <summary>The result of a file's change (Success or Failure); false when the file has no change record.</summary>
+		private bool SaveChangeState( string strFileCode, bool bResult )
+		{
+			Hashtable table;
+			Hashtable change = FindRecord( LoadRecords( CHANGES, out table ), KEY_CODE, strFileCode );
+			if( change == null )
+				return false;
+			change[ "ChangeState" ] = ( (int)( bResult ? BrFileChangeInfoState.Success : BrFileChangeInfoState.Failure ) ).ToString();
+			Save( CHANGES, table );
+			return true;
+		}
+
+		/// <summary>A token to write the changed version of a kept file whose change waits (offered, no result yet); else null.</summary>
+		private string RequestByChange( string strFileCode )
+		{
+			if( FindChange( strFileCode ) == null || Changed( strFileCode ) || GetFileStorageInfo( strFileCode ) == null )
+				return null;
+			TSoFileRequestFeedback feedback = Request( "", ChangedId( strFileCode ) );
+			Hashtable tokens = Load( "tokens" );
+			( (Hashtable)tokens[ feedback.FileToken ] )[ "Change" ] = strFileCode;
+			Save( "tokens", tokens );
+			return feedback.Json();
+		}
+
+		/// <summary>A changed version's feature: its original's, named in the video format when the original is a video.</summary>
+		private TSoFileFeature ChangedFeature( string strFileCode, long lFileSize )
+		{
+			TSoFileStorageInfo original = TSoFileStorageInfo.JsonParse( GetFileStorageInfo( strFileCode ) );
+			string name = original.OriginalName;
+			if( HasExtension( name, VideoExt ) )
+				name = Path.ChangeExtension( name, VideoFormat );
+			return new TSoFileFeature { FileName = name, FileType = original.FileType, FileSize = lFileSize, Uploader = original.Uploader };
+		}
+
+		/// <summary>The change record keeps where the changed version is: its cabin and file index.</summary>
+		private void KeepChangedLocation( string strFileCode, TSoFileLocation location )
+		{
+			Hashtable table;
+			Hashtable change = FindRecord( LoadRecords( CHANGES, out table ), KEY_CODE, strFileCode );
+			if( change == null )
+				return;
+			change[ "CabinCode" ] = location.CabinCode;
+			change[ "FileIndex" ] = location.FileIndex.ToString();
+			Save( CHANGES, table );
+		}
+
+		/// <summary>
+		/// Where a file is viewed online: the Url kept for it by SaveClassWebVideoFiles, or once its change
+		/// succeeded the address of its changed version on the storage in activity; else null.
+		/// </summary>
+		private string OnlineViewUrl( string strFileCode )
+		{
+			Hashtable table;
+			Hashtable video = FindRecord( LoadRecords( CLASS_VIDEOS, out table ), KEY_CODE, strFileCode );
+			if( video != null )
+				return (string)video[ "Url" ];
+			Hashtable change = FindChange( strFileCode );
+			string json = change != null && Number( change, "ChangeState", 0 ) == (int)BrFileChangeInfoState.Success
+				? GetFileStorageInfo( ChangedId( strFileCode ) ) : null;
+			if( json == null )
+				return null;
+			TSoFileStorageInfo info = TSoFileStorageInfo.JsonParse( json );
+			return TSoFileHelper.BuildFileUrl( "http://" + ApplyStorage().StorageAddress, "/" + info.CabinRoot.Replace( '\\', '/' ).TrimStart( '/' ), "", "", info.FileId );
+		}
+
+		/// <summary>Keeps the class videos of a JSON object or array of objects, each with its FileCode and Url.</summary>
+		private bool SaveClassVideos( string strJson )
+		{
+			object value = JSON.JsonDecode( strJson );
+			ArrayList list = value as ArrayList ?? ( value is Hashtable ? new ArrayList { value } : null );
+			if( list == null || list.Cast<object>().Any( v => !( v is Hashtable ) || string.IsNullOrEmpty( ( (Hashtable)v )[ "Url" ] as string ) ) )
+				return false;
+			return SaveRecords( CLASS_VIDEOS, list );
+		}
+
+		private static readonly string[] ONLINE_KINDS = { "FileChangeInfo", "ConvertFileInfo", "StorageRecordInfo" };
+		private static readonly string[] ONLINE_RECORDS = { CHANGES, CONVERTS, STORAGE_RECORDS };
+
+		/// <summary>
+		/// The online view service: Create/Read/ReadByCode/Update/Delete of file change, convert file and
+		/// storage records (Read and ReadByCode answer a record set; Delete takes an array of codes), and
+		/// IsOnlineView / SaveClassWebVideoFiles as the manage service answers them.
+		/// </summary>
+		private object OnlineView( string method, string[] args )
+		{
+			if( method == "IsOnlineView" || method == "SaveClassWebVideoFiles" )
+				return Manage( method, args );
+			int kind = Array.FindIndex( ONLINE_KINDS, k => method.EndsWith( k ) || method.EndsWith( k + "ByCode" ) );
+			if( kind < 0 )
+				return NoMethod;
+			string name = ONLINE_RECORDS[ kind ];
+			switch( method.Substring( 0, method.IndexOf( ONLINE_KINDS[ kind ] ) ) + ( method.EndsWith( "ByCode" ) ? "ByCode" : "" ) )
+			{
+				case "Create":
+					return CreateRecord( name, ObjectArg( args, 0 ) );
+				case "Read":
+					return ReadRecords( name, Arg( args, 0 ), Arg( args, 1 ), Arg( args, 2 ), Arg( args, 3 ), true );
+				case "ReadByCode":
+					return ReadRecordsByCode( name, StringsArg( args, 0 ), Arg( args, 1 ), true );
+				case "Update":
+					return UpdateRecord( name, ObjectArg( args, 0 ), Arg( args, 1 ) );
+				case "Delete":
+					return DeleteRecords( name, StringsArg( args, 0 ) );
+				default:
+					return NoMethod;
+			}
 		}
 
 		#endregion

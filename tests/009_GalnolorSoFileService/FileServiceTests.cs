@@ -1,8 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using Galnolor.CoBusiness;
+using Galnolor.EpsInterface.FileChange;
 using Galnolor.EpsInterface.FileUploadInfo;
+using Galnolor.EpsInterface.StorageRecord;
 using Galnolor.SoFileService;
 using Xunit;
 
@@ -173,6 +176,144 @@ namespace Enterprise.Tests.SoFileService
 			Assert.Null( TSoFileMark.Parse( mark.Substring( 0, mark.Length - 2 ) + ( mark.EndsWith( "00" ) ? "01" : "00" ) ) );
 			Assert.Null( TSoFileMark.Parse( "zz" ) );
 			Assert.Contains( "?alrf=", TSoFileHelper.BuildFileUrl( "http://h", "/f.aspx", "u", "k", "F01" ) );
+		}
+
+		/// <summary>Uploads a file of a unit as 001's client does (RequestWriteByCode, then the writes); returns its file code.</summary>
+		private static string Upload( string strUnitCode, string strName, byte[] content )
+		{
+			string code = "CH-" + Guid.NewGuid().ToString( "N" );
+			TSoFileRequestFeedback feedback = new TSoFileManageService( Address ).RequestWriteByCode( 0, 3, strUnitCode, code );
+			TSoFileStorageService storage = new TSoFileStorageService( feedback.StorageAddress );
+			Assert.NotNull( storage.WriteStart( feedback.FileToken, new TSoFileFeature { FileName = strName, FileSize = content.Length } ) );
+			Assert.True( storage.WriteContent( feedback.FileToken, 0, content ) );
+			Assert.True( storage.WriteFinish( feedback.FileToken, false ) );
+			return code;
+		}
+
+		/// <summary>Writes a file's changed version through the *ByChange calls; returns where it is kept.</summary>
+		private static string WriteChange( string strFileCode, byte[] content )
+		{
+			TSoFileRequestFeedback feedback = new TSoFileManageService( Address ).RequestWriteByChange( strFileCode );
+			TSoFileStorageService storage = new TSoFileStorageService( feedback.StorageAddress );
+			string path = storage.WriteStartByChange( feedback.FileToken );
+			Assert.True( storage.WriteContentByChange( feedback.FileToken, 0, content.Take( 3 ).ToArray() ) );
+			Assert.True( storage.WriteContentByChange( feedback.FileToken, 3, content.Skip( 3 ).ToArray() ) );
+			Assert.True( storage.WriteFinishByChange( feedback.FileToken ) );
+			return path;
+		}
+
+		private static TBrFileChangeInfo ReadChange( string strFileCode )
+		{
+			TBoQueryResult<TBrFileChangeInfo, TBrFileChangeInfoSet> result = new TBoQueryResult<TBrFileChangeInfo, TBrFileChangeInfoSet>();
+			result.ImportJsonString( new TSoFileManageService( Address ).ReadFileChangeInfoByCode( new[] { strFileCode }, null ) );
+			return result.DatumList.Cast<TBrFileChangeInfo>().Single();
+		}
+
+		[Fact]
+		public void FilesAreOfferedForChangeWrittenByChangeAndTheirStatesKept()
+		{
+			string unit = "U-" + Guid.NewGuid().ToString( "N" );
+			string text = Upload( unit, "notes.txt", new byte[] { 1 } );
+			string video = Upload( unit, "lesson.MP4", new byte[] { 2, 2 } );
+			string office = Upload( unit, "plan.docx", new byte[] { 3 } );
+			TSoFileManageService manage = new TSoFileManageService( Address );
+			TSoFileDirectoryService directory = new TSoFileDirectoryService( Address );
+			Assert.Null( manage.RequestWriteByChange( video ) );
+			Assert.False( manage.SaveChangeState( video, true ) );
+
+			// offered by extension, after the AutoId asked, to the unit asked, until the change has a result
+			Assert.Equal( video, manage.GetChangeRegionVideo( 0, unit ) );
+			Assert.Equal( video, manage.GetChangeRegionVideo( manage.ReadFileAutoId( text ), unit ) );
+			Assert.Null( manage.GetChangeRegionVideo( manage.ReadFileAutoId( video ), unit ) );
+			Assert.Null( manage.GetChangeRegionVideo( 0, "U-other" ) );
+			Assert.Equal( office, manage.GetChangeOffice( 0, unit ) );
+			Assert.Equal( office, directory.GetChangeOffice( manage.ReadFileAutoId( office ) - 1 ) );
+
+			byte[] changed = { 9, 8, 7, 6, 5 };
+			string path = WriteChange( video, changed );
+			Assert.Equal( changed, File.ReadAllBytes( Path.Combine( Stub.Host.DataFolder, path ) ) );
+			TSoFileStorageInfo version = directory.GetFileStorageInfo( video + ".change" );
+			Assert.Equal( changed.Length, version.FileSize );
+			Assert.True( manage.SaveChangeState( video, true ) );
+			Assert.True( directory.SaveChangeState( office, false ) );
+			TBrFileChangeInfo change = ReadChange( video );
+			Assert.Equal( (int)BrFileChangeInfoState.Success, change.ChangeState );
+			Assert.Equal( version.FileIndex, change.FileIndex );
+			Assert.Equal( (int)BrFileChangeInfoState.Failure, ReadChange( office ).ChangeState );
+			Assert.Null( manage.GetChangeRegionVideo( 0, unit ) );
+			Assert.Null( manage.GetChangeOffice( 0, unit ) );
+			Assert.Null( manage.RequestWriteByChange( video ) );
+
+			// DoFileChangeInfo puts a kept file's change back to waiting; a file not kept is refused
+			Assert.True( directory.DoFileChangeInfo( new TBrFileUploadInfo { FileCode = office } ) );
+			Assert.Equal( int.MinValue, ReadChange( office ).ChangeState );
+			Assert.Equal( office, manage.GetChangeOffice( 0, unit ) );
+			Assert.False( directory.DoFileChangeInfo( new TBrFileUploadInfo { FileCode = "CH-not-kept" } ) );
+			// a plain write token is no change token, and the other way round
+			TSoFileRequestFeedback feedback = manage.RequestWriteByChange( office );
+			Assert.Null( new TSoFileStorageService( Address ).WriteStart( feedback.FileToken, new TSoFileFeature { FileName = "x", FileSize = 1 } ) );
+			Assert.Null( new TSoFileStorageService( Address ).WriteStartByChange( manage.RequestWrite( 0, 3, unit ).FileToken ) );
+		}
+
+		[Fact]
+		public void VideoExtensionsAndFormatAreSetAndAChangedVideoIsViewedOnline()
+		{
+			Stub.Host.Settings[ "file.videoext" ] = "*.webm;*.ogv";
+			Stub.Host.Settings[ "file.videoformat" ] = "flv";
+			try
+			{
+				TSoFileManageService manage = new TSoFileManageService( Address );
+				Assert.Equal( "*.webm;*.ogv", manage.GetVideoExt() );
+				Assert.Equal( "flv", manage.GetVideoFormat() );
+				string unit = "U-" + Guid.NewGuid().ToString( "N" );
+				Upload( unit, "old.mp4", new byte[] { 1 } );
+				string video = Upload( unit, "talk.webm", new byte[] { 1, 2 } );
+				Assert.Equal( video, manage.GetChangeRegionVideo( 0, unit ) );
+				Assert.False( manage.IsOnlineView( video ) );
+				Assert.Null( manage.GetOnlineViewURL( video ) );
+
+				byte[] changed = { 4, 5, 6, 7 };
+				WriteChange( video, changed );
+				Assert.False( manage.IsOnlineView( video ) );
+				Assert.True( manage.SaveChangeState( video, true ) );
+				Assert.True( manage.IsOnlineView( video ) );
+				Assert.True( new TSoFileOnlineViewService( Address ).IsOnlineView( video ) );
+				Assert.Equal( "talk.flv", new TSoFileDirectoryService( Address ).GetFileStorageInfo( video + ".change" ).OriginalName );
+				using( WebClient client = new WebClient() )
+					Assert.Equal( changed, client.DownloadData( manage.GetOnlineViewURL( video ) ) );
+			}
+			finally
+			{
+				Stub.Host.Settings.Remove( "file.videoext" );
+				Stub.Host.Settings.Remove( "file.videoformat" );
+			}
+		}
+
+		[Fact]
+		public void StorageRecordsAndClassVideosAreKeptAndRead()
+		{
+			TSoFileOnlineViewService online = new TSoFileOnlineViewService( Address );
+			string code = "SR-" + Guid.NewGuid().ToString( "N" );
+			Assert.True( online.CreateStorageRecordInfo( new TBrStorageRecord { RecCode = code, RecPath = "/share/a", SharedIP = "127.0.0.1", SharedState = 1 } ) );
+			Assert.True( online.CreateStorageRecordInfo( new TBrStorageRecord { RecCode = code + "b", RecPath = "/share/b", SharedIP = "127.0.0.1", SharedState = 0 } ) );
+			Assert.False( online.CreateStorageRecordInfo( new TBrStorageRecord { RecCode = code } ) );
+			TSoFileManageService manage = new TSoFileManageService( Address );
+			TBrStorageRecordSet read = manage.ReadStorageRecordInfo( "default", new TBrStorageRecord { SharedIP = "127.0.0.1", SharedState = 1 },
+				new TBrStorageRecordFields( BrStorageRecordField.RecCode, BrStorageRecordField.RecPath ) );
+			TBrStorageRecord record = read.Cast<TBrStorageRecord>().Single( r => r.RecCode.StartsWith( code ) );
+			Assert.Equal( "/share/a", record.RecPath );
+			Assert.Equal( "", record.SharedIP );
+			Assert.True( online.UpdateStorageRecordInfo( new TBrStorageRecord { RecCode = code, SharedState = 0 }, new TBrStorageRecordFields( BrStorageRecordField.SharedState ) ) );
+			Assert.DoesNotContain( manage.ReadStorageRecordInfo( "default", new TBrStorageRecord { SharedState = 1 }, null ).Cast<TBrStorageRecord>(), r => r.RecCode == code );
+			Assert.True( online.DeleteStorageRecordInfo( new[] { code, code + "b" } ) );
+			Assert.Empty( manage.ReadStorageRecordInfo( "default", new TBrStorageRecord { RecCode = code }, null ).Cast<TBrStorageRecord>() );
+
+			string video = "CV-" + Guid.NewGuid().ToString( "N" );
+			Assert.True( manage.SaveClassWebVideoFiles( "[{\"FileCode\":\"" + video + "\",\"Url\":\"http://127.0.0.1/v/1.mp4\"}]" ) );
+			Assert.True( online.IsOnlineView( video ) );
+			Assert.Equal( "http://127.0.0.1/v/1.mp4", manage.GetOnlineViewURL( video ) );
+			Assert.False( online.SaveClassWebVideoFiles( "{\"FileCode\":\"" + video + "\"}" ) );
+			Assert.False( manage.SaveClassWebVideoFiles( "not json" ) );
 		}
 	}
 }
