@@ -4,6 +4,7 @@ using System.Reflection;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.EducationBureau;
+using Galnolor.EpsInterface.SchoolYear;
 using Xunit;
 
 namespace Enterprise.Tests.EpsInterface
@@ -27,6 +28,26 @@ namespace Enterprise.Tests.EpsInterface
 			Assert.Equal( DateTime.MinValue, read.MakeTime );
 			Assert.Equal( int.MinValue, read.StaffingNumber );
 			Assert.Empty( read.UnitCodes );
+		}
+
+		[Fact]
+		public void CloneKeepsTheRangesThatWereSetAndNoOther()
+		{
+			TBrSchoolYear year = new TBrSchoolYear { SchoolYearId = "Y1", SchoolYear = new DateTime( 2020, 9, 1 ), MakeTime = new DateTime( 2020, 8, 1, 10, 0, 0 ), EditTime = new DateTime( 2020, 8, 2 ) };
+			string strJson = ( (TBrSchoolYear)year.Clone() ).ExportJsonString();
+			Assert.Contains( "SchoolYearId", strJson );
+			Assert.DoesNotContain( "From", strJson );
+			Assert.DoesNotContain( "To", strJson );
+
+			year.FromSchoolYear = new DateTime( 2019, 9, 1 );
+			year.ToMakeTime = new DateTime( 2021, 1, 1 );
+			TBrSchoolYear read = new TBrSchoolYear();
+			read.ImportJsonString( ( (TBrSchoolYear)year.Clone() ).ExportJsonString() );
+			Assert.Equal( new DateTime( 2019, 9, 1 ), read.FromSchoolYear );
+			Assert.Equal( DateTime.MinValue, read.ToSchoolYear );
+			Assert.Equal( DateTime.MinValue, read.FromMakeTime );
+			Assert.Equal( new DateTime( 2021, 1, 1 ), read.ToMakeTime );
+			Assert.Equal( DateTime.MinValue, read.FromEditTime );
 		}
 
 		// Tables whose records have no JSON form: their callers build the JSON themselves.

@@ -54,16 +54,12 @@ namespace Galnolor.EpsInterface.AreaInfo
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// The From/To range fields are not copied from the source. Both are set to the
-			// source's MakeTime, so a copy has a single-point range. For example, MakeTime 10:00
-			// gives FromMakeTime = ToMakeTime = 10:00, whatever range the source held.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// As with the make range, both edit bounds become the source's EditTime.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 			m_IsDelete = reference.IsDelete;
 		}
@@ -306,8 +302,7 @@ namespace Galnolor.EpsInterface.AreaInfo
 		}
 
 		/// <summary>
-		/// Clone goes through the copy constructor, so the clone's From/To ranges collapse to
-		/// MakeTime and EditTime instead of copying the source's ranges.
+		/// Clone goes through the copy constructor.
 		/// </summary>
 		public override object Clone()
 		{

@@ -72,34 +72,29 @@ namespace Galnolor.EpsInterface.AssetBorrow
             m_strBorrowDepartmentCode = reference.BorrowDepartmentCode;
             m_strBorrowManCode = reference.BorrowManCode;
             m_BorrowDate = reference.BorrowDate;
-            // Each From/To pair is filled from the reference's single value, not from the
-            // reference's own From/To fields, so the copy's query range shrinks to one point. For
-            // example, a reference with BorrowDate D and a FromBorrowDate..ToBorrowDate range of
-            // A..B gives a copy whose BorrowDate, FromBorrowDate and ToBorrowDate are all D. The
-            // PlanBackDate, BackDate, MakeTime and EditTime ranges below are filled the same way.
-            m_FromBorrowDate = reference.BorrowDate;
-            m_ToBorrowDate = reference.BorrowDate;
+            m_FromBorrowDate = reference.FromBorrowDate;
+            m_ToBorrowDate = reference.ToBorrowDate;
             m_PlanBackDate = reference.PlanBackDate;
-            m_FromPlanBackDate = reference.PlanBackDate;
-            m_ToPlanBackDate = reference.PlanBackDate;
+            m_FromPlanBackDate = reference.FromPlanBackDate;
+            m_ToPlanBackDate = reference.ToPlanBackDate;
             m_BorrowType = reference.BorrowType;
             m_strHandlerCode = reference.HandlerCode;
             m_strBorrowExplan = reference.BorrowExplan;
             m_BackDate = reference.BackDate;
-            m_FromBackDate = reference.BackDate;
-            m_ToBackDate = reference.BackDate;
+            m_FromBackDate = reference.FromBackDate;
+            m_ToBackDate = reference.ToBackDate;
             m_BackState = reference.BackState;
             m_strBackHandlerCode = reference.BackHandlerCode;
             m_strBackExplan = reference.BackExplan;
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -913,8 +908,7 @@ namespace Galnolor.EpsInterface.AssetBorrow
         public override object Clone()
         {
             // Clone goes through the copy constructor, so the clone carries the source's record
-            // values. Each From/To range, however, becomes the matching point value, and nothing
-            // held by the base class is taken from this instance.
+            // values; nothing held by the base class is taken from this instance.
             return new TBrAssetBorrow(this);
         }
 

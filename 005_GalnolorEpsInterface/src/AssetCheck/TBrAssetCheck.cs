@@ -58,24 +58,18 @@ namespace Galnolor.EpsInterface.AssetCheck
 			m_strSchoolTermId = reference.SchoolTermId;			
 			m_strHandlerCode = reference.HandlerCode;			
 			m_CheckDate = reference.CheckDate;			
-			// Copying the source's CheckDate into both bounds makes the copy's range collapse to
-			// one day. The source's own FromCheckDate and ToCheckDate are not carried over, so a
-			// clone loses any query range that was set on the original.
-			m_FromCheckDate = reference.CheckDate;			
-			m_ToCheckDate = reference.CheckDate;			
+			m_FromCheckDate = reference.FromCheckDate;			
+			m_ToCheckDate = reference.ToCheckDate;			
 			m_strCheckExplain = reference.CheckExplain;			
 			m_IsFail = reference.IsFail;			
 			m_strMakeMan = reference.MakeMan;			
 			m_MakeTime = reference.MakeTime;			
-			// The same holds for the creation-time range: both bounds become the source's
-			// MakeTime.
-			m_FromMakeTime = reference.MakeTime;			
-			m_ToMakeTime = reference.MakeTime;			
+			m_FromMakeTime = reference.FromMakeTime;			
+			m_ToMakeTime = reference.ToMakeTime;			
 			m_strEditMan = reference.EditMan;			
 			m_EditTime = reference.EditTime;			
-			// The same holds for the edit-time range: both bounds become the source's EditTime.
-			m_FromEditTime = reference.EditTime;			
-			m_ToEditTime = reference.EditTime;			
+			m_FromEditTime = reference.FromEditTime;			
+			m_ToEditTime = reference.ToEditTime;			
 			m_strRemark = reference.Remark;						
 		}
 
@@ -333,7 +327,7 @@ namespace Galnolor.EpsInterface.AssetCheck
 		protected override void Serialize( SerializationInfo info, StreamingContext context )
 		{
 			// Every field is written, the query-range bounds included, so a round trip keeps the
-			// From/To values even though Clone does not.
+			// From/To values.
 			info.AddValue( "CheckCode", m_strCheckCode, typeof( string ) );
 			info.AddValue( "UnintTypeCode", m_UnintTypeCode, typeof( CoEnumerateInteger ) );
 			info.AddValue( "UnitCode", m_strUnitCode, typeof( string ) );
@@ -466,8 +460,7 @@ namespace Galnolor.EpsInterface.AssetCheck
 		/// <returns></returns>
 		public override object  Clone()
 		{
-			// The clone goes through the copy constructor, so it inherits that constructor's
-			// collapsing of each From/To range onto the single date.
+			// The clone goes through the copy constructor.
 			return new TBrAssetCheck(this);
 		}
 

@@ -124,15 +124,12 @@ namespace Galnolor.EpsInterface.AssetCheckList
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// Both range bounds are copied from MakeTime, not from the source's own FromMakeTime
-			// and ToMakeTime.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// Likewise, both edit-time bounds are taken from EditTime.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -541,8 +538,7 @@ namespace Galnolor.EpsInterface.AssetCheckList
 		/// <returns>拷贝对象</returns>
 		public override object Clone()
 		{
-			// Clone relies on the copy constructor, so the From/To bounds of the copy are reset to
-			// MakeTime and EditTime.
+			// Clone relies on the copy constructor.
 			return (TBrAssetCheckList)(new TBrAssetCheckList(this));
 		}
 		/// <summary>

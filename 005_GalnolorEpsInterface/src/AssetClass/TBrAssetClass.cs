@@ -84,17 +84,12 @@ namespace Galnolor.EpsInterface.AssetClass
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            // The copy does not take the reference's search bounds. FromMakeTime and ToMakeTime
-            // both become the reference's MakeTime, so a reference with MakeTime T copies as a
-            // range from T to T, whatever bounds the reference held.
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            // The edit range follows the same rule: both bounds become the reference's EditTime,
-            // not its FromEditTime or ToEditTime.
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -264,7 +259,7 @@ namespace Galnolor.EpsInterface.AssetClass
         }
 
         /// <summary>
-        /// Pairs with ToMakeTime. A copy sets both to the reference's MakeTime.
+        /// Pairs with ToMakeTime.
         /// </summary>
         public System.DateTime FromMakeTime
         {
@@ -321,7 +316,7 @@ namespace Galnolor.EpsInterface.AssetClass
         }
 
         /// <summary>
-        /// Pairs with ToEditTime. A copy sets both to the reference's EditTime.
+        /// Pairs with ToEditTime.
         /// </summary>
         public System.DateTime FromEditTime
         {
@@ -501,8 +496,7 @@ namespace Galnolor.EpsInterface.AssetClass
         
         public override object Clone()
         {
-            // Clone goes through the copy constructor, so a clone's From and To times are
-            // collapsed onto its MakeTime and EditTime rather than copied from this object.
+            // Clone goes through the copy constructor.
             return new TBrAssetClass(this);
         }
 

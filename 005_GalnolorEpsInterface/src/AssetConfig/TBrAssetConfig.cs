@@ -93,15 +93,12 @@ namespace Galnolor.EpsInterface.AssetConfig
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// The range fields are set from the source's MakeTime and EditTime, not from its
-			// From/To values. A copy therefore starts with each range collapsed to a single
-			// instant. For example, MakeTime 10:00 gives FromMakeTime = ToMakeTime = 10:00.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -576,8 +573,7 @@ namespace Galnolor.EpsInterface.AssetConfig
 		/// </summary>
 		public override Object Clone()
 		{
-			// Clone goes through the copy constructor. The clone's From/To range fields are
-			// therefore taken from MakeTime and EditTime, not from this instance's range values.
+			// Clone goes through the copy constructor.
 			return (new TBrAssetConfig(this));
 		}
 		#region 方法 - Json反序列化与序列化

@@ -115,12 +115,12 @@ namespace Galnolor.EpsInterface.AssetConfigType {
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 

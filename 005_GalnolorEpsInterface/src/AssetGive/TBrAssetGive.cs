@@ -196,28 +196,24 @@ namespace Galnolor.EpsInterface.AssetGive
             m_strLinkAddress = reference.LinkAddress;
             m_strHandlerCode = reference.HandlerCode;
             m_GiveDate = reference.GiveDate;
-            // The From and To bounds are both set to the copied GiveDate rather than to the
-            // reference's own range. For example, a reference with GiveDate 5 and range 1 to 9
-            // yields a copy whose range is 5 to 5. The same rule holds for ExamineTime, MakeTime
-            // and EditTime below.
-            m_FromGiveDate = reference.GiveDate;
-            m_ToGiveDate = reference.GiveDate;
+            m_FromGiveDate = reference.FromGiveDate;
+            m_ToGiveDate = reference.ToGiveDate;
             m_strGiveContent = reference.GiveContent;
             m_GiveState = reference.GiveState;
             m_strExamineCode = reference.ExamineCode;
             m_strExamineMan = reference.ExamineMan;
             m_ExamineTime = reference.ExamineTime;
-            m_FromExamineTime = reference.ExamineTime;
-            m_ToExamineTime = reference.ExamineTime;
+            m_FromExamineTime = reference.FromExamineTime;
+            m_ToExamineTime = reference.ToExamineTime;
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -903,8 +899,7 @@ namespace Galnolor.EpsInterface.AssetGive
 		/// </summary>
         public override object Clone()
         {
-            // Clone uses the copy constructor, so the clone inherits its rule that the From/To
-            // ranges collapse to the single date values.
+            // Clone uses the copy constructor.
             return new TBrAssetGive(this);
         }
 

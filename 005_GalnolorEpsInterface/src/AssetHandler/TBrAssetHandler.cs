@@ -53,8 +53,7 @@ namespace Galnolor.EpsInterface.AssetHandler
             m_strRemark = String.Empty;
         }
         /// <summary>
-        /// Copies every field. Both From and To bounds take the single MakeTime or EditTime value,
-        /// so a copy holds a zero-width range at that moment, not the source's own bounds.
+        /// Copies every field.
         /// </summary>
         public TBrAssetHandler(TBrAssetHandler reference)
         {
@@ -70,12 +69,12 @@ namespace Galnolor.EpsInterface.AssetHandler
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
         /// <summary>
@@ -386,8 +385,7 @@ namespace Galnolor.EpsInterface.AssetHandler
             serializer.Serialize(writer, m_strRemark);
         }
         /// <summary>
-        /// A deep copy through the copy constructor, so the caveat about collapsing the From/To
-        /// bounds applies to clones as well.
+        /// A deep copy through the copy constructor.
         /// </summary>
         public override object Clone()
         {

@@ -151,28 +151,18 @@ namespace Galnolor.EpsInterface.AssetInventory
 																				m_InterState		    = reference.InterState;
 																				m_strHandlerCode		= reference.HandlerCode;
 																				m_InveDate			    = reference.InveDate;
-																				// Both ends of the inventory-date range are set to
-																				// the reference's InveDate rather than to its
-																				// FromInveDate and ToInveDate. For example, a
-																				// reference with InveDate 5 March and a range of 1
-																				// to 31 March gives a copy whose range is 5 March to
-																				// 5 March. Clone inherits this.
-																				m_FromInveDate		    = reference.InveDate;
-																				m_ToInveDate		    = reference.InveDate;
+																				m_FromInveDate		    = reference.FromInveDate;
+																				m_ToInveDate		    = reference.ToInveDate;
 																				m_strInveContent		= reference.InveContent;
 																				m_IsFail			    = reference.IsFail;
 																				m_strMakeMan			= reference.MakeMan;
 																				m_MakeTime			    = reference.MakeTime;
-																				// In the same way, the creation-time range takes
-																				// both ends from the reference's MakeTime.
-																				m_FromMakeTime		    = reference.MakeTime;
-																				m_ToMakeTime		    = reference.MakeTime;
+																				m_FromMakeTime		    = reference.FromMakeTime;
+																				m_ToMakeTime		    = reference.ToMakeTime;
 																				m_strEditMan			= reference.EditMan;
 																				m_EditTime			    = reference.EditTime;
-																				// In the same way, the edit-time range takes both
-																				// ends from the reference's EditTime.
-																				m_FromEditTime		    = reference.EditTime;
-																				m_ToEditTime		    = reference.EditTime;
+																				m_FromEditTime		    = reference.FromEditTime;
+																				m_ToEditTime		    = reference.ToEditTime;
 																				// Members are read through the public getters.
 																				// Strings are copied as references, which is safe
 																				// because strings are immutable.
@@ -196,8 +186,7 @@ namespace Galnolor.EpsInterface.AssetInventory
 										m_InterState		    = (CoEnumerateInteger)info.GetValue("InterState", typeof(CoEnumerateInteger));
 										m_strHandlerCode		= info.GetString("HandlerCode");
 										// The range members are stored and restored as separate
-										// values, so a round trip keeps them even though the copy
-										// constructor does not.
+										// values, so a round trip keeps them.
 										m_InveDate			    = info.GetDateTime("InveDate");
 										m_FromInveDate		    = info.GetDateTime("FromInveDate");
 										m_ToInveDate		    = info.GetDateTime("ToInveDate");

@@ -117,17 +117,12 @@ namespace Galnolor.EpsInterface.AssetInventoryList
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// The range bounds are not copied from the source's own FromMakeTime and ToMakeTime.
-			// Both are set to its MakeTime, so the copy's range spans that single instant. For
-			// example, a MakeTime of 10:00 gives a From and To of 10:00.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// The edit range is filled the same way, with From and To both equal to the source's
-			// EditTime.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -521,8 +516,6 @@ namespace Galnolor.EpsInterface.AssetInventoryList
 		/// <returns>盘点清单对象</returns>
 		public override object Clone()
 		{
-			// The copy constructor sets each From/To bound to MakeTime or EditTime, so a clone
-			// does not keep the source's query range.
 			return new TBrAssetInventoryList(this);
 		}
 		#endregion

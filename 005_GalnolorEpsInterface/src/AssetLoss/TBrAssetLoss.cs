@@ -75,25 +75,22 @@ namespace Galnolor.EpsInterface.AssetLoss {
 			m_strCardCode = reference.CardCode;
 			m_strLossReason = reference.LossReason;
 			m_decLossCost = reference.LossCost;
-			// Each From/To pair is filled from the reference's single value, not from the
-			// reference's own From/To fields. For example, a LossCost of 120 gives FromLossCost
-			// 120 and ToLossCost 120.
-			m_decFromLossCost = reference.LossCost;
-			m_decToLossCost = reference.LossCost;
+			m_decFromLossCost = reference.FromLossCost;
+			m_decToLossCost = reference.ToLossCost;
 			m_LossDate = reference.LossDate;
-			m_FromLossDate = reference.LossDate;
-			m_ToLossDate = reference.LossDate;
+			m_FromLossDate = reference.FromLossDate;
+			m_ToLossDate = reference.ToLossDate;
 			m_LossState = reference.LossState;
 			m_strHandler = reference.Handler;
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -371,8 +368,7 @@ namespace Galnolor.EpsInterface.AssetLoss {
 		}
 
 		/// <summary>
-		/// Clone uses the copy constructor, so the From/To fields in the clone come from the single
-		/// values, not from this object's own range fields.
+		/// Clone uses the copy constructor.
 		/// </summary>
 		public override object Clone() {
 			return new TBrAssetLoss(this);			

@@ -328,44 +328,34 @@ namespace Galnolor.EpsInterface.AssetRent
 			this.m_strLinkPhone = reference.LinkPhone;
 			this.m_strLinkAddress = reference.LinkAddress;
 			this.m_StartDate = reference.StartDate;
-			// The copy does not carry over the reference's From/To bounds: both ends are set to
-			// the reference's own StartDate, so a filter built from a copy matches only that exact
-			// value. For example, a StartDate of 2 March gives FromStartDate = ToStartDate = 2
-			// March, whatever bounds the reference held.
-			this.m_FromStartDate = reference.StartDate;
-			this.m_ToStartDate = reference.StartDate;
+			this.m_FromStartDate = reference.FromStartDate;
+			this.m_ToStartDate = reference.ToStartDate;
 			this.m_EndDate = reference.EndDate;
-			// The EndDate bounds collapse to the copied EndDate in the same way.
-			this.m_FromEndDate = reference.EndDate;
-			this.m_ToEndDate = reference.EndDate;
+			this.m_FromEndDate = reference.FromEndDate;
+			this.m_ToEndDate = reference.ToEndDate;
 			this.m_strContent = reference.Content;
 			this.m_strRentManCode = reference.RentManCode;
 			this.m_decRentIncome = reference.RentIncome;
-			// Both income bounds take RentIncome, so a copy of a fresh record gets
-			// decimal.MinValue in all three income fields.
-			this.m_decFromRentIncome = reference.RentIncome;
-			this.m_decToRentIncome = reference.RentIncome;
+			this.m_decFromRentIncome = reference.FromRentIncome;
+			this.m_decToRentIncome = reference.ToRentIncome;
 			this.m_RentState = reference.RentState;
 			this.m_RentEndState = reference.RentEndState;
 			this.m_strRentExplan = reference.RentExplan;
 			this.m_BackDate = reference.BackDate;
-			// The BackDate bounds collapse to the copied BackDate.
-			this.m_FromBackDate = reference.BackDate;
-			this.m_ToBackDate = reference.BackDate;
+			this.m_FromBackDate = reference.FromBackDate;
+			this.m_ToBackDate = reference.ToBackDate;
 			this.m_BackState = reference.BackState;
 			this.m_strBackManId = reference.BackManId;
 			this.m_strBackExplan = reference.BackExplan;
 			this.m_IsFail = reference.IsFail;
 			this.m_strMakeMan = reference.MakeMan;
 			this.m_MakeTime = reference.MakeTime;
-			// The MakeTime bounds collapse to the copied MakeTime.
-			this.m_FromMakeTime = reference.MakeTime;
-			this.m_ToMakeTime = reference.MakeTime;
+			this.m_FromMakeTime = reference.FromMakeTime;
+			this.m_ToMakeTime = reference.ToMakeTime;
 			this.m_strEditMan = reference.EditMan;
 			this.m_EditTime = reference.EditTime;
-			// The EditTime bounds collapse to the copied EditTime.
-			this.m_FromEditTime = reference.EditTime;
-			this.m_ToEditTime = reference.EditTime;
+			this.m_FromEditTime = reference.FromEditTime;
+			this.m_ToEditTime = reference.ToEditTime;
 			this.m_strRemark = reference.Remark;
 		}
 
@@ -620,8 +610,7 @@ namespace Galnolor.EpsInterface.AssetRent
 		}
 
 		/// <summary>
-		/// The clone goes through the copy constructor, so it has the collapsed From/To bounds
-		/// described there rather than the source's bounds.
+		/// The clone goes through the copy constructor.
 		/// </summary>
 		public override object Clone()
 		{

@@ -94,10 +94,7 @@ namespace Galnolor.EpsInterface.AssetRepair
 			this.m_strRemark = string.Empty;
 		}
 		/// <summary>
-		/// Copies a record field by field. Each From/To pair is set to the source's single value,
-		/// not to the source's own bounds. For example, a source with RepairDate 2020-05-01 gives a
-		/// copy whose FromRepairDate and ToRepairDate are both 2020-05-01, whatever bounds the
-		/// source held. Clone relies on this.
+		/// Copies a record field by field. Clone relies on this.
 		/// </summary>
 		public TBrAssetRepair(TBrAssetRepair reference)
 		{
@@ -114,35 +111,35 @@ namespace Galnolor.EpsInterface.AssetRepair
 			this.m_strLossUnit = reference.LossUnit;
 			this.m_strHandlerCode = reference.HandlerCode;
 			this.m_RepairDate = reference.RepairDate;
-			this.m_FromRepairDate = reference.RepairDate;
-			this.m_ToRepairDate = reference.RepairDate;
+			this.m_FromRepairDate = reference.FromRepairDate;
+			this.m_ToRepairDate = reference.ToRepairDate;
 			this.m_PlanEndDate = reference.PlanEndDate;
-			this.m_FromPlanEndDate = reference.PlanEndDate;
-			this.m_ToPlanEndDate = reference.PlanEndDate;
+			this.m_FromPlanEndDate = reference.FromPlanEndDate;
+			this.m_ToPlanEndDate = reference.ToPlanEndDate;
 			this.m_strFaulTreason = reference.FaulTreason;
 			this.m_decRepairMoney = reference.RepairMoney;
-			this.m_decFromRepairMoney = reference.RepairMoney;
-			this.m_decToRepairMoney = reference.RepairMoney;
+			this.m_decFromRepairMoney = reference.FromRepairMoney;
+			this.m_decToRepairMoney = reference.ToRepairMoney;
 			this.m_strRepairContent = reference.RepairContent;
 			this.m_RepairState = reference.RepairState;
 			this.m_RepairReasonCode = reference.RepairReasonCode;
 			this.m_EndDate = reference.EndDate;
-			this.m_FromEndDate = reference.EndDate;
-			this.m_ToEndDate = reference.EndDate;
+			this.m_FromEndDate = reference.FromEndDate;
+			this.m_ToEndDate = reference.ToEndDate;
 			this.m_strCheckManCode = reference.CheckManCode;
 			this.m_CheckDate = reference.CheckDate;
-			this.m_FromCheckDate = reference.CheckDate;
-			this.m_ToCheckDate = reference.CheckDate;
+			this.m_FromCheckDate = reference.FromCheckDate;
+			this.m_ToCheckDate = reference.ToCheckDate;
 			this.m_strCheckInfo = reference.CheckInfo;
 			this.m_IsFail = reference.IsFail;
 			this.m_strMakeMan = reference.MakeMan;
 			this.m_MakeTime = reference.MakeTime;
-			this.m_FromMakeTime = reference.MakeTime;
-			this.m_ToMakeTime = reference.MakeTime;
+			this.m_FromMakeTime = reference.FromMakeTime;
+			this.m_ToMakeTime = reference.ToMakeTime;
 			this.m_strEditMan = reference.EditMan;
 			this.m_EditTime = reference.EditTime;
-			this.m_FromEditTime = reference.EditTime;
-			this.m_ToEditTime = reference.EditTime;
+			this.m_FromEditTime = reference.FromEditTime;
+			this.m_ToEditTime = reference.ToEditTime;
 			this.m_strRemark = reference.Remark;
 		}
 		/// <summary>
@@ -850,8 +847,7 @@ namespace Galnolor.EpsInterface.AssetRepair
 			xmlSerializer.Serialize(writer, this.m_strRemark);
 		}
 		/// <summary>
-		/// The clone is built by the copy constructor. Its search bounds are therefore reset to the
-		/// single values instead of copied from this instance.
+		/// The clone is built by the copy constructor.
 		/// </summary>
 		public override object Clone()
 		{

@@ -104,32 +104,24 @@ namespace Galnolor.EpsInterface.AssetScrap
             m_strCardCode       = reference.CardCode ;
 			m_strScrapReason    = reference.ScrapReason ;
 			m_ScrapDate         = reference.ScrapDate ;
-			// The copy collapses each search range onto the single value: From and To both take
-			// the source's ScrapDate rather than its own FromScrapDate and ToScrapDate. A record
-			// scrapped on one day therefore yields a copy whose scrap-date range covers exactly
-			// that day.
-			m_FromScrapDate     = reference.ScrapDate ;
-			m_ToScrapDate       = reference.ScrapDate ;
+			m_FromScrapDate     = reference.FromScrapDate ;
+			m_ToScrapDate       = reference.ToScrapDate ;
 			m_ScrapState        = reference.ScrapState ;
 			m_strHandler        = reference.Handler ;
 			m_strExamineCode    = reference.ExamineCode ;
             m_strExamineMan     = reference.ExamineMan ;
             m_ExamineTime       = reference.ExamineTime ;
-            // Same collapse for the approval time: both range bounds become the source's
-            // ExamineTime.
-            m_FromExamineTime   = reference.ExamineTime ;
-            m_ToExamineTime     = reference.ExamineTime ;
+            m_FromExamineTime   = reference.FromExamineTime ;
+            m_ToExamineTime     = reference.ToExamineTime ;
             m_IsFail            = reference.IsFail ;
             m_strMakeMan        = reference.MakeMan ;
             m_MakeTime          = reference.MakeTime ;
-            // Same collapse for the preparation time range.
-            m_FromMakeTime      = reference.MakeTime ;
-            m_ToMakeTime        = reference.MakeTime ;
+            m_FromMakeTime      = reference.FromMakeTime ;
+            m_ToMakeTime        = reference.ToMakeTime ;
             m_strEditMan        = reference.EditMan ;
             m_EditTime          = reference.EditTime ;
-            // Same collapse for the edit time range.
-            m_FromEditTime      = reference.EditTime ;
-            m_ToEditTime        = reference.EditTime ;
+            m_FromEditTime      = reference.FromEditTime ;
+            m_ToEditTime        = reference.ToEditTime ;
             m_strRemark         = reference.Remark ;
 		}
 		
@@ -663,8 +655,7 @@ namespace Galnolor.EpsInterface.AssetScrap
 		}
 
 		/// <summary>
-		/// Clone goes through the copy constructor, so a clone does not keep the original's From
-		/// and To range values; each range is reset to the matching single date or time.
+		/// Clone goes through the copy constructor.
 		/// </summary>
 		public override object Clone()
 		{

@@ -161,25 +161,20 @@ namespace Galnolor.EpsInterface.AssetUpgrade
             m_strOldModel = reference.OldModel;
             m_strNewModel = reference.NewModel;
             m_strHandlerCode = reference.HandlerCode;
-            // The From and To range fields are all set from the single UpgradeDate, not from the
-            // reference's own range, so a clone's range collapses to one point. For example, an
-            // upgrade date of 2 March gives From = To = 2 March.
             m_UpgradeDate = reference.UpgradeDate;
-            m_FromUpgradeDate = reference.UpgradeDate;
-            m_ToUpgradeDate = reference.UpgradeDate;
+            m_FromUpgradeDate = reference.FromUpgradeDate;
+            m_ToUpgradeDate = reference.ToUpgradeDate;
             m_strSchoolYear = reference.SchoolYear;
             m_strSchoolTerm = reference.SchoolTerm;
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
-            // MakeTime is spread into its From and To fields in the same way as UpgradeDate.
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
-            // EditTime is spread into its From and To fields in the same way as UpgradeDate.
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -384,8 +379,7 @@ namespace Galnolor.EpsInterface.AssetUpgrade
         public DateTime FromMakeTime
         {
             get { return m_FromMakeTime; }
-            // Holds the start of the card-making time range, set on its own unless the object is
-            // copied.
+            // Holds the start of the card-making time range.
             set { m_FromMakeTime = value;}
         }
 
@@ -423,7 +417,7 @@ namespace Galnolor.EpsInterface.AssetUpgrade
         public DateTime FromEditTime
         {
             get { return m_FromEditTime; }
-            // Holds the start of the edit time range, set on its own unless the object is copied.
+            // Holds the start of the edit time range.
             set { m_FromEditTime = value;}
         }
 
@@ -628,8 +622,7 @@ namespace Galnolor.EpsInterface.AssetUpgrade
         }
 
         /// <summary>
-        /// The clone comes from the copy constructor, so its From and To ranges collapse to the
-        /// single dates as described there.
+        /// The clone comes from the copy constructor.
         /// </summary>
         public override object Clone()
         {

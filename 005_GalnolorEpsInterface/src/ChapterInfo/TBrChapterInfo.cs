@@ -87,16 +87,12 @@ namespace Galnolor.EpsInterface.ChapterInfo
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            // The range bounds are not copied from the reference's own bounds. Both From and To
-            // take the reference's MakeTime, so a clone of a filter with FromMakeTime 1st and
-            // ToMakeTime 31st and MakeTime 10th gets a range of 10th to 10th.
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            // As with the make range, both edit bounds collapse to the reference's EditTime.
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -441,8 +437,7 @@ namespace Galnolor.EpsInterface.ChapterInfo
         }
 
         /// <summary>
-        /// Goes through the copy constructor, so the clone's date ranges are reset to the single
-        /// make and edit times, not copied.
+        /// Goes through the copy constructor.
         /// </summary>
         public override object Clone()
         {

@@ -106,17 +106,17 @@ namespace Galnolor.EpsInterface.CommentInfo {
 			m_strCommentTitle = reference.CommentTitle;
 			m_strCommentContent = reference.CommentContent;
 			m_decCommentMark = reference.CommentMark;
-			m_decFromCommentMark = reference.CommentMark;
-			m_decToCommentMark = reference.CommentMark;
+			m_decFromCommentMark = reference.FromCommentMark;
+			m_decToCommentMark = reference.ToCommentMark;
 			m_strCommentLevel = reference.CommentLevel;
 			m_strCommentUserCode = reference.CommentUserCode;
 			m_CommentDate = reference.CommentDate;
-			m_FromCommentDate = reference.CommentDate;
-			m_ToCommentDate = reference.CommentDate;
+			m_FromCommentDate = reference.FromCommentDate;
+			m_ToCommentDate = reference.ToCommentDate;
 			m_AuditStatus = reference.AuditStatus;
 			m_AuditTime = reference.AuditTime;
-			m_FromAuditTime = reference.AuditTime;
-			m_ToAuditTime = reference.AuditTime;
+			m_FromAuditTime = reference.FromAuditTime;
+			m_ToAuditTime = reference.ToAuditTime;
 			m_strAuditorCode = reference.AuditorCode;
 			m_strSubjectCode = reference.SubjectCode;
 			m_TermCode = reference.TermCode;
@@ -125,12 +125,12 @@ namespace Galnolor.EpsInterface.CommentInfo {
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 

@@ -71,16 +71,12 @@ namespace Galnolor.EpsInterface.Country
 			m_IsFail					= reference.IsFail;
 			m_strMakeMan				= reference.MakeMan;
 			m_MakeTime					= reference.MakeTime;
-			// The From and To range fields are not copied from the source; each is set to the
-			// source's MakeTime. A clone therefore loses any range the source held and gets a
-			// range of zero width.
-			m_FromMakeTime				= reference.MakeTime;
-			m_ToMakeTime				= reference.MakeTime;
+			m_FromMakeTime				= reference.FromMakeTime;
+			m_ToMakeTime				= reference.ToMakeTime;
 			m_strEditMan				= reference.EditMan;
 			m_EditTime					= reference.EditTime;
-			// The same applies to the edit time range: both ends become the source's EditTime.
-			m_FromEditTime				= reference.EditTime;
-			m_ToEditTime				= reference.EditTime;
+			m_FromEditTime				= reference.FromEditTime;
+			m_ToEditTime				= reference.ToEditTime;
 			m_strRemark					= reference.Remark;
 			m_IsDelete					= reference.IsDelete;
 		}
@@ -470,8 +466,7 @@ namespace Galnolor.EpsInterface.Country
 		/// <returns>副本</returns>
 		public override object Clone()
 		{
-			// Clone uses the copy constructor, so the From/To range fields in the clone come from
-			// MakeTime and EditTime and not from the source's own range values.
+			// Clone uses the copy constructor.
 			return new TBrCountry(this);
 		}
 		#region 序列化和反序列化,调用

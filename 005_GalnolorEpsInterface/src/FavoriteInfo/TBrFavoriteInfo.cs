@@ -57,16 +57,12 @@ namespace Galnolor.EpsInterface.FavoriteInfo
             this.m_IsFail = reference.IsFail;
             this.m_strMakeMan = reference.MakeMan;
             this.m_MakeTime = reference.MakeTime;
-            // Each range is collapsed to the source's single timestamp rather than copying its own
-            // From/To values; a source MakeTime of 2021-03-05 gives the range 2021-03-05 to
-            // 2021-03-05.
-            this.m_FromMakeTime = reference.MakeTime;
-            this.m_ToMakeTime = reference.MakeTime;
+            this.m_FromMakeTime = reference.FromMakeTime;
+            this.m_ToMakeTime = reference.ToMakeTime;
             this.m_strEditMan = reference.EditMan;
             this.m_EditTime = reference.EditTime;
-            // EditTime fills both ends of the edit range in the same way.
-            this.m_FromEditTime = reference.EditTime;
-            this.m_ToEditTime = reference.EditTime;
+            this.m_FromEditTime = reference.FromEditTime;
+            this.m_ToEditTime = reference.ToEditTime;
             this.m_strRemark = reference.Remark;
         }
 
@@ -347,8 +343,7 @@ namespace Galnolor.EpsInterface.FavoriteInfo
         /// <returns>A cloned object.</returns>
         public override object Clone()
         {
-            // Clone goes through the copy constructor, so the clone's From/To ranges take the
-            // source's single timestamps.
+            // Clone goes through the copy constructor.
             return new TBrFavoriteInfo(this);
         }
 

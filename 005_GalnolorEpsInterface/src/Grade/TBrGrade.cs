@@ -56,16 +56,12 @@ namespace Galnolor.EpsInterface.Grade
             this.m_IsFail = reference.IsFail;
             this.m_strMakeMan = reference.MakeMan;
             this.m_MakeTime = reference.MakeTime;
-            // The From/To range fields are not copied from the source's own ranges; each is set to
-            // the single MakeTime, so a clone of a record whose MakeTime is 2020-01-01 gets the
-            // range 2020-01-01 to 2020-01-01.
-            this.m_FromMakeTime = reference.MakeTime;
-            this.m_ToMakeTime = reference.MakeTime;
+            this.m_FromMakeTime = reference.FromMakeTime;
+            this.m_ToMakeTime = reference.ToMakeTime;
             this.m_strEditMan = reference.EditMan;
             this.m_EditTime = reference.EditTime;
-            // The same collapse applies to the edit range: both ends take the source's EditTime.
-            this.m_FromEditTime = reference.EditTime;
-            this.m_ToEditTime = reference.EditTime;
+            this.m_FromEditTime = reference.FromEditTime;
+            this.m_ToEditTime = reference.ToEditTime;
             this.m_strRemark = reference.Remark;
             this.m_IsDelete = reference.IsDelete;
         }
@@ -322,8 +318,7 @@ namespace Galnolor.EpsInterface.Grade
         }
 
         /// <summary>
-        /// Clone goes through the copy constructor, so it inherits that constructor's handling of
-        /// the From/To range fields.
+        /// Clone goes through the copy constructor.
         /// </summary>
         public override object Clone()
         {

@@ -70,22 +70,17 @@ namespace Galnolor.EpsInterface.IndexDetails
 			m_strSchoolIndexCode = reference.SchoolIndexCode;
 			m_strIndexCode = reference.IndexCode;
 			m_decIndexValue = reference.IndexValue;
-			// The copy takes both value bounds from IndexValue, not from the source's own bounds,
-			// so the copy's range is exactly its value: an IndexValue of 85 gives From 85 and To
-			// 85.
-			m_decFromIndexValue = reference.IndexValue;
-			m_decToIndexValue = reference.IndexValue;
+			m_decFromIndexValue = reference.FromIndexValue;
+			m_decToIndexValue = reference.ToIndexValue;
 			m_strReportingCode = reference.ReportingCode;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// The time bounds collapse the same way: a MakeTime of 9:00 gives FromMakeTime and
-			// ToMakeTime of 9:00, whatever the source's bounds were.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -357,8 +352,7 @@ namespace Galnolor.EpsInterface.IndexDetails
 		}
 
 		/// <summary>
-		/// Returns a new object through the copy constructor, so the clone's From/To bounds equal
-		/// its value and times rather than the source's bounds.
+		/// Returns a new object through the copy constructor.
 		/// </summary>
 		public override object Clone()
 		{

@@ -125,15 +125,12 @@ namespace Galnolor.EpsInterface.IndexInformation
 			m_strDepartCode = reference.DepartCode;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// Both range bounds are taken from the source MakeTime, not from its own FromMakeTime
-			// and ToMakeTime, so a copy always holds a zero-width range at the make time.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// The same rule applies to the edit range: both bounds become the source EditTime.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -428,8 +425,6 @@ namespace Galnolor.EpsInterface.IndexInformation
 		/// <returns>the property cloned to a new instance</returns>
 		public override object Clone()
 		{
-			// Through the copy constructor, each From and To bound in the clone equals its base
-			// time rather than the range of this instance.
 			return new TBrIndexInformation( this );
 		}
 

@@ -113,16 +113,12 @@ namespace Galnolor.EpsInterface.KnowLedgeInfo
 			m_IsFail			= reference.IsFail;									// 是否失效标志
 			m_strMakeMan			= reference.MakeMan;									// 创建人
 			m_MakeTime			= reference.MakeTime;									// 创建时间
-			// Both ends of the creation-time range are taken from reference.MakeTime, so the
-			// copy's range covers exactly that single instant.
-			m_FromMakeTime			= reference.MakeTime;									// 起始创建时间
-			m_ToMakeTime			= reference.MakeTime;									// 终止创建时间
+			m_FromMakeTime			= reference.FromMakeTime;									// 起始创建时间
+			m_ToMakeTime			= reference.ToMakeTime;									// 终止创建时间
 			m_strEditMan			= reference.EditMan;									// 最后修改人
 			m_EditTime			= reference.EditTime;									// 最后修改时间
-			// Both ends of the edit-time range are taken from reference.EditTime, so the copy's
-			// range covers exactly that single instant.
-			m_FromEditTime			= reference.EditTime;									// 起始最后修改时间
-			m_ToEditTime			= reference.EditTime;									// 终止最后修改时间
+			m_FromEditTime			= reference.FromEditTime;									// 起始最后修改时间
+			m_ToEditTime			= reference.ToEditTime;									// 终止最后修改时间
 			m_strRemark			= reference.Remark;									// 备注信息
 		}
 
@@ -501,8 +497,7 @@ namespace Galnolor.EpsInterface.KnowLedgeInfo
 		/// </summary>
 		public override object Clone()
 		{
-			// The copy goes through the copy constructor, so the clone's From/To ranges are reset
-			// from MakeTime and EditTime rather than copied.
+			// The copy goes through the copy constructor.
 			return new TBrKnowLedgeInfo( this );
 		}
 

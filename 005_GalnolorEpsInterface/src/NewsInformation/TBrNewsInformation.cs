@@ -92,32 +92,25 @@ namespace Galnolor.EpsInterface.NewsInformation
             m_strKeyWord = reference.KeyWord;
             m_strPublisher = reference.Publisher;
             m_PublishDate = reference.PublishDate;
-            // The search range is not copied from the reference. Both ends are set to the
-            // reference's own PublishDate, so a copy's range covers exactly that one instant,
-            // whatever range the reference held.
-            m_FromPublishDate = reference.PublishDate;
-            m_ToPublishDate = reference.PublishDate;
+            m_FromPublishDate = reference.FromPublishDate;
+            m_ToPublishDate = reference.ToPublishDate;
             m_strPublishCompany = reference.PublishCompany;
             m_strApprovalStaff = reference.ApprovalStaff;
             m_ApprovalDate = reference.ApprovalDate;
-            // Like the publish range, both ends of the approval range become the reference's
-            // ApprovalDate rather than its FromApprovalDate and ToApprovalDate.
-            m_FromApprovalDate = reference.ApprovalDate;
-            m_ToApprovalDate = reference.ApprovalDate;
+            m_FromApprovalDate = reference.FromApprovalDate;
+            m_ToApprovalDate = reference.ToApprovalDate;
             m_ApprovalStatus = reference.ApprovalStatus;
             m_strPicture = reference.Picture;
             m_strAttachment = reference.Attachment;
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            // Both ends of the make-time range become the reference's MakeTime.
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            // Both ends of the edit-time range become the reference's EditTime.
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -870,9 +863,7 @@ namespace Galnolor.EpsInterface.NewsInformation
         /// <returns>实体</returns>
         public override Object Clone()
         {
-            // The copy goes through the reference constructor, so a clone's four From/To ranges
-            // each collapse to the matching single date, and the original's search bounds are not
-            // carried over.
+            // The copy goes through the reference constructor.
             return new TBrNewsInformation(this);
         }
 

@@ -136,47 +136,34 @@ namespace Galnolor.EpsInterface.PointsLevel
             m_strLevelAlias = reference.LevelAlias;
             //StartIntegral decimal NOT NULL 
             m_decStartIntegral = reference.StartIntegral;
-            // The From and To bounds are copied from the reference's single value, not from its
-            // own bounds. After copying, StartIntegral 60 gives FromStartIntegral 60 and
-            // ToStartIntegral 60.
-            m_decFromStartIntegral = reference.StartIntegral;
-            m_decToStartIntegral = reference.StartIntegral;
+            m_decFromStartIntegral = reference.FromStartIntegral;
+            m_decToStartIntegral = reference.ToStartIntegral;
             //EndIntegral decimal NOT NULL 
             m_decEndIntegral = reference.EndIntegral;
-            // As with StartIntegral, both end bounds take the reference's EndIntegral, so the
-            // copy's end range narrows to one value.
-            m_decFromEndIntegral = reference.EndIntegral;
-            m_decToEndIntegral = reference.EndIntegral;
+            m_decFromEndIntegral = reference.FromEndIntegral;
+            m_decToEndIntegral = reference.ToEndIntegral;
             //Level integer(4) NOT NULL 
             m_nLevel = reference.Level;
-            // Both level bounds take the reference's Level. A copy of Level 3 searches exactly 3
-            // to 3.
-            m_nFromLevel = reference.Level;
-            m_nToLevel = reference.Level;
+            m_nFromLevel = reference.FromLevel;
+            m_nToLevel = reference.ToLevel;
             //LevelDifferent decimal NOT NULL 
             m_decLevelDifferent = reference.LevelDifferent;
-            // Both difference bounds take the reference's LevelDifferent, so any range it had is
-            // lost in the copy.
-            m_decFromLevelDifferent = reference.LevelDifferent;
-            m_decToLevelDifferent = reference.LevelDifferent;
+            m_decFromLevelDifferent = reference.FromLevelDifferent;
+            m_decToLevelDifferent = reference.ToLevelDifferent;
             //IsFail CoBooleanType integer(2) NOT NULL 
             m_IsFail = reference.IsFail;
             //MakeMan string[18] NOT NULL 
             m_strMakeMan = reference.MakeMan;
             //MakeTime date NOT NULL 
             m_MakeTime = reference.MakeTime;
-            // The make-time bounds take MakeTime, which turns a date range on the reference into
-            // one instant on the copy.
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             //EditMan string[18] NOT NULL 
             m_strEditMan = reference.EditMan;
             //EditTime date NOT NULL 
             m_EditTime = reference.EditTime;
-            // The edit-time bounds take EditTime, so a copy never keeps the reference's edit-time
-            // search range.
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             //Remark string[128] NOT NULL 
             m_strRemark = reference.Remark;
         }
@@ -679,8 +666,8 @@ namespace Galnolor.EpsInterface.PointsLevel
             m_strRemark = info.GetString("Remark");
         }
         /// <summary>
-        /// Writes every value and every From/To bound, so a binary round trip, unlike Clone, keeps
-        /// the search ranges intact.
+        /// Writes every value and every From/To bound, so a binary round trip keeps the search
+        /// ranges intact.
         /// </summary>
         protected override void Serialize(SerializationInfo info, StreamingContext context)
         {
@@ -884,8 +871,7 @@ namespace Galnolor.EpsInterface.PointsLevel
         /// <returns>克隆出的对象</returns>
         public override object Clone()
         {
-            // Cloning goes through the copy constructor, so the clone's From/To bounds equal its
-            // single values rather than the original bounds.
+            // Cloning goes through the copy constructor.
             return new TBrPointsLevel(this);
         }
 
@@ -951,8 +937,7 @@ namespace Galnolor.EpsInterface.PointsLevel
             m_strLevelAlias = JsonGetString(element, "LevelAlias");
             //StartIntegral decimal NOT NULL 
             m_decStartIntegral = JsonGetDecimal(element, "StartIntegral");
-            // The bounds are loaded from their own keys, so a JSON round trip keeps the ranges,
-            // unlike Clone.
+            // The bounds are loaded from their own keys, so a JSON round trip keeps the ranges.
             m_decFromStartIntegral = JsonGetDecimal(element, "FromStartIntegral");
             m_decToStartIntegral = JsonGetDecimal(element, "ToStartIntegral");
             //EndIntegral decimal NOT NULL 

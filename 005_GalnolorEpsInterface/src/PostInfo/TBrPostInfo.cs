@@ -106,30 +106,26 @@ namespace Galnolor.EpsInterface.PostInfo
             m_strKeyWords = reference.KeyWords;
             m_IsLimited = reference.IsLimited;
             m_StartDate = reference.StartDate;
-            // Both range bounds are taken from the entry's own StartDate, not from the reference's
-            // FromStartDate/ToStartDate. A clone used as a search filter therefore matches that
-            // one date. For example, StartDate 2020-03-01 gives From = To = 2020-03-01. The other
-            // four date groups below follow the same rule.
-            m_FromStartDate = reference.StartDate;
-            m_ToStartDate = reference.StartDate;
+            m_FromStartDate = reference.FromStartDate;
+            m_ToStartDate = reference.ToStartDate;
             m_EndDate = reference.EndDate;
-            m_FromEndDate = reference.EndDate;
-            m_ToEndDate = reference.EndDate;
+            m_FromEndDate = reference.FromEndDate;
+            m_ToEndDate = reference.ToEndDate;
             m_strAuditorCode = reference.AuditorCode;
             m_AuditDate = reference.AuditDate;
-            m_FromAuditDate = reference.AuditDate;
-            m_ToAuditDate = reference.AuditDate;
+            m_FromAuditDate = reference.FromAuditDate;
+            m_ToAuditDate = reference.ToAuditDate;
             m_AuditState = reference.AuditState;
             m_strPictureInfoCode = reference.PictureInfoCode;
             m_strAppendInfoCode = reference.AppendInfoCode;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
         
@@ -271,8 +267,7 @@ namespace Galnolor.EpsInterface.PostInfo
         public DateTime FromStartDate 
         {
             get { return m_FromStartDate; }
-            // Lower bound of a StartDate search range. It holds DateTime.MinValue until set,
-            // unless the object came from the copy constructor.
+            // Lower bound of a StartDate search range. It holds DateTime.MinValue until set.
             set { m_FromStartDate = value; }
         }
         
@@ -711,8 +706,6 @@ namespace Galnolor.EpsInterface.PostInfo
         /// <returns>克隆出的对象。</returns>
         public override object Clone()
         {
-            // A clone has its range bounds reset to the entry's own dates, as done by the copy
-            // constructor. It does not carry over the search bounds of this object.
             return new TBrPostInfo(this);
         }
         

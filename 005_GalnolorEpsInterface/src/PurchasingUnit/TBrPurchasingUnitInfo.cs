@@ -130,16 +130,12 @@ namespace Galnolor.EpsInterface.PurchasingUnit
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// The query range bounds are taken from the reference's MakeTime, not from its
-			// FromMakeTime and ToMakeTime. For example, a source with MakeTime 10:00 and a range
-			// of 08:00–12:00 yields a copy whose range is 10:00–10:00.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// The same applies to the edit range: both bounds become the reference's EditTime.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 			m_IsDelete = reference.IsDelete;
 
@@ -726,7 +722,7 @@ namespace Galnolor.EpsInterface.PurchasingUnit
 		public override object Clone()
 		{
 			// Cloning goes through the copy constructor. The clone therefore shares UnitCodes with
-			// this object, and its From/To time bounds are reset to MakeTime and EditTime.
+			// this object.
 			return new TBrPurchasingUnitInfo(this);
 		}
 

@@ -94,22 +94,19 @@ namespace Galnolor.EpsInterface.ResourceRecommend
             m_strSourceType = reference.SourceType;
             m_IsTimeLimited = reference.IsTimeLimited;
             m_StartDate = reference.StartDate;
-            // Each range bound is seeded from the copied value itself, not from the reference's
-            // own bounds, so a copy filters on exactly that date (From equals To). Range bounds
-            // set on the reference are lost.
-            m_FromStartDate = reference.StartDate;
-            m_ToStartDate = reference.StartDate;
+            m_FromStartDate = reference.FromStartDate;
+            m_ToStartDate = reference.ToStartDate;
             m_EndDate = reference.EndDate;
-            m_FromEndDate = reference.EndDate;
-            m_ToEndDate = reference.EndDate;
+            m_FromEndDate = reference.FromEndDate;
+            m_ToEndDate = reference.ToEndDate;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 

@@ -66,20 +66,17 @@ namespace Galnolor.EpsInterface.SchoolYear
 			m_strSchoolYearId = reference.SchoolYearId;
 			m_strSchoolYearName = reference.SchoolYearName;
 			m_SchoolYear = reference.SchoolYear;
-			// The copy does not take the source's range bounds. FromSchoolYear and ToSchoolYear
-			// are both set to the source's SchoolYear, so the range collapses to that single
-			// value. The same applies to MakeTime and EditTime below.
-			m_FromSchoolYear = reference.SchoolYear;
-			m_ToSchoolYear = reference.SchoolYear;
+			m_FromSchoolYear = reference.FromSchoolYear;
+			m_ToSchoolYear = reference.ToSchoolYear;
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 			m_IsDelete = reference.IsDelete;
 		}
@@ -480,8 +477,6 @@ namespace Galnolor.EpsInterface.SchoolYear
 		/// </summary>
 		public override object Clone()
 		{
-			// Because the copy constructor collapses each From/To pair onto its base value, a
-			// clone does not keep the search ranges of the original.
 			return new TBrSchoolYear(this);
 		}
 		#endregion

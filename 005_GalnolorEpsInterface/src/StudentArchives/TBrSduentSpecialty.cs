@@ -96,24 +96,17 @@ namespace Galnolor.EpsInterface.StudentArchives
 			m_strAwardCate = reference.AwardCate;
 			m_strScoreRanking = reference.ScoreRanking;
 			m_AwardDate = reference.AwardDate;
-			// Both range bounds are collapsed onto the single AwardDate, so a copy used as a
-			// filter matches exactly that date; the source's own FromAwardDate and ToAwardDate are
-			// not copied.
-			m_FromAwardDate = reference.AwardDate;
-			m_ToAwardDate = reference.AwardDate;
+			m_FromAwardDate = reference.FromAwardDate;
+			m_ToAwardDate = reference.ToAwardDate;
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// As with AwardDate, the copy's MakeTime range becomes a single point equal to
-			// MakeTime.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// As with AwardDate, the copy's EditTime range becomes a single point equal to
-			// EditTime.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -450,8 +443,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 		/// <returns>新的副本对象</returns>
 		public override object Clone()
 		{
-			// Goes through the copy constructor, so the clone's From/To ranges are reset to the
-			// single stored dates rather than copied.
+			// Goes through the copy constructor.
 			return new TBrSduentSpecialty(this);
 		}
 		#endregion

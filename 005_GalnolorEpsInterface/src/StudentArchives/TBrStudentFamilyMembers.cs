@@ -75,10 +75,7 @@ namespace Galnolor.EpsInterface.StudentArchives
         }
 
         /// <summary>
-        /// Copy constructor, which Clone also uses. Each range bound on the copy is taken from the
-        /// source's MakeTime or EditTime, not from the source's own From/To values. A source with
-        /// MakeTime 2020-01-01 and FromMakeTime 2019-01-01 yields a copy whose FromMakeTime and
-        /// ToMakeTime are both 2020-01-01.
+        /// Copy constructor, which Clone also uses.
         /// </summary>
         public TBrStudentFamilyMembers(TBrStudentFamilyMembers reference)
         {
@@ -98,12 +95,12 @@ namespace Galnolor.EpsInterface.StudentArchives
             m_IsFail             = reference.IsFail;
             m_strMakeMan         = reference.MakeMan;
             m_MakeTime           = reference.MakeTime;
-            m_FromMakeTime       = reference.MakeTime;
-            m_ToMakeTime         = reference.MakeTime;
+            m_FromMakeTime       = reference.FromMakeTime;
+            m_ToMakeTime         = reference.ToMakeTime;
             m_strEditMan         = reference.EditMan;
             m_EditTime           = reference.EditTime;
-            m_FromEditTime       = reference.EditTime;
-            m_ToEditTime         = reference.EditTime;
+            m_FromEditTime       = reference.FromEditTime;
+            m_ToEditTime         = reference.ToEditTime;
             m_strRemark          = reference.Remark;
         }
 
@@ -453,8 +450,7 @@ namespace Galnolor.EpsInterface.StudentArchives
         /// <returns>與此執行個體完全相同的新物件參考。</returns>
         public override object Clone()
         {
-            // Goes through the copy constructor, so the clone's search ranges are rebuilt from
-            // MakeTime and EditTime rather than copied.
+            // Goes through the copy constructor.
             return new TBrStudentFamilyMembers(this);
         }
 
@@ -506,7 +502,7 @@ namespace Galnolor.EpsInterface.StudentArchives
             m_strCompanyName = JsonGetString(element, "CompanyName");
             m_IsFail = JsonGetBooleanType(element, "IsFail");
             m_strMakeMan = JsonGetString(element, "MakeMan");
-            // Range bounds are loaded from their own keys, unlike the copy constructor, so a JSON
+            // Range bounds are loaded from their own keys, so a JSON
             // round trip keeps distinct From/To values.
             m_MakeTime = JsonGetDateTime(element, "MakeTime");
             m_FromMakeTime = JsonGetDateTime(element, "FromMakeTime");

@@ -108,28 +108,23 @@ namespace Galnolor.EpsInterface.StudentArchives
 			m_strPoorReason = reference.PoorReason;
 			m_strHelpPoorType = reference.HelpPoorType;
 			m_decIncomeYear = reference.IncomeYear;
-			// The copy does not carry over the source's own range bounds. Each From/To pair is set
-			// to the single value it brackets, so a copy with IncomeYear 1200 has FromIncomeYear
-			// and ToIncomeYear both 1200.
-			m_decFromIncomeYear = reference.IncomeYear;
-			m_decToIncomeYear = reference.IncomeYear;
+			m_decFromIncomeYear = reference.FromIncomeYear;
+			m_decToIncomeYear = reference.ToIncomeYear;
 			m_FundingDate = reference.FundingDate;
-			// Same rule for dates: a FundingDate of 2015-09-01 gives FromFundingDate and
-			// ToFundingDate both 2015-09-01.
-			m_FromFundingDate = reference.FundingDate;
-			m_ToFundingDate = reference.FundingDate;
+			m_FromFundingDate = reference.FromFundingDate;
+			m_ToFundingDate = reference.ToFundingDate;
 			m_decFundingAmount = reference.FundingAmount;
-			m_decFromFundingAmount = reference.FundingAmount;
-			m_decToFundingAmount = reference.FundingAmount;
+			m_decFromFundingAmount = reference.FromFundingAmount;
+			m_decToFundingAmount = reference.ToFundingAmount;
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -280,7 +275,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 
 		/// <summary>
 		/// Lower bound of an income range kept beside IncomeYear for searches; it is serialized
-		/// with the record but is not tied to IncomeYear except through the copy constructor.
+		/// with the record.
 		/// </summary>
 		public decimal FromIncomeYear
 		{
@@ -441,7 +436,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 		}
 
 		/// <summary>
-		/// Lower bound of a creation time range; set by the copy constructor to MakeTime.
+		/// Lower bound of a creation time range.
 		/// </summary>
 		public DateTime FromMakeTime
 		{
@@ -498,7 +493,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 		}
 
 		/// <summary>
-		/// Lower bound of an edit time range; set by the copy constructor to EditTime.
+		/// Lower bound of an edit time range.
 		/// </summary>
 		public DateTime FromEditTime
 		{
@@ -729,8 +724,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 		}
 
 		/// <summary>
-		/// Goes through the copy constructor, so the clone's From/To bounds equal its single values
-		/// rather than the source's bounds.
+		/// Goes through the copy constructor.
 		/// </summary>
 		public override object Clone()
 		{

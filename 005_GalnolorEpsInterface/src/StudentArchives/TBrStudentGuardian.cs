@@ -96,15 +96,12 @@ namespace Galnolor.EpsInterface.StudentArchives
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// The clone's FromMakeTime and ToMakeTime both take the source's MakeTime, not its own
-			// range bounds. A copy therefore carries a range of width zero at MakeTime.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// The edit range is collapsed onto EditTime in the same way.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -326,8 +323,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 			}
 		}
 		/// <summary>
-		/// Only the copy constructor ties this bound to MakeTime. Otherwise it is set only through
-		/// this property or loaded from a stream.
+		/// Set through this property, loaded from a stream or copied from another record.
 		/// </summary>
 		public DateTime FromMakeTime
 		{
@@ -580,8 +576,7 @@ namespace Galnolor.EpsInterface.StudentArchives
 		///<summary>拷贝</summary>
 		public override object Clone()
 		{
-			// This goes through the copy constructor, so a clone's From and To bounds equal its
-			// MakeTime and EditTime.
+			// This goes through the copy constructor.
 			return new TBrStudentGuardian(this);
 		}
 		/// <summary>保存到JSON节点中</summary>

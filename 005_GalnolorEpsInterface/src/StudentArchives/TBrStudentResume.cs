@@ -158,23 +158,23 @@ namespace Galnolor.EpsInterface.StudentArchives
             m_StudentSource = reference.StudentSource;
             m_strStudentId = reference.StudentId;
             m_StartDate = reference.StartDate;
-            m_FromStartDate = reference.StartDate;
-            m_ToStartDate = reference.StartDate;
+            m_FromStartDate = reference.FromStartDate;
+            m_ToStartDate = reference.ToStartDate;
             m_EndDate = reference.EndDate;
-            m_FromEndDate = reference.EndDate;
-            m_ToEndDate = reference.EndDate;
+            m_FromEndDate = reference.FromEndDate;
+            m_ToEndDate = reference.ToEndDate;
             m_strSchoolName = reference.SchoolName;
             m_strPost = reference.Post;
             m_strProvePeople = reference.ProvePeople;
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -776,9 +776,7 @@ namespace Galnolor.EpsInterface.StudentArchives
         /// <returns>克隆后的新对象实例</returns>
         public override object Clone()
         {
-            // Copies through the copy constructor, so the clone's From and To bounds are filled by
-            // that constructor's assignments, not read directly from this object's own bound
-            // fields.
+            // Copies through the copy constructor.
             return new TBrStudentResume(this);
         }
         #endregion

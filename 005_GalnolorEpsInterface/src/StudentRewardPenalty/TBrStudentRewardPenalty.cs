@@ -123,22 +123,15 @@ namespace Galnolor.EpsInterface.StudentRewardPenalty
             m_RewardPenaltyCate = reference.RewardPenaltyCate;
             m_strRewardPenaltyReason = reference.RewardPenaltyReason;
             m_decRewardPenaltyAmount = reference.RewardPenaltyAmount;
-            // The From and To bounds are not copied from the source's own From and To fields. Both
-            // are set to the single record value, so the copy's search range collapses to that one
-            // value. For example, a source amount of 150 gives From = To = 150 no matter what
-            // range the source held.
-            m_decFromRewardPenaltyAmount = reference.RewardPenaltyAmount;
-            m_decToRewardPenaltyAmount = reference.RewardPenaltyAmount;
+            m_decFromRewardPenaltyAmount = reference.FromRewardPenaltyAmount;
+            m_decToRewardPenaltyAmount = reference.ToRewardPenaltyAmount;
             m_strRewardPenaltyNumber = reference.RewardPenaltyNumber;
             m_RewardPenaltyDate = reference.RewardPenaltyDate;
-            // The date range is set the same way: From and To both become the source's
-            // RewardPenaltyDate, so a copy searches for that exact date.
-            m_FromRewardPenaltyDate = reference.RewardPenaltyDate;
-            m_ToRewardPenaltyDate = reference.RewardPenaltyDate;
+            m_FromRewardPenaltyDate = reference.FromRewardPenaltyDate;
+            m_ToRewardPenaltyDate = reference.ToRewardPenaltyDate;
             m_CancelDate = reference.CancelDate;
-            // The cancel date range collapses to the source's CancelDate in the same way.
-            m_FromCancelDate = reference.CancelDate;
-            m_ToCancelDate = reference.CancelDate;
+            m_FromCancelDate = reference.FromCancelDate;
+            m_ToCancelDate = reference.ToCancelDate;
             m_IsCancel = reference.IsCancel;
             m_strCancelReason = reference.CancelReason;
             m_strCancelManagers = reference.CancelManagers;
@@ -147,21 +140,18 @@ namespace Galnolor.EpsInterface.StudentRewardPenalty
             m_strRewardCate = reference.RewardCate;
             m_strRewardCompany = reference.RewardCompany;
             m_decRewardScore = reference.RewardScore;
-            // The score range collapses to the source's RewardScore, as the amount range does.
-            m_decFromRewardScore = reference.RewardScore;
-            m_decToRewardScore = reference.RewardScore;
+            m_decFromRewardScore = reference.FromRewardScore;
+            m_decToRewardScore = reference.ToRewardScore;
             m_strPenaltyLevel = reference.PenaltyLevel;
             m_IsFail = reference.IsFail;
             m_strMakeMan = reference.MakeMan;
             m_MakeTime = reference.MakeTime;
-            // The make time range collapses to the source's MakeTime.
-            m_FromMakeTime = reference.MakeTime;
-            m_ToMakeTime = reference.MakeTime;
+            m_FromMakeTime = reference.FromMakeTime;
+            m_ToMakeTime = reference.ToMakeTime;
             m_strEditMan = reference.EditMan;
             m_EditTime = reference.EditTime;
-            // The edit time range collapses to the source's EditTime.
-            m_FromEditTime = reference.EditTime;
-            m_ToEditTime = reference.EditTime;
+            m_FromEditTime = reference.FromEditTime;
+            m_ToEditTime = reference.ToEditTime;
             m_strRemark = reference.Remark;
         }
 
@@ -839,10 +829,7 @@ namespace Galnolor.EpsInterface.StudentRewardPenalty
         /// <returns>复制所得对象。</returns>
         public override Object Clone()
         {
-            // The copy goes through the copy constructor. Because of that, the clone's From and To
-            // search ranges are reset to the record's own values instead of the source's ranges.
-            // For example, a query object with FromMakeTime and ToMakeTime spanning a month clones
-            // into one whose range is the single MakeTime.
+            // The copy goes through the copy constructor.
             return new TBrStudentRewardPenalty(this);
         }
 

@@ -107,32 +107,29 @@ namespace Galnolor.EpsInterface.StudyInfo
 			m_strGradeId				= reference.GradeId;
 			m_strClassId				= reference.ClassId;
 			m_decIntegral				= reference.Integral;
-			// Each From/To pair is taken from the single value, not from the reference's own
-			// range. Integral 80 gives FromIntegral 80 and ToIntegral 80, whatever bounds the
-			// reference held. The same holds for the other amounts and for the three dates below.
-			m_decFromIntegral			= reference.Integral;
-			m_decToIntegral				= reference.Integral;
+			m_decFromIntegral			= reference.FromIntegral;
+			m_decToIntegral				= reference.ToIntegral;
 			m_decQuestionAmount			= reference.QuestionAmount;
-			m_decFromQuestionAmount		= reference.QuestionAmount;
-			m_decToQuestionAmount		= reference.QuestionAmount;
+			m_decFromQuestionAmount		= reference.FromQuestionAmount;
+			m_decToQuestionAmount		= reference.ToQuestionAmount;
 			m_decAnswerAmount			= reference.AnswerAmount;
-			m_decFromAnswerAmount		= reference.AnswerAmount;
-			m_decToAnswerAmount			= reference.AnswerAmount;
+			m_decFromAnswerAmount		= reference.FromAnswerAmount;
+			m_decToAnswerAmount			= reference.ToAnswerAmount;
 			m_decAdoptedAmount			= reference.AdoptedAmount;
-			m_decFromAdoptedAmount		= reference.AdoptedAmount;
-			m_decToAdoptedAmount		= reference.AdoptedAmount;
+			m_decFromAdoptedAmount		= reference.FromAdoptedAmount;
+			m_decToAdoptedAmount		= reference.ToAdoptedAmount;
 			m_OpeningDate				= reference.OpeningDate;
-			m_FromOpeningDate			= reference.OpeningDate;
-			m_ToOpeningDate				= reference.OpeningDate;
+			m_FromOpeningDate			= reference.FromOpeningDate;
+			m_ToOpeningDate				= reference.ToOpeningDate;
 			m_IsFail					= reference.IsFail;
 			m_strMakeMan				= reference.MakeMan;
 			m_MakeTime					= reference.MakeTime;
-			m_FromMakeTime				= reference.MakeTime;
-			m_ToMakeTime				= reference.MakeTime;
+			m_FromMakeTime				= reference.FromMakeTime;
+			m_ToMakeTime				= reference.ToMakeTime;
 			m_strEditMan				= reference.EditMan;
 			m_EditTime					= reference.EditTime;
-			m_FromEditTime				= reference.EditTime;
-			m_ToEditTime				= reference.EditTime;
+			m_FromEditTime				= reference.FromEditTime;
+			m_ToEditTime				= reference.ToEditTime;
 			m_strRemark					= reference.Remark;
 		}
 
@@ -760,8 +757,7 @@ namespace Galnolor.EpsInterface.StudyInfo
 		/// <returns>返回自身类型</returns>
 		public override object Clone()
 		{
-			// The clone comes from the copy constructor, so its From/To fields equal the single
-			// values rather than the source's ranges.
+			// The clone comes from the copy constructor.
 			return new TBrStudyInfo(this);
 		}
 

@@ -70,15 +70,12 @@ namespace Galnolor.EpsInterface.StudyMember
             m_IsFail = reference.IsFail ;
             m_strMakeMan = reference.MakeMan ;
             m_MakeTime = reference.MakeTime ;
-            // The copy's From/To bounds both take the source's MakeTime, not its
-            // FromMakeTime/ToMakeTime, so a copy's range is that single moment.
-            m_FromMakeTime = reference.MakeTime ;
-            m_ToMakeTime = reference.MakeTime ;
+            m_FromMakeTime = reference.FromMakeTime ;
+            m_ToMakeTime = reference.ToMakeTime ;
             m_strEditMan = reference.EditMan ;
             m_EditTime = reference.EditTime ;
-            // As with MakeTime, both edit bounds collapse to the source's EditTime.
-            m_FromEditTime = reference.EditTime ;
-            m_ToEditTime = reference.EditTime ;
+            m_FromEditTime = reference.FromEditTime ;
+            m_ToEditTime = reference.ToEditTime ;
             m_strRemark = reference.Remark ;
         }
 
@@ -416,8 +413,7 @@ namespace Galnolor.EpsInterface.StudyMember
         }
 
         /// <summary>
-        /// Goes through the copy constructor, so the copy's From/To bounds equal its MakeTime and
-        /// EditTime, not the original's bounds.
+        /// Goes through the copy constructor.
         /// </summary>
         public override object Clone()
         {

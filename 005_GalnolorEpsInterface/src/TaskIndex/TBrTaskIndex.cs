@@ -65,15 +65,12 @@ namespace Galnolor.EpsInterface.TaskIndex
 			m_strIndexCode = reference.IndexCode;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// Both bounds are seeded from the single MakeTime, so a copy used as a query matches
-			// exactly that instant until the bounds are widened.
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			// As with the make-time bounds, the edit-time range collapses to the copied EditTime.
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 		

@@ -77,10 +77,7 @@ namespace Galnolor.EpsInterface.TaskInformation
 			m_strRemark = string.Empty;
         }
         /// <summary>
-        /// The copy constructor seeds each From/To bound from the reference's own value, not from
-        /// its From/To bounds. A copy therefore carries a search range that matches exactly the
-        /// source's date, and the source's search bounds are not carried over. Clone relies on
-        /// this, so a cloned record searches by its own dates.
+        /// Copy constructor; Clone relies on it.
         /// </summary>
         public TBrTaskInformation( TBrTaskInformation reference )
         {
@@ -99,30 +96,30 @@ namespace Galnolor.EpsInterface.TaskInformation
 			m_strTaskDescription = reference.TaskDescription;
 			m_TaskStatus = reference.TaskStatus;
 			m_StartDate = reference.StartDate;
-			m_FromStartDate = reference.StartDate;
-			m_ToStartDate = reference.StartDate;
+			m_FromStartDate = reference.FromStartDate;
+			m_ToStartDate = reference.ToStartDate;
 			m_EndDate = reference.EndDate;
-			m_FromEndDate = reference.EndDate;
-			m_ToEndDate = reference.EndDate;
+			m_FromEndDate = reference.FromEndDate;
+			m_ToEndDate = reference.ToEndDate;
 			m_FirstDate = reference.FirstDate;
-			m_FromFirstDate = reference.FirstDate;
-			m_ToFirstDate = reference.FirstDate;
+			m_FromFirstDate = reference.FromFirstDate;
+			m_ToFirstDate = reference.ToFirstDate;
 			m_TwoDate = reference.TwoDate;
-			m_FromTwoDate = reference.TwoDate;
-			m_ToTwoDate = reference.TwoDate;
+			m_FromTwoDate = reference.FromTwoDate;
+			m_ToTwoDate = reference.ToTwoDate;
 			m_DepartDate = reference.DepartDate;
-			m_FromDepartDate = reference.DepartDate;
-			m_ToDepartDate = reference.DepartDate;
+			m_FromDepartDate = reference.FromDepartDate;
+			m_ToDepartDate = reference.ToDepartDate;
 			m_strAuditInstitution = reference.AuditInstitution;
 			m_strPerson = reference.Person;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -570,8 +567,7 @@ namespace Galnolor.EpsInterface.TaskInformation
 		}
 
         /// <summary>
-        /// Copies through the copy constructor, so the clone's From/To bounds equal its own dates,
-        /// not the source's bounds.
+        /// Copies through the copy constructor.
         /// </summary>
         public override Object Clone()
         {

@@ -117,14 +117,12 @@ namespace Galnolor.EpsInterface.TeacherMaterialInfo
 			m_IsFail = reference.IsFail;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			// The range bounds are copied from MakeTime and EditTime, not from the reference's own
-			// From/To fields, so a copy always holds a zero-width range around the source time.
-			m_FromMakeTime =  reference.MakeTime;
-			m_ToMakeTime =  reference.MakeTime;
+			m_FromMakeTime =  reference.FromMakeTime;
+			m_ToMakeTime =  reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime =  reference.EditTime;
-			m_ToEditTime =  reference.EditTime;
+			m_FromEditTime =  reference.FromEditTime;
+			m_ToEditTime =  reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 
@@ -576,8 +574,7 @@ namespace Galnolor.EpsInterface.TeacherMaterialInfo
 		/// <returns>TBrTeacherMaterialInfo实例</returns>
 		public override object Clone()
 		{
-			// Clone goes through the copy constructor, so the clone's From/To time fields are
-			// reset to MakeTime and EditTime instead of keeping this instance's range values.
+			// Clone goes through the copy constructor.
 			return new TBrTeacherMaterialInfo(this);
 		}
 		#endregion

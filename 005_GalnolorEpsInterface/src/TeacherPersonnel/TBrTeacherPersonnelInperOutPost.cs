@@ -90,24 +90,21 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
 			this.m_strTeacherTypeCode = reference.TeacherTypeCode;
 			this.m_strOutTypeCode = reference.OutTypeCode;
 			this.m_StartDate = reference.StartDate;
-			// The From and To bounds of each date are taken from the reference's single date, not
-			// from its own From/To fields. A clone therefore has a range that collapses to that
-			// one date.
-			this.m_FromStartDate = reference.StartDate;
-			this.m_ToStartDate = reference.StartDate;
+			this.m_FromStartDate = reference.FromStartDate;
+			this.m_ToStartDate = reference.ToStartDate;
 			this.m_EndDate = reference.EndDate;
-			this.m_FromEndDate = reference.EndDate;
-			this.m_ToEndDate = reference.EndDate;
+			this.m_FromEndDate = reference.FromEndDate;
+			this.m_ToEndDate = reference.ToEndDate;
 			this.m_TransactDate = reference.TransactDate;
-			this.m_FromTransactDate = reference.TransactDate;
-			this.m_ToTransactDate = reference.TransactDate;
+			this.m_FromTransactDate = reference.FromTransactDate;
+			this.m_ToTransactDate = reference.ToTransactDate;
 			this.m_strAgent = reference.Agent;
 			this.m_strIntro = reference.Intro;
 			this.m_strOtherIntro = reference.OtherIntro;
 			this.m_IsUnchain = reference.IsUnchain;
 			this.m_UnchainDate = reference.UnchainDate;
-			this.m_FromUnchainDate = reference.UnchainDate;
-			this.m_ToUnchainDate = reference.UnchainDate;
+			this.m_FromUnchainDate = reference.FromUnchainDate;
+			this.m_ToUnchainDate = reference.ToUnchainDate;
 			this.m_strUnchainIntro = reference.UnchainIntro;
 			this.m_strRemark = reference.Remark;
 		}
@@ -767,8 +764,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
 		/// </summary>
 		public override object Clone()
 		{
-			// Clone goes through the copy constructor, so it inherits that constructor's rule that
-			// each From/To pair is reset to its single date.
+			// Clone goes through the copy constructor.
 			return new TBrTeacherPersonnelInperOutPost(this);
 		}
 

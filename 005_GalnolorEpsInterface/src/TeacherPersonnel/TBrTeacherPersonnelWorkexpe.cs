@@ -96,15 +96,13 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
 			m_strDepartName = reference.DepartName;
 			m_strDuty = reference.Duty;
 			m_EntryDate = reference.EntryDate;
-			// The range bounds are not copied from the reference's own range; both are collapsed
-			// to its entry date, so a copy always holds a range of exactly one value.
-			m_FromEntryDate = reference.EntryDate;
-			m_ToEntryDate = reference.EntryDate;
+			m_FromEntryDate = reference.FromEntryDate;
+			m_ToEntryDate = reference.ToEntryDate;
 			m_LeftDate = reference.LeftDate;
 			// Same as the entry range: both leave bounds take the reference's leave date, not its
 			// FromLeftDate and ToLeftDate.
-			m_FromLeftDate = reference.LeftDate;
-			m_ToLeftDate = reference.LeftDate;
+			m_FromLeftDate = reference.FromLeftDate;
+			m_ToLeftDate = reference.ToLeftDate;
 			m_strReference = reference.Reference;
 			m_strWorkCase = reference.WorkCase;
 			m_strLeftReason = reference.LeftReason;
@@ -559,8 +557,7 @@ namespace Galnolor.EpsInterface.TeacherPersonnel
 		///	</returns>
 		public override Object Clone()
 		{ 
-			// Uses the copying constructor, so the clone's From and To dates equal its EntryDate
-			// and LeftDate rather than this instance's range bounds.
+			// Uses the copying constructor.
 			return new TBrTeacherPersonnelWorkexpe( this );
 		}
 		#endregion

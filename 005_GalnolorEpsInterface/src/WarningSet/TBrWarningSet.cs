@@ -85,16 +85,16 @@ namespace Galnolor.EpsInterface.WarningSet
 			m_LearningStageCode = reference.LearningStageCode;
 			m_strIndexCode = reference.IndexCode;
 			m_decWarningValue = reference.WarningValue;
-			m_decFromWarningValue = reference.WarningValue;
-			m_decToWarningValue = reference.WarningValue;
+			m_decFromWarningValue = reference.FromWarningValue;
+			m_decToWarningValue = reference.ToWarningValue;
 			m_strMakeMan = reference.MakeMan;
 			m_MakeTime = reference.MakeTime;
-			m_FromMakeTime = reference.MakeTime;
-			m_ToMakeTime = reference.MakeTime;
+			m_FromMakeTime = reference.FromMakeTime;
+			m_ToMakeTime = reference.ToMakeTime;
 			m_strEditMan = reference.EditMan;
 			m_EditTime = reference.EditTime;
-			m_FromEditTime = reference.EditTime;
-			m_ToEditTime = reference.EditTime;
+			m_FromEditTime = reference.FromEditTime;
+			m_ToEditTime = reference.ToEditTime;
 			m_strRemark = reference.Remark;
 		}
 

@@ -71,14 +71,14 @@ namespace Galnolor.EpsInterface.Helper.File
             m_strFileCode = reference.FileCode;
             m_strFileName = reference.FileName;
             m_decFileSize = reference.FileSize;
-            m_decFromFileSize = reference.FileSize;
-            m_decToFileSize = reference.FileSize;
+            m_decFromFileSize = reference.FromFileSize;
+            m_decToFileSize = reference.ToFileSize;
             m_UploadTime = reference.UploadTime;
-            m_FromUploadTime = reference.UploadTime;
-            m_ToUploadTime = reference.UploadTime;
+            m_FromUploadTime = reference.FromUploadTime;
+            m_ToUploadTime = reference.ToUploadTime;
             m_LastEditTime = reference.LastEditTime;
-            m_FromLastEditTime = reference.LastEditTime;
-            m_ToLastEditTime = reference.LastEditTime;
+            m_FromLastEditTime = reference.FromLastEditTime;
+            m_ToLastEditTime = reference.ToLastEditTime;
         }
 
         /// <summary>
