@@ -31,12 +31,13 @@ namespace Enterprise.Tests.IndustryWrapper
 
 		private static TBrClassroom Room( string strCode, string strNumber, DateTime dtEdit )
 		{
-			return new TBrClassroom { ClassroomCode = strCode, ClassroomNumber = strNumber, Capacity = 40, IsFail = CoBooleanType.False, EditTime = dtEdit };
+			return new TBrClassroom { ClassroomCode = strCode, ClassroomNumber = strNumber, Capacity = 40, IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = dtEdit };
 		}
 
 		[Fact]
 		public void PoolRefreshesAfterItsValidityWithTheRecordsEditedSinceTheLastRefresh()
 		{
+			// the stand-in holds each room with IsDelete False, and a refresh brings it into the pool
 			string strClass = NewClass(), a = "A" + strClass, b = "B" + strClass;
 			TWbClassroom always = new TWbClassroom( Url, strClass, 0 );
 			TWbClassroom hourly = new TWbClassroom( Url, strClass, 60 );

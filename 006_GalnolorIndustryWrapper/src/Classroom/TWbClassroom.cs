@@ -142,10 +142,9 @@ namespace Galnolor.IndustryWrapper.Classroom
                     m_Pool.RemoveClassroom( br.ClassroomCode );
                 else if ( bContains )
                 {
-                    // When IsDelete is neither True nor False (for example not fetched) the row
-                    // may be new, so it is added or replaced. An explicit False only updates an
-                    // entry that is already cached.
-                    if ( br.IsDelete != CoBooleanType.False )
+                    // A row with a definite IsDelete value may be new, so it is added or replaced;
+                    // one whose IsDelete is Unknown (not fetched) only updates a cached entry.
+                    if ( br.IsDelete != CoBooleanType.Unknown )
                         m_Pool.AddOrModifyClassroom( br.ClassroomCode, br.ClassroomNumber,
                         br.UnitCode, br.Area, br.Face, br.Floor, br.Property, br.ClassID,
                         br.Capacity, br.IsFail );
