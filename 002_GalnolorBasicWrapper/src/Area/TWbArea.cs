@@ -219,7 +219,7 @@ namespace Galnolor.BasicWrapper.Area
         {
             TWbArea objArea = new TWbArea(strWebServiceUrl, strWebServiceClass, nValidity);
             // A failed refresh is thrown as the stored exception instead of returning false.
-            if (!objArea.RefreshPool(null))
+            if (!objArea.RefreshPool())
                 throw objArea.ExceptionInfo;
         }
 
@@ -241,7 +241,7 @@ namespace Galnolor.BasicWrapper.Area
             // refreshing.
             if (strKeys.Length == 0)
                 return new Dictionary<string, string>();
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityNames(strKeys);
         }
 
@@ -258,7 +258,7 @@ namespace Galnolor.BasicWrapper.Area
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             Dictionary<string, string> objDictionary = GetPoolEntityNames(new string[] { strKey });
             // An unknown code gives null, because the pool leaves missing codes out of the
             // dictionary.
@@ -271,7 +271,7 @@ namespace Galnolor.BasicWrapper.Area
         /// <returns>地区信息集</returns>
         public TWbAreaItem[] GetAreaItems()
         {
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityBriefs(null);
         }
 
@@ -290,7 +290,7 @@ namespace Galnolor.BasicWrapper.Area
             string[] strKeys = RegulateKeys(keys);
             if (strKeys.Length == 0)
                 return new TWbAreaItem[0];
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityBriefs(strKeys);
         }
 
@@ -307,7 +307,7 @@ namespace Galnolor.BasicWrapper.Area
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             TWbAreaItem[] objDatas = GetPoolEntityBriefs(new string[] { strKey });
             return objDatas.Length == 0 ? null : objDatas[0];
         }
@@ -358,7 +358,7 @@ namespace Galnolor.BasicWrapper.Area
         /// <returns>地区辅助信息集</returns>
         public TWbAreaItem[] GetAreaItems(bool bHaveFail)
         {
-            base.RefreshPool(null);
+            base.RefreshPool();
             // Passing false keeps only entries whose IsFail is NO, so entries whose flag is
             // Nothing are excluded too.
             return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetAreas(CoBooleanType.False);

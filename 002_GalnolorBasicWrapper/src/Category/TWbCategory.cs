@@ -230,7 +230,7 @@ namespace Galnolor.BasicWrapper.Category
 		public static void Reset(String strWebServiceUrl, String strWebServiceClass, int nValidity)
 		{
 			TWbCategory wsCategory = new TWbCategory(strWebServiceUrl, strWebServiceClass, nValidity);
-			if (!wsCategory.RefreshPool(null))
+			if (!wsCategory.RefreshPool())
 				throw wsCategory.ExceptionInfo;
 		}
 
@@ -247,7 +247,7 @@ namespace Galnolor.BasicWrapper.Category
 				return null;
 			}
 
-			RefreshPool(null);
+			RefreshPool();
 			return m_Pool.GetCategoryNames(SubCode, bHaveFail);
 		}
 
@@ -270,7 +270,7 @@ namespace Galnolor.BasicWrapper.Category
 			if (items.Length == 0)
 				return new Dictionary<string,string>();
 
-			RefreshPool(null);
+			RefreshPool();
 			return GetPoolEntityNames(items);
 		}
 
@@ -288,7 +288,7 @@ namespace Galnolor.BasicWrapper.Category
 				return null;
 			}
 
-			RefreshPool(null);
+			RefreshPool();
 			Dictionary<String, String> items = null;
 			items = GetPoolEntityNames(new String[]{strKey});
 			
@@ -301,7 +301,7 @@ namespace Galnolor.BasicWrapper.Category
 		/// </summary>
 		public TWbCategoryItem[] GetCategoryItems(bool bHaveFail)
 		{
-			RefreshPool(null);
+			RefreshPool();
 			
 			// Without bHaveFail only categories whose IsFail is ctNo are returned.
 			if (!bHaveFail)
@@ -315,7 +315,7 @@ namespace Galnolor.BasicWrapper.Category
 		/// </summary>
 		public TWbCategoryItem[] GetCategoryItems(CoEnumerateInteger SubCode, bool bHaveFail)
 		{
-			RefreshPool(null);
+			RefreshPool();
 			
 			// Filtering by subsystem is done here over the full item list, not inside the pool.
 			TWbCategoryItem[] items = GetCategoryItems(bHaveFail);
@@ -342,7 +342,7 @@ namespace Galnolor.BasicWrapper.Category
 		/// </summary>
 		public TWbCategoryItem[] GetCategoryItems(CoEnumerateInteger SubCode, String strParentCode, bool bHaveFail)
 		{
-			RefreshPool(null);
+			RefreshPool();
 
 			strParentCode = TCoStringAffair.TrimString(strParentCode);
 
@@ -384,7 +384,7 @@ namespace Galnolor.BasicWrapper.Category
 			if (items.Length == 0)
 				return new TWbCategoryItem[0];
 
-			RefreshPool(null);
+			RefreshPool();
 			return GetPoolEntityBriefs(items);
 		}
 
@@ -402,7 +402,7 @@ namespace Galnolor.BasicWrapper.Category
 				return null;
 			}
 
-			RefreshPool(null);
+			RefreshPool();
 			TWbCategoryItem[] items = GetPoolEntityBriefs(new String[]{strKey});
 			
 			// Only the first result is used since a single code was requested.
@@ -425,7 +425,7 @@ namespace Galnolor.BasicWrapper.Category
 				return null;
 			}
 
-			RefreshPool(null);
+			RefreshPool();
 			return m_Pool.GetCategoryName(strCategoryCode, strConnector);
 		}
 
@@ -434,7 +434,7 @@ namespace Galnolor.BasicWrapper.Category
 		/// </summary>
 		public TCoIndentVessel GetCategoryIndent(CoEnumerateInteger SubCode, String strIndent, bool bHaveFail)
 		{
-			RefreshPool(null);
+			RefreshPool();
 			return m_Pool.GetCategoryIndent(SubCode, strIndent, bHaveFail);
 		}
 
@@ -496,13 +496,13 @@ namespace Galnolor.BasicWrapper.Category
 			strRootId = TCoStringAffair.TrimString(strRootId);
 			strRootName = TCoStringAffair.TrimString(strRootName);
 
-			RefreshPool(null);
+			RefreshPool();
 			return m_Pool.GetCategoryTree(SubCode, strRootId, strRootName, bHaveFail);
 		}
 
 		public TCoTree GetCategoryTree(CoEnumerateInteger SubCode, bool bHaveFail)
 		{
-			RefreshPool(null);
+			RefreshPool();
 			return m_Pool.GetCategoryTree(SubCode, bHaveFail);
 		}
 
@@ -520,7 +520,7 @@ namespace Galnolor.BasicWrapper.Category
 				return null;
 			}
 
-			RefreshPool(null);
+			RefreshPool();
 			return m_Pool.GetCategoryTreeByCategoryCode(strKey, bHaveFail);
 		}
 

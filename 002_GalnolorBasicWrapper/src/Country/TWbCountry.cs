@@ -227,7 +227,7 @@ namespace Galnolor.BasicWrapper.Country
 			TWbCountry objCountry = new TWbCountry(strWebServiceUrl, strWebServiceClass, nValidity);
 			// Builds a throwaway instance only to force a refresh of the shared pool. A failed
 			// refresh is turned into a thrown exception rather than a false result.
-			if (!objCountry.RefreshPool(null))
+			if (!objCountry.RefreshPool())
 				throw objCountry.ExceptionInfo;
 		}
 
@@ -250,7 +250,7 @@ namespace Galnolor.BasicWrapper.Country
             // If every key is blank or invalid, the call returns without contacting the service.
             if (strKeys.Length == 0)
                 return new Dictionary<string, string>();
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityNames(strKeys);
         }
 
@@ -270,7 +270,7 @@ namespace Galnolor.BasicWrapper.Country
             // The pool is refreshed before the read, so the answer is at most Validity minutes
             // stale. A failed refresh is not checked here, and the current pool content is
             // returned.
-            base.RefreshPool(null);
+            base.RefreshPool();
             Dictionary<string, string> objDictionary = GetPoolEntityNames(new string[] { strKey });
             // An unknown code gives null, not an empty name.
             return objDictionary.ContainsKey(strKey) ? objDictionary[strKey] : null;
@@ -282,7 +282,7 @@ namespace Galnolor.BasicWrapper.Country
         /// <returns>国家地区辅助信息集</returns>
         public TWbCountryItem[] GetCountryItems()
         {
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityBriefs(null);
         }
 
@@ -301,7 +301,7 @@ namespace Galnolor.BasicWrapper.Country
             string[] strKeys = RegulateKeys(keys);
             if (strKeys.Length == 0)
                 return new TWbCountryItem[0];
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityBriefs(strKeys);
         }
 
@@ -318,7 +318,7 @@ namespace Galnolor.BasicWrapper.Country
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             TWbCountryItem[] objDatas = GetPoolEntityBriefs(new string[] { strKey });
             return objDatas.Length == 0 ? null : objDatas[0];
         }
@@ -369,7 +369,7 @@ namespace Galnolor.BasicWrapper.Country
         /// <returns>国家地区辅助信息集</returns>
         public TWbCountryItem[] GetCountryItems(bool bHaveFail)
         {
-            base.RefreshPool(null);
+            base.RefreshPool();
             // Passing false keeps only entries whose IsFail is NO, so entries whose flag is
             // Nothing are dropped as well.
             return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetCountries(CoBooleanType.False);

@@ -99,6 +99,11 @@ namespace Galnolor.EpsInterface.Wrapper
 			return returnValue;
 		}
 		
+		protected bool RefreshPool()
+		{
+			return RefreshPool( null );
+		}
+		
 		#region operation
 		public bool Delete( K[] keys )
 		{

@@ -257,7 +257,7 @@ namespace Galnolor.IndustryWrapper.Assets
             // Loads the shared pool through a temporary instance; a failed load throws the
             // wrapper's stored exception.
             TWbAssetConfigType wrapper = new TWbAssetConfigType(strWebServiceUrl, strWebServiceClass, nValidity);
-            if (!wrapper.RefreshPool(null))
+            if (!wrapper.RefreshPool())
                 throw wrapper.ExceptionInfo;
         }
 
@@ -284,7 +284,7 @@ namespace Galnolor.IndustryWrapper.Assets
 
             // The result of the refresh is ignored, so a failed refresh still answers from the
             // cached data.
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityNames(regulateKeys);
         }
 
@@ -302,7 +302,7 @@ namespace Galnolor.IndustryWrapper.Assets
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
             Dictionary<string, string> result = GetPoolEntityNames(new string[] { strKey });
             // Returns null both when the code is unknown and when the argument is invalid; check
             // ExceptionInfo to tell these apart.
@@ -315,7 +315,7 @@ namespace Galnolor.IndustryWrapper.Assets
         /// <returns>资产配置类型简介集，零引用则表明执行失败</returns>
         public TWbAssetConfigTypeItem[] GetAssetConfigTypeItems()
         {
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityBriefs(null);
         }
 
@@ -336,7 +336,7 @@ namespace Galnolor.IndustryWrapper.Assets
             if (regulateKeys.Length == 0)
                 return new TWbAssetConfigTypeItem[0];
 
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityBriefs(regulateKeys);
         }
 
@@ -354,7 +354,7 @@ namespace Galnolor.IndustryWrapper.Assets
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
             TWbAssetConfigTypeItem[] items = GetPoolEntityBriefs(new string[] { strKey });
             // Null means the type code is not in the pool.
             return items.Length == 0 ? null : items[0];
@@ -487,7 +487,7 @@ namespace Galnolor.IndustryWrapper.Assets
         /// <returns>资产配置类型简介集，零引用则表明执行失败</returns>
         public TWbAssetConfigTypeItem[] GetAssetConfigTypeItems(bool bHaveFail)
         {
-            RefreshPool(null);
+            RefreshPool();
             // Without failed items, only the types whose IsFail is bt0 are returned.
             return bHaveFail ? GetPoolEntityBriefs(null) : m_Pool.GetAssetConfigTypes(CoBooleanType.False);
         }

@@ -256,7 +256,7 @@ namespace Galnolor.IndustryWrapper.Student
             // Builds a throwaway instance only to force a refresh of the shared static pool; a
             // failed refresh is rethrown to the caller.
             TWbStudent studentPool = new TWbStudent(strWebServiceUrl, strWebServiceClass, nValidity);
-            if (!studentPool.RefreshPool(null))
+            if (!studentPool.RefreshPool())
                 throw studentPool.ExceptionInfo;
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace Galnolor.IndustryWrapper.Student
                 return new Dictionary<string, string>();
             // The return value of RefreshPool is ignored here and in the other lookups, so a
             // failed refresh serves whatever the pool already holds.
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityNames(regulatekeys);
         }
         /// <summary>
@@ -296,7 +296,7 @@ namespace Galnolor.IndustryWrapper.Student
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             Dictionary<string, string> data = GetPoolEntityNames(new string[] { strKey });
 
             // A code not in the pool yields null rather than an exception.
@@ -308,7 +308,7 @@ namespace Galnolor.IndustryWrapper.Student
         /// <returns></returns>
         public TWbStudentItem[] GetStudentItems()
         {
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityBriefs(null);
         }
         /// <summary>
@@ -326,7 +326,7 @@ namespace Galnolor.IndustryWrapper.Student
             string[] regulatekeys = RegulateKeys(keys);
             if (regulatekeys.Length == 0)
                 return new TWbStudentItem[0];
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityBriefs(regulatekeys);
         }
         /// <summary>
@@ -342,7 +342,7 @@ namespace Galnolor.IndustryWrapper.Student
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             TWbStudentItem[] arrStudent = GetPoolEntityBriefs(new string[] { strKey });
             // Null when the pool holds no student with this code.
             return arrStudent.Length == 0 ? null : arrStudent[0];
@@ -360,7 +360,7 @@ namespace Galnolor.IndustryWrapper.Student
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             return m_Pool.GetStudents(strSchoolCode);
         }
         /// <summary>
@@ -376,7 +376,7 @@ namespace Galnolor.IndustryWrapper.Student
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             TWbStudentItem[] arrStudent = m_Pool.GetStudentsByClass(strClassCode);
             // Class lists are returned sorted by student number, then roll code.
             return GetClassStudentBySortNumber(arrStudent);
@@ -426,7 +426,7 @@ namespace Galnolor.IndustryWrapper.Student
         /// <returns>学生信息</returns>
         public TWbStudentItem[] GetStudentItems(bool bHaveFail)
         {
-            RefreshPool(null);
+            RefreshPool();
             // Passing false keeps only students whose IsFail is No; true returns all students.
             if (!bHaveFail)
                 return m_Pool.GetStudents(CoBooleanType.False);
@@ -446,7 +446,7 @@ namespace Galnolor.IndustryWrapper.Student
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             if (!bHaveFail)
                 return m_Pool.GetStudents(strSchoolCode);
             return m_Pool.GetStudents(strSchoolCode, CoBooleanType.False);
@@ -465,7 +465,7 @@ namespace Galnolor.IndustryWrapper.Student
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             TWbStudentItem[] arrStudent = new TWbStudentItem[0];
             if (!bHaveFail)
                 arrStudent = m_Pool.GetStudentsByClass(strClassCode);
@@ -489,7 +489,7 @@ namespace Galnolor.IndustryWrapper.Student
             // Unlike the single-class overload, the combined list is not sorted and is grouped in
             // the order the class codes were given.
             List<TWbStudentItem> list = new List<TWbStudentItem>();
-            RefreshPool(null);
+            RefreshPool();
             for (int i = 0; i < arrClassCode.Length; i++)
             {
                 if (!bHaveFail)

@@ -202,7 +202,7 @@ namespace Galnolor.IndustryWrapper.Student
             if (ary.Length == 0) return new Dictionary<string, string>();
             // Every read first refreshes the pool when it is stale, so a read may trigger a
             // service call.
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityNames(ary);
         }
         /// <summary>
@@ -218,7 +218,7 @@ namespace Galnolor.IndustryWrapper.Student
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             Dictionary<string, string> dict = GetPoolEntityNames(new string[] { strKey });
             // An unknown code returns null, the same value returned for a blank code. Callers can
             // tell these apart only through ExceptionInfo.
@@ -230,7 +230,7 @@ namespace Galnolor.IndustryWrapper.Student
         /// <returns>返回学生信息数组。</returns>
         public TWbStudentItem[] GetStudentItems()
         {
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityBriefs(null);
         }
         /// <summary>
@@ -247,7 +247,7 @@ namespace Galnolor.IndustryWrapper.Student
             }
             string[] ary = RegulateKeys(keys);
             if (ary.Length == 0) return new TWbStudentItem[0];
-            base.RefreshPool(null);
+            base.RefreshPool();
             return GetPoolEntityBriefs(ary);
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace Galnolor.IndustryWrapper.Student
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             TWbStudentItem[] items = GetPoolEntityBriefs(new string[] { strKey });
             // Only the first match is returned for the single key.
             return (items.Length == 0) ? null : items[0];
@@ -281,7 +281,7 @@ namespace Galnolor.IndustryWrapper.Student
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             return m_Pool.GetStudents(strSchoolCode);
         }
         /// <summary>
@@ -297,7 +297,7 @@ namespace Galnolor.IndustryWrapper.Student
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             return m_Pool.GetStudentsByClass(strClassCode);
         }
         /// <summary>
@@ -307,7 +307,7 @@ namespace Galnolor.IndustryWrapper.Student
         /// <returns>返回学生信息数组。</returns>
         public TWbStudentItem[] GetStudentItems(bool bHaveFail)
         {
-            base.RefreshPool(null);
+            base.RefreshPool();
             // Passing false filters on the IsFail flag being False.
             if (bHaveFail == false) return m_Pool.GetStudents(CoBooleanType.False);
             return GetPoolEntityBriefs(null);
@@ -326,7 +326,7 @@ namespace Galnolor.IndustryWrapper.Student
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             if (bHaveFail == false) return m_Pool.GetStudents(strSchoolCode);
             return m_Pool.GetStudents(strSchoolCode,CoBooleanType.False);
         }
@@ -344,7 +344,7 @@ namespace Galnolor.IndustryWrapper.Student
                 base.ExceptionInfo = new ArgumentException();
                 return null;
             }
-            base.RefreshPool(null);
+            base.RefreshPool();
             if (bHaveFail == false) return m_Pool.GetStudentsByClass(strClassCode);
             return m_Pool.GetStudentsByClass(strClassCode, CoBooleanType.False);
         }

@@ -248,7 +248,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         {
             TWbSubjectContent wsfactory = new TWbSubjectContent( strWebServiceUrl, strWebServiceClass, nValidity );
 
-            if( !wsfactory.RefreshPool(null) )
+            if( !wsfactory.RefreshPool() )
                 throw wsfactory.ExceptionInfo;
 
         }
@@ -270,7 +270,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             if (Regulatedkeys.Length == 0)
                 return new Dictionary<string, string>();
 
-            RefreshPool(null);
+            RefreshPool();
 
             return GetPoolEntityNames(Regulatedkeys);
         }
@@ -285,7 +285,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
 
 			Dictionary<string, string> dicResult;
 	
@@ -297,7 +297,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
 
         public TWbSubjectContentItem[] GetSubjectContentItems()
         {
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityBriefs( null );
         }
 
@@ -314,7 +314,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             if (Regulatedkeys.Length == 0)
                 return new TWbSubjectContentItem[0];
 
-            RefreshPool(null);
+            RefreshPool();
 
             return GetPoolEntityBriefs(Regulatedkeys);
         }
@@ -329,7 +329,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
 	
 			TWbSubjectContentItem[] result;
 
@@ -380,7 +380,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-			RefreshPool(null);
+			RefreshPool();
 
 			return m_Pool.GetSubjectContentTree( strSubjectCode, strRootId, strRootName, true );
 		}
@@ -396,7 +396,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
 
             return m_Pool.GetSubjectContentTree(strSubjectCode, true);
         }
@@ -412,7 +412,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-			RefreshPool(null);
+			RefreshPool();
 			
 			return m_Pool.GetSubjectContentTreeBySubjectContentCode( strKey, true );
 		}
@@ -464,7 +464,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         /// <returns>实体集合</returns>
         public TWbSubjectContentItem[] GetSubjectContentItems(Boolean bHaveFail)
         {
-            RefreshPool(null);
+            RefreshPool();
             // When false, only entries whose failure flag is cbFalse are returned.
             if (!bHaveFail)
                 return m_Pool.GetSubjectContents(CoDatabase.CoBooleanType.False);
@@ -508,7 +508,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
 
             return m_Pool.GetSubjectContentTree(strSubjectCode, strRootId, strRootName, bHaveFail);
         }
@@ -528,7 +528,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
 
             return m_Pool.GetSubjectContentTree(strSubjectCode, bHaveFail);
         }
@@ -548,7 +548,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 return null;
             }
 
-            RefreshPool(null);
+            RefreshPool();
 
             return m_Pool.GetSubjectContentTreeBySubjectContentCode(strKey, bHaveFail);
         }

@@ -198,7 +198,7 @@ namespace Galnolor.IndustryWrapper.Teacher
 
             // Forces a refresh at once and surfaces any failure as the exception recorded on the
             // instance, unlike the lookups, which only set ExceptionInfo.
-            if (!hSource.RefreshPool(null)) throw hSource.ExceptionInfo;
+            if (!hSource.RefreshPool()) throw hSource.ExceptionInfo;
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace Galnolor.IndustryWrapper.Teacher
             // If regulation leaves no keys, an empty result comes back without refreshing the
             // pool.
             if (arrKeys.Length == 0) return new Dictionary<String, String>();
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityNames(arrKeys);
         }
 
@@ -241,7 +241,7 @@ namespace Galnolor.IndustryWrapper.Teacher
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             hPool = GetPoolEntityNames(new String[] { strKey });
             // Returns null when the code is not in the pool, the same as for a rejected key.
             // Callers tell the two apart through ExceptionInfo.
@@ -254,7 +254,7 @@ namespace Galnolor.IndustryWrapper.Teacher
         /// <returns>老师简明信息组</returns>
         public TWbTeacherItem[] GetTeacherItems()
         {
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityBriefs(null);
         }
 
@@ -274,7 +274,7 @@ namespace Galnolor.IndustryWrapper.Teacher
             }
             arrKeys = RegulateKeys(keys);
             if (arrKeys.Length == 0) return new TWbTeacherItem[] { };
-            RefreshPool(null);
+            RefreshPool();
             return GetPoolEntityBriefs(arrKeys);
         }
 
@@ -299,7 +299,7 @@ namespace Galnolor.IndustryWrapper.Teacher
                 ExceptionInfo = new ArgumentNullException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             arrSource = GetPoolEntityBriefs(null);
             for (nIndex = 0; nIndex < arrSource.Length; nIndex++)
             {
@@ -336,7 +336,7 @@ namespace Galnolor.IndustryWrapper.Teacher
                 ExceptionInfo = new ArgumentException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             arrSource = GetPoolEntityBriefs(new String[] { strKey });
             // The pool may return nothing for an unknown code, so an empty result maps to null.
             return arrSource.Length == 0 ? null : arrSource[0];
@@ -344,7 +344,7 @@ namespace Galnolor.IndustryWrapper.Teacher
 
         public TWbTeacherItem[] GetTeacherItems(Boolean bHaveFail)
         {
-            RefreshPool(null);
+            RefreshPool();
             // With bHaveFail false, only teachers whose IsFail is No are returned. With true,
             // every cached teacher is returned.
             if (!bHaveFail) return m_Pool.GetTeachers(CoBooleanType.False);
@@ -371,7 +371,7 @@ namespace Galnolor.IndustryWrapper.Teacher
                 ExceptionInfo = new ArgumentNullException();
                 return null;
             }
-            RefreshPool(null);
+            RefreshPool();
             // This overload refreshes the pool itself, so the pool is checked twice on this path.
             arrSource = GetTeacherItems(bHaveFail);
             for (nIndex = 0; nIndex < arrSource.Length; nIndex++)
