@@ -41,12 +41,8 @@ namespace update {
             if (strArgs != null && strArgs.Length >= 3) {
                 for (int i = 0; i < strArgs.Length; i++) {
                     if (strArgs[i].ToString() == "-p") {
-                        try {
-                            string jsonString = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(strArgs[i + 1].ToString()));
-                            m_updateInfo = new TUpdateInfo(jsonString);
-                        } catch (FormatException) {
-                            // a -p that is not base64 of the JSON is a wrong parameter: its message follows
-                        }
+                        string jsonString = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(strArgs[i + 1].ToString()));
+                        m_updateInfo = new TUpdateInfo(jsonString);
                     }
                 }
             }
