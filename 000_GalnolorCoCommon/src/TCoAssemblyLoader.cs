@@ -24,11 +24,6 @@ namespace Galnolor.CoCommon
 			m_LoadType = loadType;
 		}
 
-		public AssemblyLoadType LoadType
-		{
-			get { return m_LoadType; }
-		}
-
 		/// <summary>The assembly, or null with the reason in exception.</summary>
 		public Assembly LoadAssembly( string strAssembly, out Exception exception )
 		{

@@ -139,8 +139,9 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 			JsonList list = JsonResolver.DecodeJsonList( new TUploadProgressScript().GetProgress() );
 			for( int i = 0; i < list.Count; i++ )
 			{
-				if( list.GetMap( i ).GetString( "filecode" ) == fileCode )
-					return list.GetMap( i );
+				JsonMap map = (JsonMap)list.GetValue( i );
+				if( map.GetString( "filecode" ) == fileCode )
+					return map;
 			}
 			return null;
 		}

@@ -36,8 +36,8 @@ namespace Enterprise.Tests.GalnolorKernel
 			file.Save();
 			JsonListFile again = new JsonListFile( path );
 			again.Load();
-			Assert.Equal( "中文", again.Content.GetString( 0 ) );
-			Assert.Equal( 42, again.Content.GetNumber( 1 ).IntValue );
+			Assert.Equal( "中文", again.Content.GetString( 0, null ) );
+			Assert.Equal( 42, again.Content.GetNumber( 1, null ).IntValue );
 
 			File.WriteAllText( path, "[1," );
 			Assert.Throws<TextualException>( () => again.Load() );

@@ -14,8 +14,8 @@ namespace Enterprise.Tests.GalnolorKernel
 			map.SetString( "name", "张三 \"q\"\\\n\t" );
 			map.SetNumber( "size", 12345678901L );
 			map.SetNumber( "ratio", 0.25 );
-			map.SetBoolean( "ok", true );
-			map.SetValue( "none", null );
+			map[ "ok" ] = true;
+			map[ "none" ] = null;
 			JsonList list = new JsonList();
 			list.AddNumber( (byte)1 );
 			list.AddString( "two" );
@@ -32,19 +32,19 @@ namespace Enterprise.Tests.GalnolorKernel
 			Assert.Equal( map.GetString( "name" ), read.GetString( "name" ) );
 			Assert.Equal( 12345678901L, read.GetNumber( "size" ).LongValue );
 			Assert.Equal( 0.25, read.GetNumber( "ratio" ).DoubleValue );
-			Assert.True( read.GetBoolean( "ok" ) );
+			Assert.Equal( true, read.GetValue( "ok" ) );
 			Assert.True( read.Contains( "none" ) );
 			Assert.Null( read.GetValue( "none" ) );
-			JsonList items = read.GetList( "items" );
-			Assert.Equal( 1, items.GetNumber( 0 ).IntValue );
-			Assert.Equal( "two", items.GetString( 1 ) );
-			Assert.Empty( items.GetMap( 2 ).GetList( "empty" ) );
+			JsonList items = (JsonList)read.GetValue( "items" );
+			Assert.Equal( 1, items.GetNumber( 0, null ).IntValue );
+			Assert.Equal( "two", items.GetString( 1, null ) );
+			Assert.Empty( (JsonList)( (JsonMap)items.GetValue( 2 ) ).GetValue( "empty" ) );
 			Assert.Equal( json, JsonResolver.Encode( read ) );
 
 			JsonList decoded = JsonResolver.DecodeJsonList( " [ -1.5e2 , \"\\u0041\\/\" , false , null ] " );
-			Assert.Equal( -150m, decoded.GetNumber( 0 ).DecimalValue );
-			Assert.Equal( "A/", decoded.GetString( 1 ) );
-			Assert.False( decoded.GetBoolean( 2 ) );
+			Assert.Equal( -150, decoded.GetNumber( 0, null ).IntValue );
+			Assert.Equal( "A/", decoded.GetString( 1, null ) );
+			Assert.Equal( false, decoded.GetValue( 2 ) );
 			Assert.Null( decoded.GetValue( 3 ) );
 		}
 
@@ -55,7 +55,6 @@ namespace Enterprise.Tests.GalnolorKernel
 			Assert.Throws<KeyNotFoundException>( () => map.GetString( "missing" ) );
 			Assert.Throws<KeyNotFoundException>( () => map.GetNumber( "missing" ) );
 			Assert.Equal( "none", map.GetString( "missing", "none" ) );
-			Assert.Equal( 5, map.GetNumber( "missing", (byte)5 ).IntValue );
 			// A numeric string reads as a number and a number as its text.
 			Assert.Equal( 1, map.GetNumber( "flag" ).IntValue );
 			Assert.Equal( "7", map.GetString( "code" ) );

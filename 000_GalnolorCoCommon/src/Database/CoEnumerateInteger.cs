@@ -28,16 +28,6 @@ namespace Galnolor.CoDatabase
 			set { m_nValue = value; }
 		}
 
-		public static explicit operator int( CoEnumerateInteger value )
-		{
-			return value.m_nValue;
-		}
-
-		public static explicit operator CoEnumerateInteger( int nValue )
-		{
-			return new CoEnumerateInteger( nValue );
-		}
-
 		public static bool operator ==( CoEnumerateInteger left, CoEnumerateInteger right )
 		{
 			return left.m_nValue == right.m_nValue;

@@ -11,24 +11,12 @@ namespace Galnolor.CoDatabase
 	{
 		private DbProviderFactory m_Factory;
 		private string m_strConnectionString;
-		private Exception m_LastException;
 
 		public TCoDatabasePool( DbProviderFactory factory, string strConnectionString )
 		{
 			if( factory == null ) throw new ArgumentNullException( "factory" );
 			m_Factory = factory;
 			m_strConnectionString = strConnectionString ?? string.Empty;
-		}
-
-		public string ConnectionString
-		{
-			get { return m_strConnectionString; }
-		}
-
-		/// <summary>Why the last CreateConnection gave null.</summary>
-		public Exception LastException
-		{
-			get { return m_LastException; }
 		}
 
 		/// <summary>An open connection, or null when the database cannot be reached.</summary>
@@ -40,12 +28,10 @@ namespace Galnolor.CoDatabase
 				connection = m_Factory.CreateConnection();
 				connection.ConnectionString = m_strConnectionString;
 				connection.Open();
-				m_LastException = null;
 				return new TCoOleDbConnection( connection );
 			}
-			catch( Exception e )
+			catch( Exception )
 			{
-				m_LastException = e;
 				if( connection != null ) connection.Dispose();
 				return null;
 			}

@@ -9,7 +9,7 @@ namespace Galnolor.CoDatabase
 	/// a factory builds on it run their commands through Connection (and the Transaction that
 	/// BeginTransaction returned); Close gives it back.
 	/// </summary>
-	public class TCoOleDbConnection : IDisposable
+	public class TCoOleDbConnection
 	{
 		private DbConnection m_Connection;
 
@@ -25,11 +25,6 @@ namespace Galnolor.CoDatabase
 			get { return m_Connection; }
 		}
 
-		public ConnectionState State
-		{
-			get { return m_Connection.State; }
-		}
-
 		public void Open()
 		{
 			if( m_Connection.State != ConnectionState.Open )
@@ -40,27 +35,13 @@ namespace Galnolor.CoDatabase
 		public TCoOleDbTransaction BeginTransaction()
 		{
 			Open();
-			return new TCoOleDbTransaction( this, m_Connection.BeginTransaction() );
-		}
-
-		/// <summary>A command on this connection, inside the transaction when one is given.</summary>
-		public DbCommand CreateCommand( string strSql, TCoOleDbTransaction transaction )
-		{
-			DbCommand command = m_Connection.CreateCommand();
-			command.CommandText = strSql;
-			if( transaction != null ) command.Transaction = transaction.Transaction;
-			return command;
+			return new TCoOleDbTransaction( m_Connection.BeginTransaction() );
 		}
 
 		/// <summary>Closes the connection; a transaction still open is rolled back by the provider.</summary>
 		public void Close()
 		{
 			m_Connection.Close();
-		}
-
-		public void Dispose()
-		{
-			m_Connection.Dispose();
 		}
 	}
 }

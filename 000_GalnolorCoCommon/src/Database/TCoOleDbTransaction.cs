@@ -4,21 +4,14 @@ using System.Data.Common;
 namespace Galnolor.CoDatabase
 {
 	/// <summary>A transaction on a TCoOleDbConnection, ended by Commit or Rollback.</summary>
-	public class TCoOleDbTransaction : IDisposable
+	public class TCoOleDbTransaction
 	{
-		private TCoOleDbConnection m_Connection;
 		private DbTransaction m_Transaction;
 
-		public TCoOleDbTransaction( TCoOleDbConnection connection, DbTransaction transaction )
+		public TCoOleDbTransaction( DbTransaction transaction )
 		{
 			if( transaction == null ) throw new ArgumentNullException( "transaction" );
-			m_Connection = connection;
 			m_Transaction = transaction;
-		}
-
-		public TCoOleDbConnection Connection
-		{
-			get { return m_Connection; }
 		}
 
 		/// <summary>The provider's transaction.</summary>
@@ -35,11 +28,6 @@ namespace Galnolor.CoDatabase
 		public void Rollback()
 		{
 			m_Transaction.Rollback();
-		}
-
-		public void Dispose()
-		{
-			m_Transaction.Dispose();
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace Galnolor.CoCommon.ForSystem
 					if( i > 0 ) builder.Append( ':' );
 					builder.Append( address[ i ].ToString( "X2" ) );
 				}
-				adapters.Add( new TCoSINetworkAdapter( item.Name, item.Description, builder.ToString() ) );
+				adapters.Add( new TCoSINetworkAdapter( builder.ToString() ) );
 			}
 			return adapters;
 		}

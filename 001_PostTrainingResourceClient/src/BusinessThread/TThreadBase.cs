@@ -25,10 +25,5 @@ namespace PostTrainingResourceClient.BusinessThread
                 m_Thread.Abort();
             m_Thread = null;
         }
-
-        public bool IsAlive
-        {
-            get { return m_Thread != null && m_Thread.IsAlive; }
-        }
     }
 }

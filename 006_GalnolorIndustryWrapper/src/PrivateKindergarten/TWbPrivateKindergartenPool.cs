@@ -22,11 +22,6 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
             m_dtUpdateTime = DateTime.MinValue;
         }
 
-        public int PrivateKindergartenCount
-        {
-            get { BeginRead(); int nCount = m_Items.Count; EndRead(); return nCount; }
-        }
-
         public DateTime UpdateTime
         {
             get { return m_dtUpdateTime; }
@@ -175,13 +170,6 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
             }
             EndRead();
             return items.ToArray();
-        }
-
-        public void Clear()
-        {
-            BeginWrite();
-            m_Items.Clear();
-            EndWrite();
         }
     }
 }

@@ -24,11 +24,6 @@ namespace Galnolor.IndustryWrapper.SchoolYear
             m_Comparer = new TWbSchoolYearComparer();
         }
 
-        public int SchoolYearCount
-        {
-            get { BeginRead(); int nCount = m_Items.Count; EndRead(); return nCount; }
-        }
-
         public DateTime UpdateTime
         {
             get { return m_dtUpdateTime; }
@@ -173,13 +168,6 @@ namespace Galnolor.IndustryWrapper.SchoolYear
             EndRead();
             items.Sort(m_Comparer);
             return items.ToArray();
-        }
-
-        public void Clear()
-        {
-            BeginWrite();
-            m_Items.Clear();
-            EndWrite();
         }
     }
 }

@@ -21,11 +21,6 @@ namespace Galnolor.IndustryWrapper.Teacher
 			m_Items = new SortedList<string, TWbRankItem>();
 		}
 
-		public int RankCount
-		{
-			get { BeginRead(); int nCount = m_Items.Count; EndRead(); return nCount; }
-		}
-
 		private int IndexOf(string strRankCode)
 		{
 			return m_Items.IndexOfKey(TCoStringAffair.TrimString(strRankCode));
@@ -217,13 +212,6 @@ namespace Galnolor.IndustryWrapper.Teacher
 			}
 			EndRead();
 			return Sorted(items);
-		}
-
-		public void Clear()
-		{
-			BeginWrite();
-			m_Items.Clear();
-			EndWrite();
 		}
 	}
 }

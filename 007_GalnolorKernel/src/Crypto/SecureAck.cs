@@ -21,10 +21,6 @@ namespace Galnolor.Kernel.Crypto
 			: this(token, DateTime.Now.AddSeconds(seconds))
 		{ }
 
-		public SecureAck()
-			: this(null, DateTime.Now)
-		{ }
-
 		public string Token
 		{
 			get { return m_Token; }
@@ -44,11 +40,6 @@ namespace Galnolor.Kernel.Crypto
 		public bool Expired(int allowance)
 		{
 			return DateTime.Now.AddSeconds(allowance).CompareTo(m_Expire) >= 0;
-		}
-
-		public bool Expired()
-		{
-			return Expired(0);
 		}
 	}
 }

@@ -14,10 +14,6 @@ namespace Galnolor.Kernel.Crypto
 			m_Seal = seal;
 		}
 
-		public SecureToken()
-			: this(null, null)
-		{ }
-
 		public string Authcode
 		{
 			get { return m_Authcode; }

@@ -34,17 +34,7 @@ namespace Galnolor.Kernel.Data
 			base.Add(value);
 		}
 
-		public void AddBoolean(bool value)
-		{
-			base.Add(value);
-		}
-
 		public void AddMap(JsonMap value)
-		{
-			base.Add(value);
-		}
-
-		public void AddList(JsonList value)
 		{
 			base.Add(value);
 		}
@@ -52,11 +42,6 @@ namespace Galnolor.Kernel.Data
 		public object GetValue(int index)
 		{
 			return base[index];
-		}
-
-		public string GetString(int index)
-		{
-			return JsonResolver.ToText(base[index]);
 		}
 
 		public string GetString(int index, string absence)
@@ -70,11 +55,6 @@ namespace Galnolor.Kernel.Data
 			{ return absence; }
 		}
 
-		public JsonNumber GetNumber(int index)
-		{
-			return JsonNumber.From(base[index]);
-		}
-
 		public JsonNumber GetNumber(int index, JsonNumber absence)
 		{
 			object value;
@@ -84,21 +64,6 @@ namespace Galnolor.Kernel.Data
 			{ return JsonNumber.From(value); }
 			catch (InvalidCastException)
 			{ return absence; }
-		}
-
-		public bool GetBoolean(int index)
-		{
-			return JsonResolver.ToBoolean(base[index]);
-		}
-
-		public JsonMap GetMap(int index)
-		{
-			return (JsonMap)base[index];
-		}
-
-		public JsonList GetList(int index)
-		{
-			return (JsonList)base[index];
 		}
 	}
 }

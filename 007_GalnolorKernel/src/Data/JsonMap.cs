@@ -33,27 +33,12 @@ namespace Galnolor.Kernel.Data
 			return base.ContainsKey(key);
 		}
 
-		public void SetValue(string key, object value)
-		{
-			base[key] = value;
-		}
-
 		public void SetString(string key, string value)
 		{
 			base[key] = value;
 		}
 
 		public void SetNumber(string key, JsonNumber value)
-		{
-			base[key] = value;
-		}
-
-		public void SetBoolean(string key, bool value)
-		{
-			base[key] = value;
-		}
-
-		public void SetMap(string key, JsonMap value)
 		{
 			base[key] = value;
 		}
@@ -66,12 +51,6 @@ namespace Galnolor.Kernel.Data
 		public object GetValue(string key)
 		{
 			return Fetch(key);
-		}
-
-		public object GetValue(string key, object absence)
-		{
-			object value;
-			return base.TryGetValue(key, out value) ? value : absence;
 		}
 
 		public string GetString(string key)
@@ -95,38 +74,9 @@ namespace Galnolor.Kernel.Data
 			return JsonNumber.From(Fetch(key));
 		}
 
-		public JsonNumber GetNumber(string key, JsonNumber absence)
-		{
-			object value;
-			if (!base.TryGetValue(key, out value) || value == null)
-			{ return absence; }
-			try
-			{ return JsonNumber.From(value); }
-			catch (InvalidCastException)
-			{ return absence; }
-		}
-
-		public bool GetBoolean(string key)
-		{
-			return JsonResolver.ToBoolean(Fetch(key));
-		}
-
-		public bool GetBoolean(string key, bool absence)
-		{
-			object value;
-			if (!base.TryGetValue(key, out value) || !(value is bool))
-			{ return absence; }
-			return (bool)value;
-		}
-
 		public JsonMap GetMap(string key)
 		{
 			return (JsonMap)Fetch(key);
-		}
-
-		public JsonList GetList(string key)
-		{
-			return (JsonList)Fetch(key);
 		}
 	}
 }

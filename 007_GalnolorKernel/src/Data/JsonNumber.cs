@@ -60,16 +60,10 @@ namespace Galnolor.Kernel.Data
 		public double DoubleValue
 		{ get { return double.Parse(m_Text, NumberStyles.Float, CultureInfo.InvariantCulture); } }
 
-		public decimal DecimalValue
-		{ get { return decimal.Parse(m_Text, NumberStyles.Float, CultureInfo.InvariantCulture); } }
-
 		public static implicit operator JsonNumber(long value)
 		{ return new JsonNumber(value); }
 
 		public static implicit operator JsonNumber(double value)
-		{ return new JsonNumber(value); }
-
-		public static implicit operator JsonNumber(decimal value)
 		{ return new JsonNumber(value); }
 
 		/// <summary>

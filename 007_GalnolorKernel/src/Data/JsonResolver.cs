@@ -303,13 +303,6 @@ namespace Galnolor.Kernel.Data
 			return JsonNumber.From(value).ToString();
 		}
 
-		internal static bool ToBoolean(object value)
-		{
-			if (value is bool)
-			{ return (bool)value; }
-			throw new InvalidCastException("Not a boolean: " + (value == null ? "null" : value.GetType().Name));
-		}
-
 		#endregion Values
 	}
 }

@@ -8,10 +8,6 @@ namespace Galnolor.Kernel.Net
 	[Serializable]
 	public class DownloadException : Exception
 	{
-		public DownloadException(string message) : base(message)
-		{
-		}
-
 		public DownloadException(string message, Exception inner) : base(message, inner)
 		{
 		}
