@@ -250,7 +250,11 @@ namespace StubServer
 		{
 			if( record.ContainsKey( strField ) )
 				return "";
-			return record.Keys.Cast<string>().FirstOrDefault( f => Nested( record[ f ] ) != null && Nested( record[ f ] ).ContainsKey( strField ) );
+			return record.Keys.Cast<string>().FirstOrDefault( f =>
+			{
+				Hashtable part = Nested( record[ f ] );
+				return part != null && part.ContainsKey( strField );
+			} );
 		}
 
 		/// <summary>The part of a record that holds a field: the record, or an object nested in it; null when none does.</summary>
@@ -432,7 +436,7 @@ namespace StubServer
 			foreach( Hashtable record in found )
 			{
 				string part = PartName( record, key );
-				Hashtable target = Part( record, key );
+				Hashtable target = part.Length == 0 ? record : Nested( record[ part ] );
 				for( int i = 0; i + 1 < values.Length; i += 2 )
 					target[ values[ i ] ] = values[ i + 1 ];
 				if( record[ part ] is string )
@@ -557,9 +561,11 @@ namespace StubServer
 			{
 				string field = (string)entry.Key;
 				string value = Text( entry.Value );
-				if( Nested( entry.Value ) != null )
+				Hashtable asked = Nested( entry.Value );
+				if( asked != null )
 				{
-					if( Nested( record[ field ] ) == null || !Matches( Nested( record[ field ] ), Nested( entry.Value ) ) )
+					Hashtable held = Nested( record[ field ] );
+					if( held == null || !Matches( held, asked ) )
 						return false;
 					continue;
 				}

@@ -884,11 +884,13 @@ namespace StubServer
 			DateTime date = TCoJsonHelper.JsonStringToDateTime( call.Parameter( 0 ) );
 			if( date == DateTime.MinValue )
 				return EpsCall.Reply( false );
-			int years;
 			// a class graduates once its years of schooling since it was built have passed; its students go to the graduates
-			foreach( Hashtable klass in call.Records( "Class" ).Where( r => Value( r, "IsGrad" ) != "1" && int.TryParse( Value( r, "SchoolSystem" ), out years )
-				&& TCoJsonHelper.JsonStringToDateTime( Value( r, "BuildClassDate" ) ) != DateTime.MinValue && TCoJsonHelper.JsonStringToDateTime( Value( r, "BuildClassDate" ) ).AddYears( years ) <= date ) )
+			foreach( Hashtable klass in call.Records( "Class" ) )
 			{
+				int years;
+				DateTime built = TCoJsonHelper.JsonStringToDateTime( Value( klass, "BuildClassDate" ) );
+				if( Value( klass, "IsGrad" ) == "1" || !int.TryParse( Value( klass, "SchoolSystem" ), out years ) || built == DateTime.MinValue || built.AddYears( years ) > date )
+					continue;
 				klass[ "IsGrad" ] = "1";
 				klass[ "GradDate" ] = TCoJsonHelper.JsonDateTimeToString( date );
 				foreach( Hashtable student in call.Records( "StudentBaseInfo" ).Where( r => Value( r, "ClassCode" ) == Value( klass, "ClassId" ) ) )
