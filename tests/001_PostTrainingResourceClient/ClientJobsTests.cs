@@ -83,6 +83,18 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 		}
 
 		[Fact]
+		public void FileOpenForReadingElsewhereIsUploaded()
+		{
+			string path = m_Client.MakeFile( "viewed.pdf", 300000 );
+			TLocalFileInfo file = m_Client.NewFile( path, 1 );
+			using( FileStream viewer = new FileStream( path, FileMode.Open, FileAccess.Read, FileShare.Read ) )
+			{
+				TUploadTaskAssign.UploadFile( file );
+				Assert.True( ClientFixture.WaitFor( file.FileCode, UploadStateEnum.Finish ) );
+			}
+		}
+
+		[Fact]
 		public void UnfinishedUploadInTheLocalStoreIsResumedAtSignIn()
 		{
 			string path = m_Client.MakeFile( "job.doc", 200000 );

@@ -49,7 +49,7 @@ namespace PostTrainingResourceClient.Biz
             FileStream fs = null;
             try
             {
-                fs = File.Open(strPath, FileMode.Open);
+                fs = File.Open(strPath, FileMode.Open, FileAccess.Read, FileShare.Read);
             }
             catch (Exception ex)
             {
