@@ -79,27 +79,36 @@ namespace PostTrainingResourceClient.BusinessThread
                                 return ret;
                             }, fileInfoList[i]).ContinueWith((task) =>
                             {
-                                // Only Success and Fail change the stored state; a Quit result
-                                // leaves the file as Going.
-                                if (task.Result.ResultCode == UploadResultCode.Success)
+                                try
                                 {
-                                    task.Result.File.UploadState = UploadStateEnum.Finish;
-                                    UploadFileState(task.Result.File);
+                                    // Only Success and Fail change the stored state; a Quit result
+                                    // leaves the file as Going.
+                                    if (task.Result.ResultCode == UploadResultCode.Success)
+                                    {
+                                        task.Result.File.UploadState = UploadStateEnum.Finish;
+                                        UploadFileState(task.Result.File);
+                                    }
+                                    else if (task.Result.ResultCode == UploadResultCode.Fail)
+                                    {
+                                        string sendAssistMsg = "返回结果：";
+                                        if (task.Result.Message != null) sendAssistMsg += task.Result.Message;
+                                        if (task.Result.Error != null) sendAssistMsg += task.Result.Error.ToString();
+
+                                        task.Result.File.UploadState = UploadStateEnum.Fail;
+                                        UploadFileState(task.Result.File);
+                                        TWbRecordLog.RecordException("进入失败逻辑=" + sendAssistMsg);
+                                    }
                                 }
-                                else if (task.Result.ResultCode == UploadResultCode.Fail)
+                                catch (System.Exception ex)
                                 {
-                                    string sendAssistMsg = "返回结果：";
-                                    if (task.Result.Message != null) sendAssistMsg += task.Result.Message;
-                                    if (task.Result.Error != null) sendAssistMsg += task.Result.Error.ToString();
-
-                                    task.Result.File.UploadState = UploadStateEnum.Fail;
-                                    UploadFileState(task.Result.File);
-                                    TWbRecordLog.RecordException("进入失败逻辑=" + sendAssistMsg);
+                                    TWbRecordLog.RecordException("上传任务异常=" + ex.ToString());
                                 }
-
-                                // The continuation frees a slot; the busy-wait below depends on
-                                // this decrement to let the loop start the next file.
-                                Interlocked.Decrement(ref nTaskCount);
+                                finally
+                                {
+                                    // The continuation frees a slot; the busy-wait below depends on
+                                    // this decrement to let the loop start the next file.
+                                    Interlocked.Decrement(ref nTaskCount);
+                                }
                             }));
 
                             Interlocked.Increment(ref nTaskCount);
