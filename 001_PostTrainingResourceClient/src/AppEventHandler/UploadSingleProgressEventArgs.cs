@@ -22,10 +22,6 @@ namespace PostTrainingResourceClient.AppEventHandler
         /// 获取或设置当前汇报的文件进度信息
         /// </summary>
         private TFileUploadProgress m_progress;
-        /// <summary>
-        /// TFileUploadProgress computes its percentage only in the two-argument constructor, so
-        /// each report needs a new object.
-        /// </summary>
         public TFileUploadProgress Progress
         {
             get { return m_progress; }

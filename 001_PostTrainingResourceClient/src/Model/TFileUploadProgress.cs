@@ -6,7 +6,7 @@ namespace PostTrainingResourceClient.Model
     public class TFileUploadProgress
     {
         /// <summary>
-        /// Leaves both progress values at 0. The setters below never recompute them.
+        /// Leaves both progress values at 0. The setters below recompute them once a nonzero total size is set.
         /// </summary>
         public TFileUploadProgress()
         { }
@@ -40,12 +40,22 @@ namespace PostTrainingResourceClient.Model
 
         public long TotalSize
         {
-            set { m_lTotalSize = value; }
+            set
+            {
+                m_lTotalSize = value;
+                if (m_lTotalSize != 0)
+                    ConvertToProgress();
+            }
         }
 
         public long CurrentUploadSize
         {
-            set { m_lCurrentUploadSize = value; }
+            set
+            {
+                m_lCurrentUploadSize = value;
+                if (m_lTotalSize != 0)
+                    ConvertToProgress();
+            }
         }
         /// <summary>
         /// 获取最大进度值
