@@ -19,6 +19,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         /// 城市运行池
         /// </summary>
         static TWbCityPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         /// <summary>
         /// 建构器
@@ -105,13 +106,12 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
                 BrCityField.CityTypeNumber, BrCityField.ShortName, BrCityField.Spell, BrCityField.AreaID,
                 BrCityField.PostCode, BrCityField.IsFail, BrCityField.IsDelete);
             bi = new TBrCity();
-            // The filter is set from the previous UpdateTime before it is overwritten, so the
-            // service returns only rows edited since the last refresh. Swapping these two lines
-            // would request nothing older than now and miss every change.
+            // The filter is set from the previous UpdateTime, so the service returns only rows
+            // edited since the last refresh.
             bi.FromEditTime = m_Pool.UpdateTime;
-            // UpdateTime moves forward before the service call is made, so a failed call still
-            // counts as a refresh until Validity minutes pass again.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // UpdateTime moves forward only once the service call has succeeded, so a failed call
+            // leaves the window to the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return bi;
         }
 
@@ -128,6 +128,11 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             int i;
             TBrCity bi;
             TWbCityItem ci;
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             if (pInfos.Count == 0) return;
             // Without SerialID no returned row can be matched to a pool entry, so the whole batch
             // is ignored. A null field set means every field was returned.
@@ -306,10 +311,10 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             {
                 for (k = 0; k < aInfos.Length; k++)
                 {
-                    // The loop compares with ==, so a code matches only its exact stored form
-                    // after normalisation. The first match wins and the loop breaks, which also
-                    // keeps Add from getting a duplicate key from the same pass.
-                    if (aInfos[k].CityID == astr[j])
+                    // The code is compared without regard to case, after normalisation. The first
+                    // match wins and the loop breaks, which also keeps Add from getting a duplicate
+                    // key from the same pass.
+                    if (string.Equals(aInfos[k].CityID, astr[j], StringComparison.OrdinalIgnoreCase))
                     {
                         // Add throws if normalisation leaves two equal codes in astr, since the
                         // same key would be added twice.
@@ -352,7 +357,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             TWbCityItem[] aInfos = m_Pool.GetCitys();
             for (i = 0; i < aInfos.Length; i++)
             {
-                if (aInfos[i].CityID == strKey)
+                if (string.Equals(aInfos[i].CityID, strKey, StringComparison.OrdinalIgnoreCase))
                 {
                     return aInfos[i].CityName;
                 }
@@ -412,7 +417,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             {
                 for (j = 0; j < aInfos.Length; j++)
                 {
-                    if (aInfos[j].CityID == astr[i])
+                    if (string.Equals(aInfos[j].CityID, astr[i], StringComparison.OrdinalIgnoreCase))
                     {
                         // The result is cloned so callers cannot change the cached entry. The
                         // single-item lookups by serial number and by code return the pooled
@@ -454,7 +459,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             TWbCityItem[] aInfos = m_Pool.GetCitys();
             for (i = 0; i < aInfos.Length; i++)
             {
-                if (aInfos[i].CityID == strKey)
+                if (string.Equals(aInfos[i].CityID, strKey, StringComparison.OrdinalIgnoreCase))
                 {
                     // This returns the pooled item itself, not a clone, so changes made by the
                     // caller alter the shared cache.
