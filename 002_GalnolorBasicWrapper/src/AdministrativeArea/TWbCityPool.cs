@@ -334,15 +334,14 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
 
         public Dictionary<int, string> GetCityNames(int[] keys)
         {
-            // Only known IDs are added. A duplicate ID in keys makes Dictionary.Add throw while
-            // the read lock is held, and EndRead is then never reached.
+            // Only known IDs are added. A duplicate ID in keys gives a single entry.
             if (keys == null || keys.Length <= 0) return new Dictionary<int, string>();
             Dictionary<int, string> oResult = new Dictionary<int, string>();
             this.BeginRead();
             for (int i = 0; i < keys.Length; i++)
             {
                 if (m_Items.ContainsKey(keys[i]))
-                    oResult.Add(keys[i], m_Items[keys[i]].CityName);
+                    oResult[keys[i]] = m_Items[keys[i]].CityName;
             }
             this.EndRead();
             return oResult;
