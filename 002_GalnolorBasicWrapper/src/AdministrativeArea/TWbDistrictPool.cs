@@ -265,8 +265,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
 		}
 
 		/// <summary>
-		/// Keys not in the pool are left out. A key given twice makes Dictionary.Add throw while
-		/// the read lock is held, and EndRead is then not reached.
+		/// Keys not in the pool are left out. A key given twice is stored once in the result.
 		/// </summary>
 		public Dictionary<int, string> GetDistrictNames(int[] keys)
 		{
@@ -277,7 +276,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
 			for (int i = 0; i < keys.Length; i++)
 			{
 				if (m_Items.ContainsKey(keys[i]))
-					names.Add(keys[i], m_Items[keys[i]].DistrictName);
+					names[keys[i]] = m_Items[keys[i]].DistrictName;
 			}
 			EndRead();
 			return names;
