@@ -276,8 +276,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         /// <returns>返回省市序号的名称映射表</returns>
         public Dictionary<Int32, String> GetProvinceNames(Int32[] keys)
         {
-            // Keys are not deduplicated here, so a repeated key that exists in the pool makes Add
-            // throw inside the read lock.
+            // Repeated keys are written to the same map entry, so each key appears at most once.
             if (keys == null || keys.Length == 0) return new Dictionary<Int32, String>();
             Dictionary<Int32, String> pMapping = new Dictionary<Int32, String>();
             this.BeginRead();
@@ -285,7 +284,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
             {
                 // Unknown keys are left out of the map, so it can hold fewer entries than keys
                 // passed.
-                if (m_Items.ContainsKey(keys[nIndex])) pMapping.Add(keys[nIndex], m_Items[keys[nIndex]].ProvinceName);
+                if (m_Items.ContainsKey(keys[nIndex])) pMapping[keys[nIndex]] = m_Items[keys[nIndex]].ProvinceName;
             }
             this.EndRead();
             return pMapping;
