@@ -119,7 +119,7 @@ namespace Galnolor.BasicWrapper.AppCategory
 				// at 2 give 1, target 2, 3, 4.
 				if (info.SortOrder == item.SortOrder) l_Sorts.Add(item) ;
 
-				if (info.SortOrder >= item.SortOrder) info.SortOrder = info.SortOrder + 1 ;
+				if (item.SortOrder > 0 && info.SortOrder >= item.SortOrder) info.SortOrder = info.SortOrder + 1 ;
 
 				l_Sorts.Add(info) ;
 			}
