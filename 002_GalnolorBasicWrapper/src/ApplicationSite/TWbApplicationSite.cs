@@ -26,6 +26,7 @@ namespace Galnolor.BasicWrapper.ApplicationSite
         /// across threads of the process.
         /// </summary>
         static TEpsAppSiteConfigPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
         
         static TWbApplicationSite()
         {
@@ -75,8 +76,8 @@ namespace Galnolor.BasicWrapper.ApplicationSite
 
         /// <summary>
         /// Fetches space/site relations for every site in the batch in one service call; returns
-        /// null for an empty batch, an empty reply or a failed call, and a failure is kept only in
-        /// ExceptionInfo.
+        /// null for an empty batch or an empty reply, and a failed call is kept in ExceptionInfo
+        /// and rethrown so the refresh leaves the pool as it was.
         /// </summary>
         protected TBrSpaceSiteRelationSet ReadSpaceSiteRelation( TBrDataAppSiteConfigSet infos )
         {
@@ -101,6 +102,7 @@ namespace Galnolor.BasicWrapper.ApplicationSite
             catch( Exception e )
             {
                 this.ExceptionInfo = e;
+                throw;
             }
 
             strContent = TCoStringAffair.TrimString( strContent );
@@ -153,16 +155,32 @@ namespace Galnolor.BasicWrapper.ApplicationSite
                 BrDataAppSiteConfigField.IsSaas, BrDataAppSiteConfigField.ClassCode, BrDataAppSiteConfigField.IsDelete );
 
             TBrDataAppSiteConfig info = new TBrDataAppSiteConfig();
-            // Asks only for records edited since the previous refresh, then moves the pool time
-            // forward before the call runs, so a failed call still counts as a refresh until the
-            // validity window passes again.
+            // Asks only for records edited since the previous refresh. The pool time moves forward
+            // only once the call and the relation read have succeeded, so a failed call loses no
+            // window.
             info.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return info;
         }
 
         protected override void UpdatePoolContent( TBrDataAppSiteConfigSet infos, TBrDataAppSiteConfigFields fields, object interfix )
         {
+            // Relations are read once per batch, not once per site. A failed read leaves the pool
+            // and its time as they were, so the next refresh fetches the batch again.
+            TBrSpaceSiteRelationSet infosRelation;
+            try
+            {
+                infosRelation = this.ReadSpaceSiteRelation( infos );
+            }
+            catch( Exception )
+            {
+                return;
+            }
+            if( m_dtPendingUpdateTime.HasValue )
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the site code there is no key to place a record under, so such a partial
             // result is dropped.
             if( infos.Count == 0 || fields != null && !fields.Contains( BrDataAppSiteConfigField.SiteCode ) )
@@ -191,8 +209,6 @@ namespace Galnolor.BasicWrapper.ApplicationSite
             bool bMatch = bCode && bName && bConStr && bAddr && bAppCode && bState &&
                 bUnitCode && bWspAth && bIntranetIP && bEducationNetworkIP &&
                 bSiteProperty && bIsSaas && bClassCode;
-            // Relations are read once per batch, not once per site.
-            TBrSpaceSiteRelationSet infosRelation = this.ReadSpaceSiteRelation( infos );
 
             for( int i = 0; i < infos.Count; i++ )
             {
