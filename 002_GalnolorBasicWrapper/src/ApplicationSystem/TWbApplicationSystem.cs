@@ -18,6 +18,7 @@ namespace Galnolor.BasicWrapper.ApplicationSystem
         TBrDataAppSysConfig, TBrDataAppSysConfigSet>
     {
         private static TEpsAppSysConfigPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbApplicationSystem()
         {
@@ -82,13 +83,18 @@ namespace Galnolor.BasicWrapper.ApplicationSystem
             // Asks only for records edited since the previous refresh, so each refresh fetches a
             // delta and not the whole table.
             oInfo.FromEditTime = m_Pool.UpdateTime;
-            // The pool time is moved forward before the read is made, so the next delta starts
-            // from this refresh time even if this read returns nothing.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The pool time is moved forward only once the read has succeeded, so the next delta
+            // starts from this refresh time even if this read returns nothing.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return oInfo;
         }
         protected override void UpdatePoolContent(TBrDataAppSysConfigSet infos, TBrDataAppSysConfigFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the Code field no record can be matched to a pool entry, so the whole batch
             // is ignored. A null field list means all fields were returned.
             if (infos.Count == 0 || fields != null && !fields.Contains(BrDataAppSysConfigField.AppCode)) return;
