@@ -175,12 +175,13 @@ namespace Galnolor.BasicWrapper.Category
 		}
 
 		/// <summary>
-		/// This rebuild takes no write lock, so callers must not run it while other threads read or
-		/// write the pool.
+		/// This rebuild takes the write lock, like the other methods that rebuild the chain.
 		/// </summary>
 		public void ResetLinkedList()
 		{
+			BeginWrite();
 			ResetChainVessel();
+			EndWrite();
 		}
 
 		/// <summary>
@@ -416,8 +417,8 @@ namespace Galnolor.BasicWrapper.Category
 		}
 		public Dictionary<string, string> GetCategoryNames(CoEnumerateInteger SubCode, bool bHaveFail)
 		{
-			// Unknown always gives an empty result. Any other SubCode value is not used as a
-			// filter below, so every entry is returned.
+			// Unknown always gives an empty result. Any other SubCode value returns only the
+			// entries of that SubCode.
 			if(SubCode == CoEnumerateInteger.Unknown)
 				return new Dictionary<string, string>();
 
@@ -429,6 +430,9 @@ namespace Galnolor.BasicWrapper.Category
 				TWbCategoryItem item = (TWbCategoryItem)m_Items.Values[i].Clone();
 
 				if(!bHaveFail && item.IsFail == CoBooleanType.True)
+					continue;
+
+				if(item.SubCode != SubCode)
 					continue;
 
 				names.Add(item.CategoryCode, item.CategoryName);
