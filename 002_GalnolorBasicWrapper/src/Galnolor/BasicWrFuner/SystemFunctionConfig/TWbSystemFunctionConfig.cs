@@ -24,6 +24,7 @@ namespace Galnolor.BasicWrFuner.SystemFunctionConfig
         /// wrapper reads.
         /// </summary>
         private static TWbSystemFunctionConfigPool m_Pool = new TWbSystemFunctionConfigPool();//系统功能配置池
+        private DateTime? m_dtPendingUpdateTime;
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -106,7 +107,7 @@ namespace Galnolor.BasicWrFuner.SystemFunctionConfig
             try
             {
                 // All function codes go in one call as a JSON array; a failure is recorded in
-                // ExceptionInfo and then treated like an empty reply, so the method returns null.
+                // ExceptionInfo and then rethrown, so the refresh leaves the pool as it was.
                 strMessage = (string)TBoHttpService.CallMethod(WebServiceUrl, WebServiceClass, "ReadSpaceSiteRelationByCodes",
                                              new object[] { JSON.JsonEncode(arClassNumbers), (1).ToString() });
             }
@@ -114,6 +115,7 @@ namespace Galnolor.BasicWrFuner.SystemFunctionConfig
             {
                 //将异常信息转存堆栈
                 ExceptionInfo = ex;
+                throw;
             }
 
             //处理返回值，丢掉两头的空格
@@ -189,10 +191,10 @@ namespace Galnolor.BasicWrFuner.SystemFunctionConfig
             // requested from the server.
             systemfunctionconfig.FromEditTime = m_Pool.UpdateTime;//开始时间
 
-            // The pool timestamp is advanced here, before the fetch runs, so the next refresh asks
-            // only for records edited after this refresh began; the criteria above must read the
-            // old value first or the window would be empty.
-            m_Pool.UpdateTime = dtRefreshTime;//更新时间放在最后刷新
+            // The pool timestamp is advanced only once the fetch and the relation read have
+            // succeeded, so the next refresh asks only for records edited after this refresh
+            // began, and a failed fetch loses no window.
+            m_dtPendingUpdateTime = dtRefreshTime;//更新时间放在最后刷新
 
             return systemfunctionconfig;
         }
@@ -205,6 +207,23 @@ namespace Galnolor.BasicWrFuner.SystemFunctionConfig
         /// <param name="interfix">休整内容，可为空指针</param>
         protected override void UpdatePoolContent(TBrSystemFunctionConfigSet infos, TBrSystemFunctionConfigFields fields, object interfix)
         {
+            // Relations are read once for the whole batch rather than once per function; a null
+            // result leaves every function with an empty workspace list. A failed read leaves the
+            // pool and its time as they were, so the next refresh fetches the batch again.
+            TBrSpaceSiteRelationSet tempDeputySpaceSiteRelationSet;
+            try
+            {
+                tempDeputySpaceSiteRelationSet = ReadSpaceSiteRelation(infos);
+            }
+            catch (System.Exception)
+            {
+                return;
+            }
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             //有效性检查
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrSystemFunctionConfigField.FunCode)))
             {
@@ -236,10 +255,6 @@ namespace Galnolor.BasicWrFuner.SystemFunctionConfig
             {
                 bReplaceAll = false;
             }
-
-            // Relations are read once for the whole batch rather than once per function; a null
-            // result leaves every function with an empty workspace list.
-            TBrSpaceSiteRelationSet tempDeputySpaceSiteRelationSet = ReadSpaceSiteRelation(infos);
 
             //将系统功能配置转存主池
             for (int i = 0; i < infos.Count; i++)
