@@ -309,10 +309,10 @@ namespace Galnolor.BasicWrapper.Lexical
 			// between the two steps.
 			TWbLexicalItem[] datas = new TWbLexicalItem[this.m_Items.Count];
 			int i = 0;
-			// Unlike the other getters, these are the stored objects rather than clones, so
-			// changes made through them reach the pool without its lock.
+			// Like the other getters, these are clones of the stored objects, so changes made
+			// through them do not reach the pool.
 			foreach (KeyValuePair<CoEnumerateInteger, TWbLexicalItem> de in this.m_Items) {
-				datas[i] = de.Value;
+				datas[i] = (TWbLexicalItem)de.Value.Clone();
 				i++;
 			}
 
