@@ -296,12 +296,12 @@ namespace Galnolor.BasicWrapper.Office
             {
                 if (use)
                 {
-                    // The values 1 and 2 are written straight into Borders.Enable.
+                    // The values 1 and 0 are written straight into Borders.Enable.
                     wordDoc.Content.Tables[n].Borders.Enable = 1;
                 }
                 else
                 {
-                    wordDoc.Content.Tables[n].Borders.Enable = 2;
+                    wordDoc.Content.Tables[n].Borders.Enable = 0;
                 }
                 return true;
             }
