@@ -77,6 +77,7 @@ namespace Galnolor.BasicWrapper.Post
    parameterTypeInfo.PostId = strPostId;
    // Only the first matching row is returned, so the PostId is expected to be unique.
    TBrPostInfoSet resultTypeInfoSet = bmProduct.ReadPostInfo(parameterTypeInfo, null, null, null);
+   connect.Close();
    if (null == resultTypeInfoSet || 0 == resultTypeInfoSet.Count)
     return null;
    return resultTypeInfoSet[0];
