@@ -85,6 +85,7 @@ namespace Galnolor.BasicWrapper.Recommend
    TBrResourceRecommend parameterTypeInfo = new TBrResourceRecommend();
    parameterTypeInfo.RecommendCode = strRecommendCode;
    TBrResourceRecommendSet resultTypeInfoSet = bmRecommend.ReadResourceRecommend(parameterTypeInfo, null, null, null);
+   connect.Close();
    // The query can match more than one row. Only the first is returned, so the code is expected to
    // identify a single recommendation.
    if (null == resultTypeInfoSet || 0 == resultTypeInfoSet.Count)
@@ -290,6 +291,7 @@ namespace Galnolor.BasicWrapper.Recommend
    // The result set is returned whether or not it is null or empty. Callers must check both cases
    // themselves.
    TBrResourceRecommendDetailSet resultTypeInfoSet = bmRecommendDetail.ReadResourceRecommendDetail(parameterTypeInfo, null, null, null);
+   connect.Close();
    return resultTypeInfoSet;
   }
  
