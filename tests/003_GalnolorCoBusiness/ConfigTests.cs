@@ -93,6 +93,8 @@ namespace Enterprise.Tests.CoBusiness
 				reread.LoadFrom( strFile );
 				ConfiguredTarget target = (ConfiguredTarget)reread.CreateInterface( "crm", "list", null, null );
 				Assert.Equal( 42, target.Number );
+				// a value read from CDATA keeps its edge spaces through the file
+				Assert.Equal( " keep spaces ", target.Part.Text );
 			}
 			finally
 			{

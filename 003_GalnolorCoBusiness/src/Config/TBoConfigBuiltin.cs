@@ -108,6 +108,9 @@ namespace Galnolor.CoBusiness.Config
 
             // 值。
             node.InnerText = m_strValue;
+            // Edge whitespace is kept only by CDATA, because LoadFrom trims plain text.
+            if ( TCoStringAffair.TrimString( m_strValue ) != m_strValue )
+                node.ReplaceChild( node.OwnerDocument.CreateCDataSection( m_strValue ) , node.FirstChild );
         }
 
     } // End of TBoConfigBuiltin.
