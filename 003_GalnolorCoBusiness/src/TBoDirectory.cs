@@ -143,7 +143,7 @@ namespace Galnolor.CoBusiness
 
 		/// <summary>
 		/// An exception in a subfolder's copy is caught inside that recursive call, and its false
-		/// result is ignored here. A failed subtree therefore does not make the top-level copy
+		/// result is passed up here. A failed subtree therefore makes the top-level copy
 		/// return false. Existing target files are overwritten.
 		/// </summary>
 		private bool CopyAllFile (string strSourcePath, string strTargetPath, bool bRecursive)
@@ -164,7 +164,8 @@ namespace Galnolor.CoBusiness
 				{
 					DirectoryInfo[] sourceDirs = sourceDir.GetDirectories();
 					for (int i = 0; i < sourceDirs.Length; i++)
-						this.CopyAllFile(sourceDirs[i].FullName, Path.Combine(strTargetPath, sourceDirs[i].Name), bRecursive);
+						if (!this.CopyAllFile(sourceDirs[i].FullName, Path.Combine(strTargetPath, sourceDirs[i].Name), bRecursive))
+							return(false);
 				}
 			}
 			catch{return(false);}
