@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.ChapterInfo
 	/// <summary>
 	/// Field order series.
 	/// </summary>
+	[Serializable]
 	public class TBrChapterInfoOrders : TBoFieldOrders<BrChapterInfoField, TBrChapterInfoOrder>
 	{
         /// <summary>
