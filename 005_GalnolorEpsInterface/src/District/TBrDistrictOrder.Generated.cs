@@ -5,6 +5,7 @@ namespace Galnolor.EpsInterface.District
     /// <summary>
     /// 区域的排序字段
     /// </summary>
+    [System.Serializable]
     public class TBrDistrictOrder : Galnolor.CoBusiness.TBoFieldOrder<BrDistrictField>
     {
         public TBrDistrictOrder() { }
