@@ -4,6 +4,7 @@ namespace Galnolor.EpsInterface.ExamScore
 	/// 类：考试分数清单
 	/// 摘要：包含多个考试分数对象的集合。
 	/// </summary>
+	[System.Serializable]
 	public class TBrExamScoreOrders : Galnolor.CoBusiness.TBoFieldOrders<BrExamScoreField, TBrExamScoreOrder>
 	{
 		/// <summary>
