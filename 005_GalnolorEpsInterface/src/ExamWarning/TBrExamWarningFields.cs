@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.ExamWarning
     /// <summary>
     /// 业务集(TBrExamWarningFields)。
     /// </summary>
+    [System.Serializable]
     public class TBrExamWarningFields : TBoFields<BrExamWarningField>
     {
         #region  构造函数...
