@@ -10,7 +10,7 @@ namespace Galnolor.EpsInterface.KnowLedgeInfo
   public class TBrKnowLedgeInfoSet : TBoRecordSet<TBrKnowLedgeInfo>
   {
     /// <summary>
-    /// This set carries no Serializable attribute, unlike the other record sets.
+    /// This set carries the Serializable attribute, like the other record sets.
     /// </summary>
     public TBrKnowLedgeInfoSet()
       : base()
