@@ -9,6 +9,7 @@ namespace Galnolor.EpsInterface.KnowledgeTestList
     /// Typed set of fields for knowledge-test lists. Business objects use it to name which fields
     /// to load or save.
     /// </summary>
+    [System.Serializable]
     public class TBrKnowledgeTestListFields : TBoFields<BrKnowledgeTestListField>
     {
         public TBrKnowledgeTestListFields()
