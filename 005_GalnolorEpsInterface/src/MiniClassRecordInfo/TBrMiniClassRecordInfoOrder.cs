@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.Serialization;
 using System.Data.OleDb;
 using Galnolor.CoBusiness;
@@ -10,6 +11,7 @@ namespace Galnolor.EpsInterface.MiniClassRecordInfo
     /// <summary>
     /// 迷你课程录播管理排序
     /// </summary>
+    [Serializable]
     public class TBrMiniClassRecordInfoOrder : TBoFieldOrder<BrMiniClassRecordInfoField>
     {
         #region 构造函数
