@@ -4,6 +4,7 @@ using Galnolor.CoBusiness;
 
 namespace Galnolor.EpsInterface.PlacementTeacherGroupInfo
 {
+    [Serializable]
     public class TBrPlacementTeacherGroupInfoFields : Galnolor.CoBusiness.TBoFields<BrPlacementTeacherGroupInfoField>
     {
         #region Constructors
