@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.SaasServiceApply
     /// <summary>
     /// 排序类
     /// </summary>
+    [Serializable]
     public class TBrSaasServiceApplyOrder : TBoFieldOrder<BrSaasServiceApplyField>
     {
         /// <summary>
