@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.Classroom;
@@ -55,6 +56,14 @@ namespace Enterprise.Tests.EpsInterface
 		}
 
 		public bool Refresh() { return RefreshPool( null ); }
+	}
+
+	/// <summary>A classroom handler whose pool updates throw.</summary>
+	internal class FailingClassroomHandler : ClassroomHandler
+	{
+		public FailingClassroomHandler( string strUrl, string strClass ) : base( strUrl, strClass ) { }
+
+		protected override void UpdatePoolContent( TBrClassroomSet infos, TBrClassroomFields fields, object interfix ) { throw new InvalidOperationException(); }
 	}
 
 	public class WsdatumHandlerTests
@@ -114,6 +123,17 @@ namespace Enterprise.Tests.EpsInterface
 			Assert.False( handler.Pool.ContainsKey( "c1" ) );
 			Assert.False( handler.Delete( (string[])null ) );
 			Assert.IsType<ArgumentNullException>( handler.ExceptionInfo );
+		}
+
+		[Fact]
+		public void APoolUpdateThatThrowsReleasesTheLock()
+		{
+			FailingClassroomHandler handler = new FailingClassroomHandler( Stub.Url( "/eps/HttpService/Basic.aspx" ), "Classrooms" + Guid.NewGuid().ToString( "N" ) );
+			handler.Create( Room( "c1", "101", 40 ) );
+
+			// The lock lets its own thread in again, so another thread shows whether it was released.
+			Assert.Throws<InvalidOperationException>( () => handler.Refresh() );
+			Assert.True( Task.Run( () => handler.Refresh() ).Wait( 10000 ) );
 		}
 
 		[Fact]

@@ -77,25 +77,31 @@ namespace Galnolor.EpsInterface.Wrapper
 			bool                    returnValue = true;
 			// 刷新时，对象不使用
 			m_RefreshLock.BeginWrite( -1 );
-			
-			// The write lock covers the check, the search and the pool update, so readers never
-			// see a pool that is only partly updated.
-			if ( InspectRefresh( readerTime, interfix ) )
+			try
 			{
-				S                   fields;
-				V                   queryData       = PrepareRefresh( readerTime, 
-				                                                      interfix, out fields );
-				
-				W                   resultList      = Search( queryData, fields, 
-				                                              default(T), null );
-				// A null search result leaves the pool content unchanged.
-				if ( resultList == null )
-					returnValue = false;
-				else
-					UpdatePoolContent( resultList, fields, interfix );
-			}
 			
-			m_RefreshLock.EndWrite();
+				// The write lock covers the check, the search and the pool update, so readers never
+				// see a pool that is only partly updated.
+				if ( InspectRefresh( readerTime, interfix ) )
+				{
+					S                   fields;
+					V                   queryData       = PrepareRefresh( readerTime, 
+					                                                      interfix, out fields );
+				
+					W                   resultList      = Search( queryData, fields, 
+					                                              default(T), null );
+					// A null search result leaves the pool content unchanged.
+					if ( resultList == null )
+						returnValue = false;
+					else
+						UpdatePoolContent( resultList, fields, interfix );
+				}
+			
+			}
+			finally
+			{
+				m_RefreshLock.EndWrite();
+			}
 			return returnValue;
 		}
 		
