@@ -35,6 +35,11 @@ namespace Galnolor.IndustryWrapper.Assets
         private static TWbAssetConfigTypePool m_Pool;
 
         /// <summary>
+        /// Refresh time of the fetch in progress, applied to the pool once its results arrive.
+        /// </summary>
+        private DateTime? m_PendingRefreshTime;
+
+        /// <summary>
         /// 静态构造
         /// </summary>
         static TWbAssetConfigType()
@@ -123,10 +128,9 @@ namespace Galnolor.IndustryWrapper.Assets
             // The request fetches only records edited since the previous update, so each refresh
             // is incremental.
             info.FromEditTime = m_Pool.UpdateTime;
-            // The update time is moved forward before the fetch, so a later fetch does not
-            // re-request the same window; if this fetch fails, records edited in that window are
-            // not requested again by the next incremental refresh.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The update time is moved forward only once the fetched results are applied, so
+            // records edited in this window are requested again if this fetch fails.
+            m_PendingRefreshTime = dtRefreshTime;
             return info;
         }
 
@@ -138,6 +142,11 @@ namespace Galnolor.IndustryWrapper.Assets
         /// <param name="interfix">附属信息</param>
         protected override void UpdatePoolContent(TBrAssetConfigTypeSet infos, TBrAssetConfigTypeFields fields, object interfix)
         {
+            if (m_PendingRefreshTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_PendingRefreshTime.Value;
+                m_PendingRefreshTime = null;
+            }
             // Without the type code the records cannot be matched to pool entries, so nothing is
             // applied. A null field set means all fields are present.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrAssetConfigTypeField.TypeCode)))
