@@ -25,6 +25,7 @@ namespace Galnolor.IndustryWrapper.Chapter
         #region 自有类成员
 
         private static TWbChapterPool m_Pool;                                 // 缓冲池实体
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbChapter()
         {
@@ -132,10 +133,9 @@ namespace Galnolor.IndustryWrapper.Chapter
             // 参照指定“上次更新时间”创建查询到最近更新的数据的查询条件
             /********************************************************/
             searched.FromEditTime = m_Pool.UpdateTime;
-            // The pool's update time is advanced before the remote query runs, so the next
-            // incremental query starts from this refresh time even if the current fetch brings
-            // back no rows.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The pool's update time is advanced only once the remote query has returned, so a
+            // failed fetch asks for the same window again.
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return searched;
         }
@@ -148,6 +148,11 @@ namespace Galnolor.IndustryWrapper.Chapter
         /// <param name="interfix">自定义资料解释器</param>
         protected override void UpdatePoolContent(TBrChapterInfoSet infos, TBrChapterInfoFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the chapter id no returned row can be matched to a pool entry, so an
             // explicit field list lacking it makes the update a no-op.
             if (infos.Count == 0
@@ -581,6 +586,7 @@ namespace Galnolor.IndustryWrapper.Chapter
 
             bool bResult = false;
             ArrayList newKeys = new ArrayList();
+            this.RefreshPool(null);
             for (int i = 0; i < keys.Length; i++)
             {
                 //根据keys获得主键
@@ -666,9 +672,8 @@ namespace Galnolor.IndustryWrapper.Chapter
                 return null;
             }
             this.RefreshPool(null);
-            // strRootId is trimmed but not passed on; strRootName is given for both root
-            // arguments.
-            return m_Pool.GetChapterTree(strTeachingMaterialCode, strRootName, strRootName, true);
+            // strRootId and strRootName are passed as the root id and root name.
+            return m_Pool.GetChapterTree(strTeachingMaterialCode, strRootId, strRootName, true);
         }
 
         /// <summary>
@@ -728,8 +733,8 @@ namespace Galnolor.IndustryWrapper.Chapter
                 return null;
             }
             this.RefreshPool(null);
-            // As in the overload without bHaveFail, strRootName is given for both root arguments.
-            return m_Pool.GetChapterTree(strTeachingMaterialCode, strRootName, strRootName, bHaveFail);
+            // As in the overload without bHaveFail, strRootId and strRootName are passed as the root arguments.
+            return m_Pool.GetChapterTree(strTeachingMaterialCode, strRootId, strRootName, bHaveFail);
         }
 
         /// <summary>
