@@ -225,9 +225,10 @@ namespace Galnolor.IndustryWrapper.Chapter
 		/// </summary>
 		public void ResetLinkedList()
 		{
-			// Runs without taking the write lock, unlike the other methods that rebuild the chain
-			// vessel.
+			// Takes the write lock, like the other methods that rebuild the chain vessel.
+			this.BeginWrite();
 			ResetChainVessel();
+			this.EndWrite();
 		}
 
 		/// <summary>
