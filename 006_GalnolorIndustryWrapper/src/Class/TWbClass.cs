@@ -29,6 +29,12 @@ namespace Galnolor.IndustryWrapper.Class
         /// </summary>
         private static int m_nMonth;
 
+        /// <summary>
+        /// The refresh time of the fetch in progress. It becomes the pool's time once the fetched
+        /// records reach the pool.
+        /// </summary>
+        private DateTime? m_dtPendingUpdateTime;
+
         static TWbClass()
         {
             m_Pool = new TWbClassPool();
@@ -104,10 +110,10 @@ namespace Galnolor.IndustryWrapper.Class
             TBrClass from = new TBrClass();
 
             // The fetch asks only for records edited since the previous refresh. The pool's time
-            // is moved to the new refresh time before the fetch runs, so the next staleness check
-            // counts from this call.
+            // is moved to the new refresh time only once the fetched records arrive, so a failed
+            // fetch asks for the same window again.
             from.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return from;
         }
@@ -116,6 +122,12 @@ namespace Galnolor.IndustryWrapper.Class
         protected override void UpdatePoolContent(TBrClassSet infos,
             TBrClassFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
+
             // Without ClassId the records cannot be matched to pool entries, so the batch is
             // ignored. A null field list means every field was returned.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrClassField.ClassId)))
