@@ -141,14 +141,16 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
             TCoOleDbTransaction ACoOleDbTransaction = ACoOleDbConnection.BeginTransaction();
             IBmCourseClassroomCourse ACourseClassroomCourse = m_Parameter.ClassroomCourseFactory.CreateIBmCourseClassroomCourse(
                 ACoOleDbConnection, ACoOleDbTransaction);
-            // Only the fields listed in fields are written to the database, but the cache below is
-            // refreshed from every property of info.
+            // Only the fields listed in fields are written to the database, so the cache below is
+            // refreshed from the stored record read back within the transaction.
             if (!ACourseClassroomCourse.UpdateCourseClassroomCourse(info, fields))
             {
                 ACoOleDbTransaction.Rollback();
                 ACoOleDbConnection.Close();
                 return false;
             }
+            TBrCourseClassroomCourseSet UpdatedSet = ACourseClassroomCourse.ReadCourseClassroomCourse(new string[] { info.ClassroomCode }, null);
+            if (UpdatedSet != null && UpdatedSet.Count > 0) info = UpdatedSet[0];
             ACoOleDbTransaction.Commit();
             ACoOleDbConnection.Close();
 
@@ -727,7 +729,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
         /// <returns>成功执行则返回真，否则返回假</returns>
         public bool Reset()
         {
-            // The connection opened here is not closed in this method.
+            // The connection opened here is closed once the pool has been reloaded.
             TCoOleDbConnection ACoOleDbConnection = m_Parameter.DatabasePool.CreateConnection();
             if (ACoOleDbConnection == null) return false;
 
@@ -735,7 +737,9 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
                 ACoOleDbConnection, null);
             // Reloads the shared pool for every instance, without BeginWrite or EndWrite around
             // it.
-            return m_Pool.Reset(ACourseClassroomCourse);
+            bool bResult = m_Pool.Reset(ACourseClassroomCourse);
+            ACoOleDbConnection.Close();
+            return bResult;
         }
     }
 }
