@@ -681,9 +681,9 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
                 item.IsElective = CourseClassroomCourse.IsElective;
                 item.IsFail = CourseClassroomCourse.IsFail;
 
-                // SortedList.Add throws on a duplicate ClassroomCode. That throw would leave the
-                // write lock held and the pool only partly filled.
-                m_Items.Add(CourseClassroomCourse.ClassroomCode, item);
+                // A duplicate ClassroomCode keeps the first record.
+                if (IndexOf(CourseClassroomCourse.ClassroomCode) == -1)
+                    m_Items.Add(Galnolor.CoCommon.ForAffair.TCoStringAffair.TrimString(CourseClassroomCourse.ClassroomCode), item);
             }
 
             base.EndWrite();
