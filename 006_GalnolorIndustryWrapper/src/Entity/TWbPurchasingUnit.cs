@@ -27,6 +27,7 @@ namespace Galnolor.IndustryWrapper.Entity
         /// Static, so every instance and every service address shares one cache.
         /// </summary>
         private static TWbEntityPool m_EntityPool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbPurchasingUnit()
         {
@@ -85,10 +86,10 @@ namespace Galnolor.IndustryWrapper.Entity
             });
 
             TBrPurchasingUnitInfo br = new TBrPurchasingUnitInfo();
-            // The previous timestamp must be captured before it is replaced, so the query covers
-            // edits made since the last refresh.
+            // The query covers edits made since the last refresh; the pool's timestamp is replaced
+            // only once the fetched rows arrive, so a failed fetch asks for the same window again.
             br.FromEditTime = m_EntityPool.UpdateTime;
-            m_EntityPool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return br;
         }
@@ -96,6 +97,11 @@ namespace Galnolor.IndustryWrapper.Entity
         protected override void UpdatePoolContent( TBrPurchasingUnitInfoSet infos,
             TBrPurchasingUnitInfoFields fields, object interfix )
         {
+            if ( m_dtPendingUpdateTime.HasValue )
+            {
+                m_EntityPool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Rows without the code column cannot be matched to cache entries, so the batch is
             // ignored.
             if ( infos.Count == 0 || fields != null
@@ -117,9 +123,9 @@ namespace Galnolor.IndustryWrapper.Entity
                     m_EntityPool.Remove( br.UnitCode );
                 else if ( bContains )
                 {
-                    // When IsDelete is not explicitly False the unit may be new, so it is added or
-                    // replaced; False only updates a cached entry.
-                    if ( br.IsDelete != CoBooleanType.False )
+                    // When IsDelete is known the unit may be new, so it is added or replaced;
+                    // Unknown only updates a cached entry.
+                    if ( br.IsDelete != CoBooleanType.Unknown )
                         m_EntityPool.AddOrModify( br.UnitCode, br.UnitName,
                             br.ShortName, br.IsFail == CoBooleanType.True );
                     else
