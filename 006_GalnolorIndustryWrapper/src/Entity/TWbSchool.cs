@@ -25,6 +25,9 @@ namespace Galnolor.IndustryWrapper.Entity
         //学校实体池
         private static TWbEntityPool m_EntityPool;
 
+        // The refresh time the pool gets once the fetched rows arrive.
+        private DateTime? m_PendingUpdateTime;
+
         /// <summary>
         /// The entity pool is static and shared by every TWbSchool instance.
         /// </summary>
@@ -137,9 +140,9 @@ namespace Galnolor.IndustryWrapper.Entity
             // Every refresh filters on check state 2, so schools in any other check state are
             // never added to the pool.
             instance.CheckState = new CoEnumerateInteger(2);
-            // The update time moves before the fetch, so a failed fetch still counts toward the
-            // next Validity window.
-            m_EntityPool.UpdateTime = dtRefreshTime;
+            // The update time moves only once the fetched rows reach UpdatePoolContent, so a
+            // failed fetch requests the same window again.
+            m_PendingUpdateTime = dtRefreshTime;
             return instance;
         }
 
@@ -155,6 +158,12 @@ namespace Galnolor.IndustryWrapper.Entity
         /// <param name="fields"></param>
         protected override void UpdatePoolContent(TBrSchoolInfoSet infos, TBrSchoolInfoFields fields, object interfix)
         {
+            if (m_PendingUpdateTime.HasValue)
+            {
+                m_EntityPool.UpdateTime = m_PendingUpdateTime.Value;
+                m_PendingUpdateTime = null;
+            }
+
             // Rows are keyed by UnitCode; without it the batch cannot be matched and is skipped.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrSchoolInfoField.UnitCode)))
                 return;
