@@ -113,8 +113,8 @@ namespace Galnolor.BasicWrapper.ParentStudentRelation
 			TBrStudentFamilyMembersOrders orders = new TBrStudentFamilyMembersOrders();
 			orders.Add(new TBrStudentFamilyMembersOrder(BrStudentFamilyMembersField.MemberName, BoOrderEnum.Asc));
 			TBrStudentFamilyMembers info = new TBrStudentFamilyMembers();
-			// The parent code is matched against MemberName, not MemberId.
-			info.MemberName = strParentCode;
+			// The parent code is matched against MemberId.
+			info.MemberId = strParentCode;
 			TBrStudentFamilyMembersSet t = Read(info, fields, orders, null);
 			return t;
 		}
