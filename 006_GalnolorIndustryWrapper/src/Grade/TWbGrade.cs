@@ -16,6 +16,7 @@ namespace Galnolor.IndustryWrapper.Grade
         /// was built with.
         /// </summary>
         private static TWbGradePool m_Pool;
+        private DateTime m_RefreshTime = DateTime.MinValue;
         #endregion
 
         #region 公有方法成员
@@ -91,17 +92,19 @@ namespace Galnolor.IndustryWrapper.Grade
             fields = new TBrGradeFields(enums);
 
             TBrGrade info = new TBrGrade();
-            // Only records edited since the previous refresh are asked for. The pool time is then
-            // moved forward before the fetch, so a fetch that fails will not retry that same
-            // window.
+            // Only records edited since the previous refresh are asked for. The pool time is
+            // moved forward only once the fetched records arrive, so a fetch that fails retries
+            // that same window.
             info.FromEditTime = m_Pool.UpdateTime;
 
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_RefreshTime = dtRefreshTime;
 
             return info;
         }
         protected override void UpdatePoolContent(TBrGradeSet infos, TBrGradeFields fields, object interfix)
         {
+            if (m_RefreshTime > m_Pool.UpdateTime) m_Pool.UpdateTime = m_RefreshTime;
+            m_RefreshTime = DateTime.MinValue;
             // Without GradeId no record can be matched, so the whole batch is skipped.
             if ((infos.Count == 0) || (fields != null && !(fields.Contains(BrGradeField.GradeId)))) return;
             bool bHaveGradeNo = ((fields == null) || (fields.Contains(BrGradeField.GradeId)));
