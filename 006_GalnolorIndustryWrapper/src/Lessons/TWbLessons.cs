@@ -664,6 +664,16 @@ namespace Galnolor.IndustryWrapper.Lessons
             trans.Commit();
             conn.Close();
 
+            BeginWrite();
+            for (int i = 0; i < list.Count; i++)
+            {
+                TWbLessonsItem item = m_Pool.GetLessons(list[i]);
+                if (item == null) continue;
+                item.IsFail = CoBooleanType.True;
+                m_Pool.ModifyLessons(item.LessonsId, item.LessonsName, item.LessonsTime, item.LessonsType, item.SortOrder, item.IsFail, item.ClassBeginDate, item.ClassEndDate);
+            }
+            EndWrite();
+
             return true;
         }
 
@@ -698,7 +708,9 @@ namespace Galnolor.IndustryWrapper.Lessons
 
             // The pool is rebuilt from the database through this reader, which picks up changes
             // made outside this class.
-            return m_Pool.Reset(treat);
+            bool bOk = m_Pool.Reset(treat);
+            conn.Close();
+            return bOk;
         }
         #endregion
         #endregion
