@@ -362,24 +362,30 @@ namespace Galnolor.IndustryWrapper.Lessons
                 return false;
 
             BeginWrite();
-            m_Items.Clear();
-            for (int nIndex = 0; nIndex < LessonsSet.Count; nIndex++)
+            try
             {
-                TBrTeacherLessons lessons = LessonsSet[nIndex];
-                TWbLessonsItem item = new TWbLessonsItem();
-                item.LessonsId = lessons.LessonsId;
-                item.LessonsName = lessons.LessonsName;
-                item.LessonsTime = lessons.LessonsTime;
-                item.LessonsType = lessons.LessonsType;
-                item.SortOrder = lessons.SortOrder;
-                item.IsFail = lessons.IsFail;
-                item.ClassBeginDate = lessons.ClassBeginDate;
-                item.ClassEndDate = lessons.ClassEndDate;
-                // A duplicate id in the returned set makes Add throw while the write lock is held,
-                // after the pool has already been cleared.
-                m_Items.Add(lessons.LessonsId, item);
+                m_Items.Clear();
+                for (int nIndex = 0; nIndex < LessonsSet.Count; nIndex++)
+                {
+                    TBrTeacherLessons lessons = LessonsSet[nIndex];
+                    TWbLessonsItem item = new TWbLessonsItem();
+                    item.LessonsId = lessons.LessonsId;
+                    item.LessonsName = lessons.LessonsName;
+                    item.LessonsTime = lessons.LessonsTime;
+                    item.LessonsType = lessons.LessonsType;
+                    item.SortOrder = lessons.SortOrder;
+                    item.IsFail = lessons.IsFail;
+                    item.ClassBeginDate = lessons.ClassBeginDate;
+                    item.ClassEndDate = lessons.ClassEndDate;
+                    // A duplicate id in the returned set makes Add throw after the pool has already
+                    // been cleared; the finally below still releases the write lock.
+                    m_Items.Add(TCoStringAffair.TrimString(lessons.LessonsId), item);
+                }
             }
-            EndWrite();
+            finally
+            {
+                EndWrite();
+            }
 
             return true;
 
