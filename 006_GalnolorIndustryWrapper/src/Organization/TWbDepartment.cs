@@ -36,6 +36,7 @@ namespace Galnolor.IndustryWrapper.Organization
         /// validity each one was built with.
         /// </summary>
         private static TWbDepartmentPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
         #endregion
         
         #region 静态构造函数
@@ -130,14 +131,12 @@ namespace Galnolor.IndustryWrapper.Organization
             );
             info = new TBrDepartmentInfo();
             // The old UpdateTime must be copied into FromEditTime before it is moved forward, so
-            // the service returns only departments edited since the last refresh. Swapping these
-            // two lines would ask for changes since the current refresh time and return almost
-            // nothing.
+            // the service returns only departments edited since the last refresh.
             info.FromEditTime = m_Pool.UpdateTime;
 
-            // The pool's UpdateTime moves to this refresh time here, before the service is called.
+            // The pool's UpdateTime moves to this refresh time only once the service has answered.
             // The next InspectRefresh measures the validity period from this value.
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return info;
         }
@@ -149,6 +148,11 @@ namespace Galnolor.IndustryWrapper.Organization
             TBrDepartmentInfoFields fields,
             object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             bool bByKey, bName, bOrder, bPCode, bManager, bUnitType,
                 bUnitCode, bIsFail;
             bool bModifyAll;
@@ -741,6 +745,8 @@ namespace Galnolor.IndustryWrapper.Organization
                 return null;
             }
 
+            RefreshPool(null);
+
             return m_Pool.GetDepartmentIndent(strKey, strIndent, true);
         }
         #endregion
@@ -962,6 +968,8 @@ namespace Galnolor.IndustryWrapper.Organization
                 return null;
             }
 
+            RefreshPool(null);
+
             return m_Pool.GetDepartmentIndent(strKey, strIndent, bHaveFail);
         }
         #endregion
@@ -986,6 +994,7 @@ namespace Galnolor.IndustryWrapper.Organization
 
             bResult = false;
             datas = new ArrayList();
+            RefreshPool(null);
             for (int i = 0; i < keys.Length; i++)
             {
                 // Each key expands to that department plus all of its sub-departments, with failed
