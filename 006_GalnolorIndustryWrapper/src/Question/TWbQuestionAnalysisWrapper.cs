@@ -42,10 +42,10 @@ namespace Galnolor.IndustryWrapper.Question
             // A null reference leaves both fields null rather than empty objects, unlike the
             // parameterless constructor.
             if (reference == null) return;
-            // References are shared, not copied, so Clone returns a wrapper whose record and file
-            // lists are the same objects as the source's.
-            m_QuestionAnalysis = reference.QuestionAnalysis;
-            m_FileListSet = reference.FileListSet;
+            // The record and file lists are cloned, so Clone returns a wrapper whose members are
+            // separate objects from the source's.
+            m_QuestionAnalysis = reference.QuestionAnalysis == null ? null : (TBrQuestionAnalysis)reference.QuestionAnalysis.Clone();
+            m_FileListSet = reference.FileListSet == null ? null : (TBrFileListSet)reference.FileListSet.Clone();
         }
 
         /// <summary>
