@@ -37,10 +37,10 @@ namespace Galnolor.IndustryWrapper.Resource
             // constructor.
             if (reference == null) return;
             //克隆记录
-            m_UploadInfo = reference.UploadInfo;
-            // Both members are assigned by reference, so the clone shares the same upload record
-            // and file list with its source; changes through one are seen by the other.
-            m_UploadFiles = reference.UploadFiles;
+            m_UploadInfo = reference.UploadInfo == null ? null : (TBrResourceUploadInfo)reference.UploadInfo.Clone();
+            // Both members are cloned, so the clone shares no upload record or file list with its
+            // source.
+            m_UploadFiles = reference.UploadFiles == null ? null : (TBrResourceUploadListSet)reference.UploadFiles.Clone();
         }
         #endregion
 
