@@ -21,6 +21,7 @@ namespace Galnolor.IndustryWrapper.Student
         /// 要实例化的池对象
         /// </summary>
         static private TWbStudentPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
         #region 构造与析构
         /// <summary>
         /// 池对象
@@ -103,10 +104,10 @@ namespace Galnolor.IndustryWrapper.Student
             {
                 FromEditTime = m_Pool.UpdateTime
             };
-            // The watermark advances before the fetch runs, so the next refresh asks only for
-            // edits after this time; if this fetch fails, edits between the old and new watermark
-            // are not requested again by a later refresh.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The watermark advances only once the fetch has returned, so the next refresh asks
+            // only for edits after this time; if this fetch fails, the next refresh asks again
+            // from the old watermark.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return search;
         }
         /// <summary>
@@ -117,6 +118,11 @@ namespace Galnolor.IndustryWrapper.Student
         /// <param name="interfix">特征数据</param>
         protected override void UpdatePoolContent(TBrStudentBaseInfoSet infos, TBrStudentBaseInfoFields fields, Object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without StudentId the records cannot be matched to pool entries, so nothing is
             // applied.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrStudentBaseInfoField.StudentId)))
@@ -447,7 +453,7 @@ namespace Galnolor.IndustryWrapper.Student
                 return null;
             }
             RefreshPool();
-            if (!bHaveFail)
+            if (bHaveFail)
                 return m_Pool.GetStudents(strSchoolCode);
             return m_Pool.GetStudents(strSchoolCode, CoBooleanType.False);
         }
@@ -467,7 +473,7 @@ namespace Galnolor.IndustryWrapper.Student
             }
             RefreshPool();
             TWbStudentItem[] arrStudent = new TWbStudentItem[0];
-            if (!bHaveFail)
+            if (bHaveFail)
                 arrStudent = m_Pool.GetStudentsByClass(strClassCode);
             else
                 arrStudent = m_Pool.GetStudentsByClass(strClassCode, CoBooleanType.False);
@@ -492,7 +498,7 @@ namespace Galnolor.IndustryWrapper.Student
             RefreshPool();
             for (int i = 0; i < arrClassCode.Length; i++)
             {
-                if (!bHaveFail)
+                if (bHaveFail)
                     list.AddRange(m_Pool.GetStudentsByClass(arrClassCode[i]));
                 else
                     list.AddRange(m_Pool.GetStudentsByClass(arrClassCode[i], CoBooleanType.False));
