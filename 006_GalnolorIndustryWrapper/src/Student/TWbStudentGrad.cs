@@ -20,6 +20,7 @@ namespace Galnolor.IndustryWrapper.Student
         /// whatever URL each was built with.
         /// </summary>
         private static TWbStudentPool m_Pool; // 学生信息缓存池。
+        private DateTime? m_dtPendingUpdateTime;
 
         // 静态构造函数。
         static TWbStudentGrad()
@@ -81,14 +82,19 @@ namespace Galnolor.IndustryWrapper.Student
             {
                 FromEditTime = m_Pool.UpdateTime,
             };
-            // The refresh time advances before the request is sent. If the call then fails, rows
-            // edited in that gap are not asked for again on the next refresh.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The refresh time advances only once the request has returned. If the call fails,
+            // rows edited in that gap are asked for again on the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return request;
         }
         // 更新学生缓存池。
         protected override void UpdatePoolContent(TBrStudentGraduateInfoSet infos, TBrStudentGraduateInfoFields fields, /*Optional*/object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             bool flag1, flag2, flag3, flag4, flag5, flag6, flag7, flag8, flag9, flag10;
 
             // Without the key a row cannot be matched to a pool entry. A null field set means
@@ -327,8 +333,8 @@ namespace Galnolor.IndustryWrapper.Student
                 return null;
             }
             base.RefreshPool();
-            if (bHaveFail == false) return m_Pool.GetStudents(strSchoolCode);
-            return m_Pool.GetStudents(strSchoolCode,CoBooleanType.False);
+            if (bHaveFail == false) return m_Pool.GetStudents(strSchoolCode,CoBooleanType.False);
+            return m_Pool.GetStudents(strSchoolCode);
         }
         /// <summary>
         /// 以班级编号获取全部学生的一览信息。
@@ -345,8 +351,8 @@ namespace Galnolor.IndustryWrapper.Student
                 return null;
             }
             base.RefreshPool();
-            if (bHaveFail == false) return m_Pool.GetStudentsByClass(strClassCode);
-            return m_Pool.GetStudentsByClass(strClassCode, CoBooleanType.False);
+            if (bHaveFail == false) return m_Pool.GetStudentsByClass(strClassCode, CoBooleanType.False);
+            return m_Pool.GetStudentsByClass(strClassCode);
         }
         /// <summary>
         /// 更新学生学年进度接口。
