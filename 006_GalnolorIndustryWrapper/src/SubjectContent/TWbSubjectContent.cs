@@ -28,6 +28,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         /// incremental fetch window.
         /// </summary>
         static private TWbSubjectContentPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 		
         static TWbSubjectContent()
         {
@@ -96,13 +97,13 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             } );
 
             TBrSubjectContentInfo info = new TBrSubjectContentInfo();
-            // The old UpdateTime must be read before it is overwritten below, otherwise the fetch
+            // The old UpdateTime must be read before it is overwritten, otherwise the fetch
             // window would be empty.
             info.FromEditTime = m_Pool.UpdateTime;
 
-            // The pool time moves forward before the fetch completes, so a failed fetch still
-            // counts as fresh until Validity elapses again.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The pool time moves forward only once the fetch has returned, so a failed fetch is
+            // made again at the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return info;
         }
 
@@ -112,6 +113,11 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         /// </summary>
         protected override void UpdatePoolContent( TBrSubjectContentInfoSet infos, TBrSubjectContentInfoFields fields, object interfix )
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the id field, records cannot be matched to pool entries, so nothing is
             // applied.
             Boolean bLoad = ( infos.Count > 0 &&
@@ -350,6 +356,8 @@ namespace Galnolor.IndustryWrapper.SubjectContent
 				return null;
 			}
 	
+			RefreshPool();
+
 			return m_Pool.GetSubjectContentName( strSubjectContentId, strConnector );
 		}
 
@@ -363,6 +371,8 @@ namespace Galnolor.IndustryWrapper.SubjectContent
 
                 return null;
             }
+
+			RefreshPool();
 
 			return m_Pool.GetSubjectContentIndent( strSubjectCode, strIndent, true );
 		}
@@ -432,6 +442,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
             Boolean result = false;
             //传递给wcf所有要失效包括子节点的单位工程
             ArrayList list= new ArrayList();
+            RefreshPool();
             for (int i = 0; i < keys.Length; i++)
             {
                 ArrayList childlist = m_Pool.GetSubjectContentIds(keys[i],true);
@@ -486,6 +497,8 @@ namespace Galnolor.IndustryWrapper.SubjectContent
 
                 return null;
             }
+
+            RefreshPool();
 
             return m_Pool.GetSubjectContentIndent(strSubjectCode, strIndent, bHaveFail);
         }
