@@ -229,10 +229,11 @@ namespace Galnolor.IndustryWrapper.SubjectContent
         /// </summary>
         public void ResetLinkedList()
         {
-            // This takes no lock of its own. A caller using it while other threads read or write
-            // the pool races them on m_ChainVessel. AddOrModifySubjectContent and Clear do not
-            // rebuild the chain, so callers use this method after them.
+            // This holds the write lock while it rebuilds m_ChainVessel. AddOrModifySubjectContent
+            // and Clear do not rebuild the chain, so callers use this method after them.
+            BeginWrite();
             ResetChainVessel();
+            EndWrite();
         }
 
         /// <summary>
