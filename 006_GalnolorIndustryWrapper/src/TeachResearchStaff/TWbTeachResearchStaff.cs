@@ -24,6 +24,7 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
         /// Static so that every wrapper instance reads and refreshes the same cache.
         /// </summary>
         private static TWbTeachResearchStaffPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbTeachResearchStaff()
         {
@@ -87,10 +88,12 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
             object interfix,
             out TBrTeachingResearchStaffFields fields)
         {
-            // Only code, fail flag and update time are requested, which is all the pool stores.
+            // Only code, fail flag, delete flag and update time are requested, which is all the
+            // pool needs.
             fields = new TBrTeachingResearchStaffFields(
                  BrTeachingResearchStaffField.TeacherCode, 
                  BrTeachingResearchStaffField.IsFail,
+                 BrTeachingResearchStaffField.IsDelete,
                  BrTeachingResearchStaffField.EditTime);
 
             TBrTeachingResearchStaff filler = new TBrTeachingResearchStaff();
@@ -98,9 +101,9 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
             // incremental.
             filler.FromEditTime = m_Pool.UpdateTime;
 
-            // The timestamp is advanced before the fetch runs, so a failed fetch still counts as a
-            // refresh until Validity minutes pass again.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The timestamp is advanced only once the fetch has returned, so a failed fetch is
+            // made again at the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return filler;
         }
 
@@ -109,6 +112,11 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
             TBrTeachingResearchStaffFields fields,
             object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the teacher code no row can be matched to a pool entry, so the whole batch
             // is ignored.
             if (infos.Count == 0 ||
