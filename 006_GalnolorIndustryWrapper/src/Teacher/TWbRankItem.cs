@@ -150,7 +150,7 @@ namespace Galnolor.IndustryWrapper.Teacher
 			m_RankFlag = item.RankFlag;
 			m_RankType = item.RankType;
 			m_RankCate = item.RankCate;
-			m_arrLinks = item.Links;
+			m_arrLinks = item.Links == null ? null : new ArrayList(item.Links);
 			m_strRankName = item.RankName;
 			m_nSecNo = item.SecNo;
 			m_bIsFail = item.IsFail;
