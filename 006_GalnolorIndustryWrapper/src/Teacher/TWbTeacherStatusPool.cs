@@ -252,9 +252,8 @@ namespace Galnolor.IndustryWrapper.Teacher
       for(Int32 i = 0; i < statusCodes.Length; i++)
       {
         TWbTeacherStatusItem item = Locate(statusCodes[i]);
-        // A code repeated in the input makes Add throw on the second match, and this happens while
-        // the read lock is still held.
-        if(item != null) result.Add(statusCodes[i], item.StatusName);
+        // A code repeated in the input simply sets the same entry again.
+        if(item != null) result[statusCodes[i]] = item.StatusName;
       }
       EndRead();
       return result;
