@@ -23,6 +23,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 		/// 自有池对象，类变量
 		/// </summary>
 		private static TWbTeacherMaterialPool m_Pool = new TWbTeacherMaterialPool();
+		private DateTime? m_dtPendingUpdateTime;
 
 		/// <summary>
 		/// 构造子
@@ -124,19 +125,25 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 			);
 
 			TBrTeacherMaterialInfo info = new TBrTeacherMaterialInfo();
-			// The request asks only for entries edited since the previous refresh, so FromEditTime
-			// must be read before UpdateTime is overwritten below; swapping these two lines would
-			// ask for changes since now and miss every edit.
+			// The request asks only for entries edited since the previous refresh; UpdateTime moves
+			// forward only once the batch is stored in UpdatePoolContent.
 			info.FromEditTime = m_Pool.UpdateTime;
 
 			// 更新自有池的修订时间
-			m_Pool.UpdateTime = dtRefreshTime;
+			m_dtPendingUpdateTime = dtRefreshTime;
 
 			return info;
 		}
 
 		protected override void UpdatePoolContent(TBrTeacherMaterialInfoSet infos, TBrTeacherMaterialInfoFields fields, object interfix)
 		{
+			// The time this batch was asked from, put back below if the relation read fails.
+			DateTime dtFromEditTime = m_Pool.UpdateTime;
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// 检查输入的信息列表
 			if (infos.Count == 0 || fields != null && !fields.Contains(BrTeacherMaterialInfoField.TeachingMaterialCode))
 				return;
@@ -161,9 +168,13 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 			else
 				teachMaterialCourseRelationSet = GetTeachMaterialCourseRelation(null);
 			// If the relation read fails the whole batch is dropped rather than stored with empty
-			// links, and the error is left in ExceptionInfo.
+			// links, and the error is left in ExceptionInfo; the pool time is put back so the same
+			// edits are asked for again at the next refresh.
 			if (teachMaterialCourseRelationSet == null)
+			{
+				m_Pool.UpdateTime = dtFromEditTime;
 				return;
+			}
 
 			// 逐项处理输入的信息
 			for (int i = 0; i < infos.Count; i++)
