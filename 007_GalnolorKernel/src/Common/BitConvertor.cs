@@ -48,7 +48,7 @@ namespace Galnolor.Kernel.Common
 			{
 				result |= (buffer[start + 1] & 0xFF) << 8;
 			}
-			return result;
+			return (result << 16) >> 16;
 		}
 
 		/// <summary>
