@@ -481,7 +481,7 @@ namespace Galnolor.Kernel.Common{
 				// pattern是'*'结尾且非'*'字符匹配且在比较流程中
 				if(symbol){
 					// c是可直接匹配的字符
-					if(c==source[si]){
+					if(c=='?' || c==source[si]){
 						// 改变比较方向,取消非匹配状态
 						symbol=false;
 						// 准备记忆例程于内存
