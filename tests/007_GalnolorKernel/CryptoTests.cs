@@ -17,6 +17,7 @@ namespace Enterprise.Tests.GalnolorKernel
 			Assert.Equal( 0xCBF43926u, Crc32Codex.Compute( Encoding.ASCII.GetBytes( "123456789" ) ) );
 			Assert.Equal( Crc32Codex.Compute( Encoding.ASCII.GetBytes( "456" ) ), Crc32Codex.Compute( Encoding.ASCII.GetBytes( "123456789" ), 3, 3 ) );
 			Assert.Equal( (long)0xCBF43926u, HashCodex.Crc32( "123456789" ) );
+			Assert.Equal( 0L, HashCodex.Crc32( "" ) );
 			Assert.Equal( unchecked( (long)0xaf63dc4c8601ec8cUL ), HashCodex.Fnv1a_64( "a" ) );
 			Assert.Equal( 5381L * 33 + 'a', HashCodex.Djb( "a" ) );
 

@@ -39,9 +39,9 @@ namespace Galnolor.Kernel.Crypto
 			if ( table == null || buffer == null ) {
 				throw new ArgumentNullException() ;
 			}
-			// A zero-length range still fails when start equals buffer.Length, so an empty buffer
-			// is rejected here even with count 0.
-			if ( start < 0 || start >= buffer.Length || count < 0 || start + count > buffer.Length ) {
+			// A zero-length range is allowed when start equals buffer.Length, so an empty buffer
+			// is accepted here with count 0.
+			if ( start < 0 || start > buffer.Length || count < 0 || start + count > buffer.Length ) {
 				throw new ArgumentOutOfRangeException() ;
 			}
 			uint n = seed ;
