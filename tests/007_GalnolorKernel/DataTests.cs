@@ -119,6 +119,8 @@ namespace Enterprise.Tests.GalnolorKernel
 			Assert.Equal( 3, read.Count );
 			Assert.Null( read[ 1 ] );
 			Assert.Equal( "two", read[ 2 ].Text );
+			Assert.Equal( "[{\"text\":\"one\"},null,{\"text\":\"two\"}]", read.JsonCompose() );
+			Assert.Null( ( (Notes)read.Clone() )[ 1 ] );
 
 			Notes clean = new Notes { new Note { Text = "x" } };
 			Notes copy = (Notes)clean.Clone();

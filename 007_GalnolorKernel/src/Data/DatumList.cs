@@ -21,7 +21,7 @@ namespace Galnolor.Kernel.Data
                 for (int i = 0; i < reference.Count; i++)
                 {
                     T item = reference[i];
-                    base.Add((T) item.Clone());
+                    base.Add((item == null) ? null : (T) item.Clone());
                 }
             }
         }
@@ -31,7 +31,7 @@ namespace Galnolor.Kernel.Data
             for (int i = 0; i < base.Count; i++)
             {
                 T local = base[i];
-                element.Add(local.JsonExport());
+                element.Add((local == null) ? null : local.JsonExport());
             }
         }
 
