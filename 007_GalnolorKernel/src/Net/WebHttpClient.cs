@@ -215,8 +215,9 @@ namespace Galnolor.Kernel.Net
 				}
 				catch(WebException e) {
 					// Error statuses such as 404 still carry a response, and it is read like a
-					// success. When no response arrived, e.Response is null and the next line
-					// throws.
+					// success. When no response arrived, the original error is passed on.
+					if(e.Response == null)
+						throw;
 					response = (HttpWebResponse)e.Response;
 				}
 
