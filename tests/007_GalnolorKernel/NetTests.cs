@@ -33,6 +33,8 @@ namespace Enterprise.Tests.GalnolorKernel
 			Assert.Equal( "0123456789abcdefghij", client.GetResponseString() );
 			Assert.Equal( "20", client.ResponseHeader[ WebHttpHeader.CONTENT_LENGTH ] );
 
+			client.RequestHeader.Add( "Connection", "close" );
+			client.RequestHeader.Add( "Expect", "100-continue" );
 			client.RequestHeader.Add( "Range", "bytes=2-5" );
 			client.Execute();
 			Assert.Equal( 206, client.ResponseCode );

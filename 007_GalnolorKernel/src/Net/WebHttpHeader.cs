@@ -203,7 +203,10 @@ namespace Galnolor.Kernel.Net
 						request.Accept = this[key];
 						break;
 					case CONNECTION:
-						request.Connection = this[key];
+						value = this[key]; string connection = value == null ? null : value.Trim().ToLower();
+						if (connection == "keep-alive") request.KeepAlive = true;
+						else if (connection == "close") request.KeepAlive = false;
+						else request.Connection = value;
 						break;
 					case CONTENT_LENGTH:
 						value = this[key]; if (value == null) break;
@@ -213,7 +216,9 @@ namespace Galnolor.Kernel.Net
 						request.ContentType = this[key];
 						break;
 					case EXPECT:
-						request.Expect = this[key];
+						value = this[key];
+						if (value != null && value.Trim().ToLower() == "100-continue") request.ServicePoint.Expect100Continue = true;
+						else request.Expect = value;
 						break;
 					case IF_MODIFIED_SINCE:
 						value = this[key]; if (value == null) break;
@@ -228,7 +233,7 @@ namespace Galnolor.Kernel.Net
 					case TRANSFER_ENCODING:
 						value = this[key]; if (value == null) break;
 						request.SendChunked = true;
-						request.TransferEncoding = value;
+						if (value.Trim().ToLower() != "chunked") request.TransferEncoding = value;
 						break;
 					case USER_AGENT:
 						request.UserAgent = this[key];
