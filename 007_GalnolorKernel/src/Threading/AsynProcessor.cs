@@ -31,12 +31,13 @@ namespace Galnolor.Kernel.Threading
             // Start while running is a no-op; the new tag is ignored and the running thread keeps
             // its own bridle.
             if (m_Thread != null) return;
-            m_Bridle = new AsynBridle(tag);
-            // The closure reads the field, not a local, so a later Start may hand this thread the
-            // newer bridle if it has not yet called Execute.
+            AsynBridle bridle = new AsynBridle(tag);
+            m_Bridle = bridle;
+            // The closure reads a local, not the field, so each thread keeps the bridle it was
+            // started with.
             m_Thread = new Thread(new ThreadStart(delegate()
             {
-                Execute(m_Bridle);
+                Execute(bridle);
             }));
             m_Thread.Start();
         }
