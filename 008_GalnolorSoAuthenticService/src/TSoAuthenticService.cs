@@ -260,7 +260,7 @@ namespace Galnolor.SoAuthenticService
 			}
 
 			//判断初验证
-			if ( nPrimeResult == SoAuthPrimeResult.Identity ) //授权为身份
+			if ( nPrimeResult == SoAuthPrimeResult.Url ) //授权为URI
 			{
 				return SoAuthAttestResult.Failure; //验证失败
 			}

@@ -151,11 +151,24 @@ namespace Enterprise.Tests.EpsBasic
 				HttpContext.Current = null;
 			}
 
-			// a signed-out token no longer passes, and the identity is cleared
+			// a signed-out token no longer passes, and the cleared identity is sent to sign in again
 			new TSoAuthenticService( Address ).LogoutToken( token );
 			Assert.Equal( TEpsHelper.VerifyResult.Impassable, TEpsHelper.VerifyAuthority( sgc, new TBoAuthority( token, code ), identity ) );
 			Assert.Equal( "", identity.UserToken );
-			Assert.Equal( TEpsHelper.AttestResult.Failure, TEpsHelper.AttestUser( sgc, "/auth.aspx", "/back.aspx", identity ) );
+			// a redirect reads the web application's settings, found under Mono through the domain's virtual path
+			AppDomain.CurrentDomain.SetData( ".appVPath", "/" );
+			HttpContext.Current = new HttpContext( new HttpRequest( "", "http://localhost/page.aspx", "" ), new HttpResponse( new StringWriter() ) );
+			try
+			{
+				Assert.Equal( TEpsHelper.AttestResult.Redirect, TEpsHelper.AttestUser( sgc, "/auth.aspx", "/back.aspx", identity ) );
+				Assert.Equal( 8, identity.RandomKey.Length );
+				Assert.Contains( HttpUtility.UrlEncode( identity.RandomKey ), HttpContext.Current.Response.RedirectLocation );
+			}
+			finally
+			{
+				HttpContext.Current = null;
+				AppDomain.CurrentDomain.SetData( ".appVPath", null );
+			}
 		}
 	}
 }
