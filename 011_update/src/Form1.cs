@@ -93,7 +93,7 @@ namespace update {
                 
                 m_FileSize = _wbResponse.ContentLength;//获取文件大小   
 
-                Stream _fileStream = new FileStream("update.rar", FileMode.Create);//创建本地文件写入流 
+                Stream _fileStream = new FileStream(Path.Combine(System.Windows.Forms.Application.StartupPath, "update.rar"), FileMode.Create);//创建本地文件写入流 
                 byte[] bArr = new byte[1024 * 1014];
               int  size = _responseStream.Read(bArr, 0, bArr.Length);
                 while (size > 0) {
@@ -121,7 +121,7 @@ namespace update {
                 Process _unRarProcess = new Process();
 
                 _unRarProcess.StartInfo.WorkingDirectory = System.Windows.Forms.Application.StartupPath;
-                _unRarProcess.StartInfo.FileName = "rar\\7z.exe";
+                _unRarProcess.StartInfo.FileName = Path.Combine(System.Windows.Forms.Application.StartupPath, "rar\\7z.exe");
                 _unRarProcess.StartInfo.Arguments = "x update.rar -aoa ";
                 _unRarProcess.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 _unRarProcess.Start();
@@ -181,7 +181,8 @@ namespace update {
         private void buttonOK_Click(object sender, EventArgs e) {
             if (m_updateInfo == null) return;
             Process p = new Process();
-            p.StartInfo.FileName = m_updateInfo.ProcessName + ".exe";
+            p.StartInfo.FileName = Path.Combine(System.Windows.Forms.Application.StartupPath, m_updateInfo.ProcessName + ".exe");
+            p.StartInfo.WorkingDirectory = System.Windows.Forms.Application.StartupPath;
             p.Start();
             this.Close();
         }

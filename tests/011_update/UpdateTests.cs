@@ -10,11 +10,13 @@ namespace Enterprise.Tests.Update
 	public class UpdateTests
 	{
 		/// <summary>
-		/// update.exe, started as the client starts it (in its own folder, with -p), downloads the
-		/// archive, unpacks it there through rar\7z.exe and deletes it.
+		/// update.exe, started with -p as the client starts it (in its own folder) or from another
+		/// folder, downloads the archive, unpacks it in its own folder through rar\7z.exe and deletes it.
 		/// </summary>
-		[Fact]
-		public void UpdateDownloadsAndUnpacksTheArchive()
+		[Theory]
+		[InlineData( "app" )]
+		[InlineData( "" )]
+		public void UpdateDownloadsAndUnpacksTheArchive( string workFolder )
 		{
 			string root = Path.Combine( Path.GetTempPath(), "update-" + Guid.NewGuid().ToString( "N" ) );
 			string app = Path.Combine( root, "app" );
@@ -28,7 +30,7 @@ namespace Enterprise.Tests.Update
 			Run( "7z", "a -t7z \"" + Path.Combine( Stub.Host.DataFolder, "update-test.rar" ) + "\" payload.txt", source ).WaitForExit();
 
 			string json = "{\"ProcessName\":\"no-such-program-" + Guid.NewGuid().ToString( "N" ) + "\",\"DownloadUrl\":\"" + Stub.Url( "/update-test.rar" ) + "\"}";
-			Process update = Run( "mono", "update.exe -p " + Convert.ToBase64String( Encoding.UTF8.GetBytes( json ) ), app );
+			Process update = Run( "mono", "\"" + Path.Combine( app, "update.exe" ) + "\" -p " + Convert.ToBase64String( Encoding.UTF8.GetBytes( json ) ), Path.Combine( root, workFolder ) );
 			try
 			{
 				string payload = Path.Combine( app, "payload.txt" );
