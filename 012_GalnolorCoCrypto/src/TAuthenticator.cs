@@ -97,15 +97,16 @@ namespace Galnolor.CoCrypto
 		{
 			strError = "";
 
-			if( m_Ack != null )
+			TSecureAck ack = m_Ack;
+			if( ack != null )
 			{
-				if( !m_Ack.Expired( 30 ) )
-					return( m_Ack.Token );
+				if( !ack.Expired( 30 ) )
+					return( ack.Token );
 
 				m_Ack = null;
 			}
 
-			base.BeginRead();
+			base.BeginWrite();
 			try
 			{
 				string url = m_strAddress;
@@ -137,20 +138,21 @@ namespace Galnolor.CoCrypto
 					return( null );
 				}
 
-				m_Ack = TSecureMetier.DecodeAck( tKey , strReceive );
-				if( m_Ack == null || m_Ack.Token == null )
+				ack = TSecureMetier.DecodeAck( tKey , strReceive );
+				if( ack == null || ack.Token == null )
 				{
 					strError = "Ack is invalid";
 					m_Ack = null;
 					return( null );
 				}
+				m_Ack = ack;
 			}
 			finally
 			{
-				base.EndRead();
+				base.EndWrite();
 			}
 
-			return( m_Ack.Token );
+			return( ack.Token );
 		}
 
 		public string Authorize()
@@ -161,13 +163,15 @@ namespace Galnolor.CoCrypto
 
 		public void Abandon( string token )
 		{
-			if( m_Ack != null && m_Ack.Token.Equals( token ) )
+			TSecureAck ack = m_Ack;
+			if( ack != null && ack.Token.Equals( token ) )
 				m_Ack = null;
 		}
 
 		public DateTime GetExpire()
 		{
-			return( m_Ack == null ? DateTime.Now : m_Ack.Expire );
+			TSecureAck ack = m_Ack;
+			return( ack == null ? DateTime.Now : ack.Expire );
 		}
 
 		public void SetAuthority( string authcode, string authkey )
