@@ -26,6 +26,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         /// shared pool, and the pool's UpdateTime decides refreshes for all of them.
         /// </summary>
         private static TWbDistrictPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         /// <summary>
         /// Runs once per AppDomain, before any instance or static member is used, so m_Pool is
@@ -125,12 +126,11 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
                 BrDistrictField.IsFail,
                 BrDistrictField.IsDelete);
 
-            // Asks only for records edited since the previous pool update. It must be read before
-            // UpdateTime is overwritten on the next line.
+            // Asks only for records edited since the previous pool update.
             TBrDistrict district = new TBrDistrict { FromEditTime = m_Pool.UpdateTime };
-            // UpdateTime moves to this refresh point now, so the next InspectRefresh measures
-            // Validity from here.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // UpdateTime moves to this refresh point once the fetch has succeeded, so the next
+            // InspectRefresh measures Validity from here and a failed fetch loses no window.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return district;
         }
 
@@ -142,6 +142,11 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         /// <param name="interfix">刷新条件</param>
         protected override void UpdatePoolContent(TBrDistrictSet infos, TBrDistrictFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // A null field list means all fields. Without SerialID there is no key to match pool
             // entries, so nothing is applied. An empty result set also leaves the pool untouched.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrDistrictField.SerialID))) return;

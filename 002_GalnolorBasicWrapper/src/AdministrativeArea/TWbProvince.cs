@@ -26,6 +26,7 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         /// next refresh is due.
         /// </summary>
         private static TWbProvincePool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbProvince()
         {
@@ -105,13 +106,11 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
 
             fields = new TBrProvinceFields( fs );
             info = new TBrProvince();
-            // Must be read before UpdateTime is overwritten below, otherwise the incremental
-            // window would be empty.
             info.FromEditTime = m_Pool.UpdateTime;
 
-            // The pool time advances here, before the fetch has returned, so this step must stay
-            // after the FromEditTime assignment above.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The pool time advances only once the fetch has succeeded, in UpdatePoolContent, so a
+            // failed fetch loses no window.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return info;
         }
 
@@ -120,6 +119,11 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         /// </summary>
         protected override void UpdatePoolContent( TBrProvinceSet infos, TBrProvinceFields fields, object interfix )
         {
+            if( m_dtPendingUpdateTime.HasValue )
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             if( infos.Count == 0 )
                 return;
 

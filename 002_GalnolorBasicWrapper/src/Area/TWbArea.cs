@@ -21,6 +21,7 @@ namespace Galnolor.BasicWrapper.Area
         /// 地区对象池
         /// </summary>
         private static TWbAreaPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
         /// <summary>
         /// 类的初始化
         /// </summary>
@@ -105,7 +106,7 @@ namespace Galnolor.BasicWrapper.Area
             TBrAreaInfo objAreaInfo = new TBrAreaInfo();
             // 此条件绝对不能注释掉(联动)
             objAreaInfo.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return objAreaInfo;
         }
 
@@ -117,6 +118,11 @@ namespace Galnolor.BasicWrapper.Area
         /// <param name="interfix">中间参数</param>
         override protected void UpdatePoolContent(TBrAreaInfoSet infos, TBrAreaInfoFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the code column no entry can be matched to a pool item, so the batch is
             // ignored. A null field set means that every field was returned.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrAreaInfoField.AreaCode)))

@@ -24,6 +24,7 @@ namespace Galnolor.BasicWrapper.Category
 		/// and refreshes the same cached category set.
 		/// </summary>
 		private static TWbCategoryPool m_Pool;
+		private DateTime? m_dtPendingUpdateTime;
 
 		static TWbCategory()
 		{
@@ -97,9 +98,9 @@ namespace Galnolor.BasicWrapper.Category
 			// The request asks only for records edited since the previous update, so each refresh
 			// is incremental.
 			info.FromEditTime = m_Pool.UpdateTime;
-			// The update time is advanced before the service call returns, so a failed load still
-			// counts as a refresh until the next validity window.
-			m_Pool.UpdateTime = dtRefreshTime;
+			// The update time is advanced only once the service call has succeeded, so a failed
+			// load loses no window.
+			m_dtPendingUpdateTime = dtRefreshTime;
 
 			return info;
 		}
@@ -113,6 +114,11 @@ namespace Galnolor.BasicWrapper.Category
 			TBrCategoryInfo info;
 			TWbCategoryItem item;
 
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// Without CategoryCode no record can be matched to a pool entry, so the batch is
 			// ignored; a null field list means every field was returned.
 			if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrCategoryInfoField.CategoryCode)))

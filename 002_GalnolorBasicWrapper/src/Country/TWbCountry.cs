@@ -21,6 +21,7 @@ namespace Galnolor.BasicWrapper.Country
 		/// 国家地区对象池
 		/// </summary>
         private static TWbCountryPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 		/// <summary>
 		/// 类的初始化
 		/// </summary>
@@ -107,7 +108,7 @@ namespace Galnolor.BasicWrapper.Country
             TBrCountry objBrCountry = new TBrCountry();
             // 此条件绝对不能注释掉(联动)
             objBrCountry.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return objBrCountry;
         }
 
@@ -119,6 +120,11 @@ namespace Galnolor.BasicWrapper.Country
         /// <param name="interfix">中间参数</param>
         override protected void UpdatePoolContent(TBrCountrySet infos, TBrCountryFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the code column no entry can be matched to a pool item, so the whole batch
             // is ignored. A null field set means that every field was returned.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrCountryField.CountryCode)))

@@ -25,6 +25,7 @@ namespace Galnolor.BasicWrapper.Holidays
         /// realtime pool of TBrHolidaysClass
         /// </summary>
         private static TWbHolidaysPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         /// <summary>
         /// The pool is static, so every TWbHolidays instance, whatever its URL or validity, reads
@@ -123,9 +124,9 @@ namespace Galnolor.BasicWrapper.Holidays
             // is incremental.
             instance = new TBrHolidays();
             instance.FromEditTime = m_Pool.UpdateTime;                              //FromEditTime
-            // UpdateTime advances before the remote read has happened, so a failed read still
-            // counts as fresh until the next Validity window.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // UpdateTime advances only once the remote read has succeeded, so a failed read loses
+            // no window.
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return instance;
         }
@@ -137,6 +138,11 @@ namespace Galnolor.BasicWrapper.Holidays
         /// <param name="interfix">interfix</param>
         protected override void UpdatePoolContent(TBrHolidaysSet infos, TBrHolidaysFields fields, Object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without HolidaysCode in the returned fields, no row can be matched to a pool entry,
             // so nothing is applied; a null field list means every field was returned.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrHolidaysField.HolidaysCode)))

@@ -21,6 +21,7 @@ namespace Galnolor.IndustryWrapper.Assets
         
         #region 静态属性和方法 与 构造器
         private static TWbAssetClassPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
         static TWbAssetClass()
         {
             m_Pool = new TWbAssetClassPool();
@@ -69,14 +70,19 @@ namespace Galnolor.IndustryWrapper.Assets
                                              BrAssetClassField.IsDelete,
                                              BrAssetClassField.IsFail);
             eneClassSelf = new TBrAssetClass();
-            // The filter must take the old time, so this line has to run before UpdateTime is
-            // overwritten.
+            // The filter takes the old time; the pool gets the new one only once the fetched
+            // records arrive, so a failed fetch asks for the same window again.
             eneClassSelf.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return eneClassSelf;
         }
         protected override void UpdatePoolContent(TBrAssetClassSet infos, TBrAssetClassFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             bool bClassCode, bRootClassCode, bParentClassCode,
                  bAssetsTypeCode, bClassName, bIsFail,
                  bUpdate;

@@ -17,6 +17,7 @@ namespace Galnolor.IndustryWrapper.Assets
         TBrAssetConfigClassSet>
     {
         private static TWbAssetConfigClassPool m_Pool = null;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbAssetConfigClass()
         {
@@ -63,11 +64,16 @@ namespace Galnolor.IndustryWrapper.Assets
                 );
             TBrAssetConfigClass filter = new TBrAssetConfigClass();
             filter.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return filter;
         }
         protected override void UpdatePoolContent(TBrAssetConfigClassSet infos, TBrAssetConfigClassFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             bool bClassCodeChange = fields == null || fields.Contains(BrAssetConfigClassField.ClassCode);
             bool bClassNameChange = fields == null || fields.Contains(BrAssetConfigClassField.ClassName);
             bool bAssetsTypeChange = fields == null || fields.Contains(BrAssetConfigClassField.AssetsTypeCode);

@@ -22,6 +22,7 @@ namespace Galnolor.IndustryWrapper.Classroom
         /// Static, so every instance and every service address reads and writes the same cache.
         /// </summary>
         private static TWbClassroomPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbClassroom()
         {
@@ -94,10 +95,10 @@ namespace Galnolor.IndustryWrapper.Classroom
             });
 
             TBrClassroom br = new TBrClassroom();
-            // The old timestamp is read before being overwritten; swapping these two lines would
-            // ask only for edits made after now and miss the changes in between.
+            // Edits since the old timestamp are asked for; the pool gets the new one only once the
+            // fetched rows arrive, so a failed fetch asks for the same window again.
             br.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return br;
         }
@@ -108,6 +109,11 @@ namespace Galnolor.IndustryWrapper.Classroom
         protected override void UpdatePoolContent( TBrClassroomSet infos,
             TBrClassroomFields fields, object interfix )
         {
+            if ( m_dtPendingUpdateTime.HasValue )
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the code column no row can be matched to a cache entry, so the whole batch
             // is ignored.
             if ( infos.Count == 0 || fields != null

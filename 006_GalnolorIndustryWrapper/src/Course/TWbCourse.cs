@@ -23,6 +23,7 @@ namespace Galnolor.IndustryWrapper.Course
         // 资源池，注意这里是静态的，这个对象在第一个构造函数调用前是不能用的
         //
         private static TWbCoursePool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbCourse()//静态构造函数,仅调用一次
         {
@@ -114,12 +115,12 @@ namespace Galnolor.IndustryWrapper.Course
             fields = new TBrCourseInfoFields(fldFilter);
             //构造查询主体
             TBrCourseInfo Info = new TBrCourseInfo();
-            // Order matters here. The query asks for records edited since the previous UpdateTime,
-            // and only after that is UpdateTime moved to this refresh time. Swapping the two lines
-            // would ask only for edits made after now.
+            // The query asks for records edited since the previous UpdateTime; UpdateTime moves to
+            // this refresh time only once the fetched records arrive, so a failed fetch asks for
+            // the same window again.
             Info.FromEditTime = m_Pool.UpdateTime;
             //同步池内存更新时间
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return Info;
         }
 
@@ -130,6 +131,11 @@ namespace Galnolor.IndustryWrapper.Course
         protected override void UpdatePoolContent(TBrCourseInfoSet infos,
             TBrCourseInfoFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             //情况1 读入数据集为空集，或者不包含主键；不需要后续操作
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrCourseInfoField.CourseCode)))
                 return;  //情况1处理完成

@@ -18,6 +18,7 @@ namespace Galnolor.IndustryWrapper.Entity
         /// what all instances read.
         /// </summary>
         private static TWbEntityPool m_EntityPool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbAssistantTeaching()
         {
@@ -86,13 +87,11 @@ namespace Galnolor.IndustryWrapper.Entity
         {
             fields = new TBrAssistantTeachingInfoFields(new BrAssistantTeachingInfoField[5] { BrAssistantTeachingInfoField.UnitCode, BrAssistantTeachingInfoField.UnitName, BrAssistantTeachingInfoField.ShortName, BrAssistantTeachingInfoField.IsFail, BrAssistantTeachingInfoField.EditTime });
             TBrAssistantTeachingInfo tBrAssistantTeachingInfo = new TBrAssistantTeachingInfo();
-            // Must be read before UpdateTime is overwritten below, otherwise the query window
-            // would start at the new time and return nothing.
             tBrAssistantTeachingInfo.FromEditTime = m_EntityPool.UpdateTime;
             tBrAssistantTeachingInfo.CheckState = new CoEnumerateInteger(2);
-            // The pool's time moves forward before the service call, so a failed call still counts
-            // as a refresh until the validity period passes again.
-            m_EntityPool.UpdateTime = dtRefreshTime;
+            // The pool's time moves forward only once the service call has returned, so a failed
+            // call asks for the same window again.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return tBrAssistantTeachingInfo;
         }
 
@@ -102,6 +101,11 @@ namespace Galnolor.IndustryWrapper.Entity
         /// </summary>
         protected override void UpdatePoolContent(TBrAssistantTeachingInfoSet infos, TBrAssistantTeachingInfoFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_EntityPool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             if (infos.Count == 0 || (fields !=null && !fields.Contains(BrAssistantTeachingInfoField.UnitCode)))
             {
                 return;

@@ -111,9 +111,9 @@ TBrEducationBureauInfoOrders, TBrEducationBureauInfo, TBrEducationBureauInfoSet>
         args.FromEditTime = m_EntityPool.UpdateTime;
         args.CheckState = new CoEnumerateInteger(2);
 
-        // The stamp moves forward before the service is called. If the call then fails, the next
-        // check waits a full Validity period.
-        m_EntityPool.UpdateTime = dtRefreshTime;
+        // The stamp moves forward only once the service call has returned, so a failed call asks
+        // for the same window again.
+        m_dtPendingUpdateTime = dtRefreshTime;
 
         return args;
     }
@@ -127,6 +127,11 @@ TBrEducationBureauInfoOrders, TBrEducationBureauInfo, TBrEducationBureauInfoSet>
     /// <param name="interfix">附加的内容</param>
     protected override void UpdatePoolContent(TBrEducationBureauInfoSet infos, TBrEducationBureauInfoFields fields, Object interfix)
     {
+        if (m_dtPendingUpdateTime.HasValue)
+        {
+            m_EntityPool.UpdateTime = m_dtPendingUpdateTime.Value;
+            m_dtPendingUpdateTime = null;
+        }
         // Without UnitCode the records cannot be matched to pool keys, so nothing is applied. Null
         // fields means every field is present.
         if ((infos.Count == 0) ||
@@ -295,5 +300,6 @@ TBrEducationBureauInfoOrders, TBrEducationBureauInfo, TBrEducationBureauInfoSet>
     }
 
     private static TWbEntityPool m_EntityPool;
+    private DateTime? m_dtPendingUpdateTime;
 }
 }

@@ -23,6 +23,7 @@ namespace Galnolor.IndustryWrapper.Entity
 	{
 
 		private static TWbEntityPool m_EntityPool;
+		private DateTime? m_dtPendingUpdateTime;
 
 		#region 构造和析构函数
 
@@ -100,7 +101,7 @@ namespace Galnolor.IndustryWrapper.Entity
 			Info.FromEditTime = m_EntityPool.UpdateTime;
 			Info.CheckState = new CoEnumerateInteger( 2 );
 
-			m_EntityPool.UpdateTime = dtRefreshTime;
+			m_dtPendingUpdateTime = dtRefreshTime;
 
 			return ( Info );
 
@@ -108,6 +109,11 @@ namespace Galnolor.IndustryWrapper.Entity
 
 		protected override void UpdatePoolContent( TBrTeacherTrainingSchoolInfoSet infos, TBrTeacherTrainingSchoolInfoFields fields, object interfix )
 		{
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_EntityPool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 
 			// Without the unit code nothing can be matched to the pool, so such results are
 			// ignored.

@@ -28,6 +28,7 @@ namespace Galnolor.IndustryWrapper.Expert
 		/// URL or validity each was built with.
 		/// </summary>
 		private static TWbExpertPool m_Pool;
+		private DateTime? m_dtPendingUpdateTime;
 		#endregion
 
 		#region 构造函数
@@ -102,15 +103,20 @@ namespace Galnolor.IndustryWrapper.Expert
 			TBrExpertInfo cond = new TBrExpertInfo();
 			cond.FromEditTime = m_Pool.UpdateTime;
 
-			// The pool time is advanced before the remote call returns, so a failed fetch still
-			// counts as a refresh and its missed edits are not asked for again by this condition.
-			m_Pool.UpdateTime = dtRefreshTime;
+			// The pool time is advanced only once the remote call has returned, so a failed fetch
+			// asks for the same window again.
+			m_dtPendingUpdateTime = dtRefreshTime;
 			return cond;
 		}
 
 		protected override void UpdatePoolContent(TBrExpertInfoSet infos, 
 			TBrExpertInfoFields fields, object interfix)
 		{
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// Without the code field no record can be matched to a pool entry, so nothing is
 			// applied.
 			if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrExpertInfoField.ExpertCode)))

@@ -409,6 +409,7 @@ namespace Galnolor.IndustryWrapper.LessonType
 		/// instance updates what all the others read.
 		/// </summary>
 		private static TWbLessonTypePool m_Pool;
+		private DateTime? m_dtPendingUpdateTime;
 
 		static TWbLessonType() { m_Pool = new TWbLessonTypePool(); }
 
@@ -466,15 +467,20 @@ namespace Galnolor.IndustryWrapper.LessonType
 			// DateTime.MinValue the first call loads every row.
 			businessInfo.FromEditTime = m_Pool.UpdateTime;
 
-			// The refresh time is recorded before the service call, so a failed call still counts
-			// as a refresh and the next attempt waits another full Validity period.
-			m_Pool.UpdateTime = dtRefreshTime;
+			// The refresh time is recorded only once the service call has returned, so a failed
+			// call asks for the same window again.
+			m_dtPendingUpdateTime = dtRefreshTime;
 
 			return businessInfo;
 		}
 
 		protected override void UpdatePoolContent(TBrLessonTypeSet infos, TBrLessonTypeFields fields, object interfix)
 		{
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// Without LessonTypeCode in the field set no row can be matched to a cache entry, so
 			// the whole batch is ignored.
 			if (infos.Count == 0) return; if (fields != null && !fields.Contains(BrLessonTypeField.LessonTypeCode)) return;

@@ -20,6 +20,7 @@ namespace Galnolor.IndustryWrapper.Organization
         /// reads.
         /// </summary>
         private static TWbDepartmentMemberPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbDepartmentMember()
         {
@@ -79,15 +80,20 @@ namespace Galnolor.IndustryWrapper.Organization
             // incremental; the first refresh starts from whatever UpdateTime the pool began with.
             info.FromEditTime = m_Pool.UpdateTime;
 
-            // The pool time is moved forward before the fetch runs, so a failed fetch still counts
-            // as a refresh until Validity runs out again.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The pool time is moved forward only once the fetch has returned, so a failed fetch
+            // is made again at the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return info;
         }
 
         protected override void UpdatePoolContent(TBrDepartmentMemberSet infos, TBrDepartmentMemberFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             bool bGetListCode;
             bool bGetDepartmentCode;
             bool bGetMemberCode;

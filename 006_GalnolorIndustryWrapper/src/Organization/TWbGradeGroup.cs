@@ -30,6 +30,7 @@ namespace Galnolor.IndustryWrapper.Organization
         /// Static pool shared by every instance, so one refresh serves all callers in the process.
         /// </summary>
         private static TWbGradeGroupPool m_Pool = new TWbGradeGroupPool();
+        private DateTime? m_dtPendingUpdateTime;
 
         #region 构造函数和析构函数
         public TWbGradeGroup(string webserviceurl, string webserviceclass, int validity)
@@ -94,7 +95,7 @@ namespace Galnolor.IndustryWrapper.Organization
             // The old update time must be copied into the filter before it is overwritten, or the
             // incremental read would start from the new time and miss changes.
             entity.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return entity;
         }
         /// <summary>
@@ -102,6 +103,11 @@ namespace Galnolor.IndustryWrapper.Organization
         /// </summary>
         protected override void UpdatePoolContent(GradeGroup.TBrGradeGroupSet infos, GradeGroup.TBrGradeGroupFields fields,object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Rows cannot be matched to pool items without the primary key, so nothing is merged
             // if it was not read.
             bool bKey =infos.Count > 0&&

@@ -22,6 +22,7 @@ namespace Galnolor.IndustryWrapper.Organization
         /// were built with.
         /// </summary>
         private static TWbGradeGroupMemberPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         #endregion
 
@@ -72,10 +73,10 @@ namespace Galnolor.IndustryWrapper.Organization
 		}
 
 		/// <summary>
-		/// The pool's UpdateTime is moved to the refresh time before the fetch, so the next refresh
-		/// only asks for rows edited after this one. For example, with a pool time of 10:00 and a
-		/// refresh at 10:30, this fetch covers rows edited since 10:00 and the next one starts from
-		/// 10:30.
+		/// The pool's UpdateTime is moved to the refresh time once the fetch has returned, so the
+		/// next refresh only asks for rows edited after this one. For example, with a pool time of
+		/// 10:00 and a refresh at 10:30, this fetch covers rows edited since 10:00 and the next one
+		/// starts from 10:30.
 		/// </summary>
 		protected override TBrGradeGroupMember PrepareRefresh(DateTime dtRefreshTime, object interfix, out TBrGradeGroupMemberFields fields)
 		{
@@ -87,13 +88,18 @@ namespace Galnolor.IndustryWrapper.Organization
 
             //data manipulation edit time
             key.FromEditTime = m_Pool.UpdateTime;
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return key;
 		}
 
         protected override void UpdatePoolContent(TBrGradeGroupMemberSet infos, TBrGradeGroupMemberFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
 			// Nothing is applied unless the batch has rows and carries ListCode, the key for every
 			// pool entry; null fields means all columns were fetched.
 			if(!(infos.Count != 0 && (fields == null || fields.Contains(BrGradeGroupMemberField.ListCode))))

@@ -13,6 +13,7 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 		/// 备案机构对照池。
 		/// </summary>
 		private static TWbPrivateKindergartenPool m_Pool = null;
+		private System.DateTime? m_dtPendingUpdateTime;
 
 		/// <summary>
 		/// 初始化类型。
@@ -118,10 +119,9 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 			// DateTime.MinValue, so everything is fetched.
 			privatekindergarten.FromEditTime = m_Pool.UpdateTime;
 
-			// The pool time moves forward before the service is called. If that call then fails,
-			// the next refresh still starts from dtRefreshTime, and records edited in between can
-			// be skipped.
-			m_Pool.UpdateTime = dtRefreshTime;
+			// The pool time moves forward only once the service has answered. If that call fails,
+			// the next refresh starts again from the old time, so no edited record is skipped.
+			m_dtPendingUpdateTime = dtRefreshTime;
 
 			return privatekindergarten;
 		}
@@ -135,6 +135,11 @@ namespace Galnolor.IndustryWrapper.PrivateKindergarten
 		protected override void UpdatePoolContent(Galnolor.EpsInterface.PrivateKindergarten.TBrPrivateKindergartenSet infos,
 			Galnolor.EpsInterface.PrivateKindergarten.TBrPrivateKindergartenFields fields, object interfix)
 		{
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			bool bChanged;
 
 			bool bNameChanged, bSexChanged, bUnitChanged, bPhotoChanged, bHaveAccount, bFailChanged;

@@ -21,6 +21,7 @@ namespace Galnolor.IndustryWrapper.SchoolTerm
   #region statics
 
   private static TWbSchoolTermPool m_Pool;
+  private DateTime? m_dtPendingUpdateTime;
 
   static TWbSchoolTerm()
   {
@@ -81,14 +82,19 @@ namespace Galnolor.IndustryWrapper.SchoolTerm
    // since then; on the first refresh that time is DateTime.MinValue.
    TBrSchoolTerm editedtime = new TBrSchoolTerm();
    editedtime.FromEditTime = m_Pool.UpdateTime;
-   // The pool time is moved forward before the fetch runs, so a concurrent call made during the
-   // fetch sees the window as fresh and does not start a second refresh.
-   m_Pool.UpdateTime = dtRefreshTime;
+   // The pool time is moved forward only once the fetch has returned, so a failed fetch is made
+   // again at the next refresh.
+   m_dtPendingUpdateTime = dtRefreshTime;
    return editedtime;
   }
 
   protected override void UpdatePoolContent(TBrSchoolTermSet infos, TBrSchoolTermFields fields, object interfix)
   {
+   if (m_dtPendingUpdateTime.HasValue)
+   {
+    m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+    m_dtPendingUpdateTime = null;
+   }
    // Rows without the term code cannot be matched to pool entries, so a field list that omits it
    // makes the whole batch a no-op.
    if(infos.Count == 0 || fields != null && !fields.Contains(BrSchoolTermField.SchoolTermId))

@@ -23,6 +23,7 @@ namespace Galnolor.IndustryWrapper.SchoolYear
     {
         //学年项目池
         private static TWbSchoolYearPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         /// <summary>
         /// The pool is static, so all TWbSchoolYear instances share one school-year cache and one
@@ -136,9 +137,9 @@ namespace Galnolor.IndustryWrapper.SchoolYear
             // The request asks only for records edited since the previous update, so each refresh
             // is incremental and the pool is patched rather than rebuilt.
             instance.FromEditTime = m_Pool.UpdateTime;
-            // The new time is stored before the fetch, so a failed fetch still skips those edits
-            // until a later change touches them.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The new time is stored only once the fetch has returned, so a failed fetch asks for
+            // those edits again at the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return instance;
         }
 
@@ -154,6 +155,11 @@ namespace Galnolor.IndustryWrapper.SchoolYear
         /// <param name="fields"></param>
         protected override void UpdatePoolContent(TBrSchoolYearSet infos, TBrSchoolYearFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the id field there is no key to match rows against the pool, so the whole
             // batch is ignored.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrSchoolYearField.SchoolYearId)))

@@ -23,6 +23,7 @@ namespace Galnolor.IndustryWrapper.Subject
         /// other instance.
         /// </summary>
         private static TWbSubjectPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbSubject()
         {
@@ -112,9 +113,9 @@ namespace Galnolor.IndustryWrapper.Subject
             // fetches everything.
             Filter.FromEditTime = m_Pool.UpdateTime;
 
-            // The update time moves forward before the fetch, so later InspectRefresh calls see
-            // the new time even if the fetch fails.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The update time moves forward only once the fetch has returned, so a failed fetch
+            // is made again at the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
 
             return Filter;
         }
@@ -128,6 +129,11 @@ namespace Galnolor.IndustryWrapper.Subject
         protected override void UpdatePoolContent(TBrSubjectInfoSet infos,
             TBrSubjectInfoFields fields, Object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without the id nothing can be matched to the pool, so the whole batch is skipped.
             if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrSubjectInfoField.SubjectId))) return;
 

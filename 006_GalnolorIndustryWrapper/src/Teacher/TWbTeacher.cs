@@ -28,6 +28,7 @@ namespace Galnolor.IndustryWrapper.Teacher
         /// each was built with, so a refresh through any instance updates what all of them read.
         /// </summary>
         static TWbTeacherPool m_Pool;
+        private DateTime? m_dtPendingUpdateTime;
 
         static TWbTeacher()
         {
@@ -91,15 +92,20 @@ namespace Galnolor.IndustryWrapper.Teacher
             // The request asks only for records edited since the previous pool update time, so
             // each refresh is incremental rather than a full reload.
             hConvey.FromEditTime = m_Pool.UpdateTime;
-            // The pool time moves to dtRefreshTime here, before the fetch runs. The next refresh
+            // The pool time moves to dtRefreshTime once the fetch has returned. The next refresh
             // therefore asks from this moment onward.
-            m_Pool.UpdateTime = dtRefreshTime;
+            m_dtPendingUpdateTime = dtRefreshTime;
             return hConvey;
         }
 
         protected override void UpdatePoolContent(TBrTeacherArchivesInfoSet infos,
             TBrTeacherArchivesInfoFields fields, Object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             Boolean bCodes, bNames, bBreeds, bRankTypes, bDutyTypes, bIsSpecials;
             Boolean bCoded;
             Int32 nIndex;

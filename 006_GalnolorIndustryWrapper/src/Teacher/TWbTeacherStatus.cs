@@ -146,6 +146,7 @@ namespace Galnolor.IndustryWrapper.Teacher
         {
             //教师状态
             private static TWbTeacherStatusPool m_Pool;
+            private DateTime? m_dtPendingUpdateTime;
 
             /// <summary>
             /// The pool is static, so every instance of this executor in the process shares one
@@ -249,9 +250,9 @@ namespace Galnolor.IndustryWrapper.Teacher
                 // rebuilt from them.
                 fields = null;
                 TBrTeacherArchivesStatus query = new TBrTeacherArchivesStatus();
-                // The update time is moved before the fetch, so a failed fetch still counts as a
-                // refresh and the next attempt waits a full Validity period.
-                m_Pool.UpdateTime = dtRefreshTime;
+                // The update time is moved only once the fetch has returned, so a failed fetch is
+                // made again at the next refresh.
+                m_dtPendingUpdateTime = dtRefreshTime;
                 return query;
             }
 
@@ -267,6 +268,11 @@ namespace Galnolor.IndustryWrapper.Teacher
             /// <param name="fields"></param>
             protected override void UpdatePoolContent(Galnolor.EpsInterface.TeacherArchives.TBrTeacherArchivesStatusSet infos, Galnolor.EpsInterface.TeacherArchives.TBrTeacherArchivesStatusFields fields, object interfix)
             {
+                if (m_dtPendingUpdateTime.HasValue)
+                {
+                    m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                    m_dtPendingUpdateTime = null;
+                }
                 // An empty result leaves the old pool in place instead of clearing it, so a
                 // refresh that returns nothing never empties the cache.
                 if (infos.Count == 0)
