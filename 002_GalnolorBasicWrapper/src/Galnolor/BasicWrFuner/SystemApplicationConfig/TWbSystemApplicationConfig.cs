@@ -20,6 +20,7 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 		/// whatever URL or validity each was built with.
 		/// </summary>
 		private static TWbSystemApplicationConfigPool m_Pool;
+		private DateTime? m_dtPendingUpdateTime;
 
 		static TWbSystemApplicationConfig()
 		{
@@ -89,11 +90,12 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
             }
             
             try {
-                // If the call throws, the exception is kept in ExceptionInfo and res stays "", so
-                // the method returns null instead of failing the whole refresh.
+                // If the call throws, the exception is kept in ExceptionInfo and rethrown, so the
+                // refresh leaves the pool as it was.
                 res = (string)TBoHttpService.CallMethod(WebServiceUrl, WebServiceClass, "ReadSpaceSiteRelationByCodes", new object[] {JSON.JsonEncode(mycodes),  "2"});
 			} catch (Exception e) {
 				ExceptionInfo = e;
+				throw;
 			}
 			
 			res = res.TrimString();
@@ -136,18 +138,31 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 			fields = new TBrSystemApplicationConfigFields(BrSystemApplicationConfigField.ApplicationCode, BrSystemApplicationConfigField.ApplicationName, BrSystemApplicationConfigField.ApplicationAddress, BrSystemApplicationConfigField.WsPath, BrSystemApplicationConfigField.ApplicationSystemCode, BrSystemApplicationConfigField.IconPath, BrSystemApplicationConfigField.IsFail, BrSystemApplicationConfigField.PurviewCode, BrSystemApplicationConfigField.IsDelete);
 			info = new TBrSystemApplicationConfig();
 			// The new request asks only for records edited since the last refresh. The pool time
-			// moves to dtRefreshTime before the fetch runs, so a fetch that fails is not retried
-			// until Validity minutes have passed.
+			// moves to dtRefreshTime only once the fetch and the relation read have succeeded, so
+			// a failed fetch loses no window.
 			info.FromEditTime = m_Pool.UpdateTime;
-			m_Pool.UpdateTime =  dtRefreshTime;
+			m_dtPendingUpdateTime =  dtRefreshTime;
 			return info;
 		}
 
 		protected override void UpdatePoolContent(TBrSystemApplicationConfigSet infos, TBrSystemApplicationConfigFields fields, object interfix)
 		{
+			// The relations for the whole set are fetched in one remote call. If that call
+			// returns nothing, relations is null and every entry gets an empty workspace type
+			// string; if it fails, the pool and its time stay as they were, so the next refresh
+			// fetches the set again. An empty set makes no remote call.
+			TBrSpaceSiteRelationSet relations;
+			try {
+				relations = ReadSpaceSiteRelation(infos);
+			} catch (Exception) {
+				return;
+			}
+			if (m_dtPendingUpdateTime.HasValue) {
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// Only a record set that carries the application code can be matched to cached
-			// entries, so a set without it changes nothing. An empty set also stops here, before
-			// any remote call for relations.
+			// entries, so a set without it changes nothing.
 			if (infos.Count == 0 || (fields != null && !fields.Contains(BrSystemApplicationConfigField.ApplicationCode))) return;
 			bool full = fields == null || fields.Contains(BrSystemApplicationConfigField.ApplicationCode);
 			bool part_name = fields == null || fields.Contains(BrSystemApplicationConfigField.ApplicationName);
@@ -161,11 +176,6 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 			// Entries are only added or fully rewritten when every listed field came back. A
 			// partial refresh only patches entries already in the pool, field by field.
 			bool part_space = full && part_name && part_address && part_icon && part_wspath && part_purview && part_system && part_fail;
-			
-			// The relations for the whole set are fetched in one remote call before the loop. If
-			// that call fails or returns nothing, relations is null and every entry gets an empty
-			// workspace type string.
-			TBrSpaceSiteRelationSet relations = ReadSpaceSiteRelation(infos);
 			
 			int i = 0;
             while (i < infos.Count) {
