@@ -17,6 +17,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 	public class TWbLessonsWS : Galnolor.EpsInterface.Wrapper.TWbWsdatumHandler<string, BrLessonsField, TBrLessonsOrder, TBrLessonsFields, TBrLessonsOrders, TBrLessons, TBrLessonsSet>
 	{
 		private static TWbLessonsWSPool m_Pool;
+		private DateTime? m_dtPendingUpdateTime;
 
 		/// <summary>
 		/// 类的静态初始化
@@ -116,9 +117,9 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 			TBrLessons param;
 			
 			// 生成返回字段
-			BrLessonsField[] fs = new BrLessonsField[9];
-			// Slot 0 is left null; only slots 1 to 8 name the fields requested on refresh, so the
-			// returned field set always carries a null first entry.
+			BrLessonsField[] fs = new BrLessonsField[10];
+			// Slot 0 is left at the enum's default, LessonsId; slots 1 to 9 name the other fields
+			// requested on refresh.
 			fs[1] = BrLessonsField.LessonsName;
 			fs[2] = BrLessonsField.LessonsTime;
 			fs[3] = BrLessonsField.LessonsType;
@@ -127,6 +128,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 			fs[6] = BrLessonsField.TermCode;
 			fs[7] = BrLessonsField.IsFail;
 			fs[8] = BrLessonsField.EditTime;
+			fs[9] = BrLessonsField.IsDelete;
 			fields = new TBrLessonsFields(fs);
 
 			// 填充入参
@@ -137,7 +139,7 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 			param.FromEditTime = m_Pool.UpdateTime;
 
 			// 修改时间
-			m_Pool.UpdateTime = dtRefreshTime;
+			m_dtPendingUpdateTime = dtRefreshTime;
 
 			// 返回
 			return param;
@@ -151,6 +153,11 @@ namespace Galnolor.IndustryWrapper.LessonsWS
 		/// <param name="interfix">接口前后缀</param>
 		protected override void UpdatePoolContent(TBrLessonsSet infos, TBrLessonsFields fields, object interfix)
 		{
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// 不满足条件则退出
 			if (infos.Count == 0
 				|| fields != null && !fields.Contains(BrLessonsField.LessonsId)) return;

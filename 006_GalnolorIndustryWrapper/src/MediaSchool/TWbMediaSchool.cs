@@ -19,6 +19,7 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 		, TBrMediaSchool, TBrMediaSchoolSet>
 	{
 		private static TWbMediaSchoolPool m_Pool;
+		private DateTime? m_dtPendingUpdateTime;
 
 		static TWbMediaSchool()
 		{
@@ -67,21 +68,26 @@ namespace Galnolor.IndustryWrapper.MediaSchool
 
 		/// <summary>
 		/// Reads only records edited since the previous refresh, and moves the pool stamp forward
-		/// before the read runs.
+		/// once the read has returned.
 		/// </summary>
 		protected override TBrMediaSchool PrepareRefresh(DateTime dtRefreshTime, object interfix, out TBrMediaSchoolFields fields)
 		{
 			fields = new TBrMediaSchoolFields(
 				BrMediaSchoolField.SchoolsId, BrMediaSchoolField.Dmain
-				, BrMediaSchoolField.Ip, BrMediaSchoolField.IsFail, BrMediaSchoolField.EditTime);
+				, BrMediaSchoolField.Ip, BrMediaSchoolField.IsFail, BrMediaSchoolField.IsDelete, BrMediaSchoolField.EditTime);
 			TBrMediaSchool paInfoMediaSchool = new TBrMediaSchool();
 			paInfoMediaSchool.FromEditTime = m_Pool.UpdateTime;
-			m_Pool.UpdateTime = dtRefreshTime;
+			m_dtPendingUpdateTime = dtRefreshTime;
 			return paInfoMediaSchool;
 		}
 
 		protected override void UpdatePoolContent(TBrMediaSchoolSet infos, TBrMediaSchoolFields fields, object interfix)
 		{
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// Records cannot be matched to pool entries without SchoolsId, so a field list missing
 			// it is ignored.
 			if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrMediaSchoolField.SchoolsId)))

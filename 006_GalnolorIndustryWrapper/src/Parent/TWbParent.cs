@@ -18,6 +18,7 @@ namespace Galnolor.IndustryWrapper.Parent
 		, TBrParentsInfo, TBrParentsInfoSet>
 	{
 		private static TWbParentPool m_Pool;
+		private DateTime? m_dtPendingUpdateTime;
 
 		static TWbParent()
 		{
@@ -66,20 +67,25 @@ namespace Galnolor.IndustryWrapper.Parent
 
 		/// <summary>
 		/// Asks only for records edited since the previous refresh, then moves the pool stamp
-		/// forward to this refresh time before the read happens.
+		/// forward to this refresh time once the read has returned.
 		/// </summary>
 		protected override TBrParentsInfo PrepareRefresh(DateTime dtRefreshTime, object interfix, out TBrParentsInfoFields fields)
 		{
 			fields = new TBrParentsInfoFields(
-				BrParentsInfoField.ParentCode, BrParentsInfoField.ParentName, BrParentsInfoField.IsFail, BrParentsInfoField.EditTime);
+				BrParentsInfoField.ParentCode, BrParentsInfoField.ParentName, BrParentsInfoField.IsFail, BrParentsInfoField.IsDelete, BrParentsInfoField.EditTime);
 			TBrParentsInfo paInfoParent = new TBrParentsInfo();
 			paInfoParent.FromEditTime = m_Pool.UpdateTime;
-			m_Pool.UpdateTime = dtRefreshTime;
+			m_dtPendingUpdateTime = dtRefreshTime;
 			return paInfoParent;
 		}
 
 		protected override void UpdatePoolContent(TBrParentsInfoSet infos, TBrParentsInfoFields fields, object interfix)
 		{
+			if (m_dtPendingUpdateTime.HasValue)
+			{
+				m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+				m_dtPendingUpdateTime = null;
+			}
 			// Without the parent code no record can be matched to a pool entry, so a partial field
 			// list lacking it changes nothing.
 			if ((infos.Count == 0) || ((fields != null) && !fields.Contains(BrParentsInfoField.ParentCode)))
@@ -102,7 +108,7 @@ namespace Galnolor.IndustryWrapper.Parent
 					// A delete flag that is neither Yes nor No is treated as a change to an
 					// existing entry rather than an addition.
 					if (infoParent.IsDelete == CoBooleanType.False)
-						m_Pool.AddParent(infoParent.ParentCode, infoParent.ParentName, infoParent.IsFail);
+						m_Pool.AddOrModifyParent(infoParent.ParentCode, infoParent.ParentName, infoParent.IsFail);
 					else
 						m_Pool.ModifyParent(infoParent.ParentCode, infoParent.ParentName, infoParent.IsFail);
 				}

@@ -15,6 +15,7 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
     public class TWbUserSpaceComparison : TWbWsdatumHandler<string, BrUserSpaceComparisonField, TBrUserSpaceComparisonOrder, TBrUserSpaceComparisonFields, TBrUserSpaceComparisonOrders, TBrUserSpaceComparison, TBrUserSpaceComparisonSet>
     {
         private static TWbUserSpaceComparisonPool m_Pool = new TWbUserSpaceComparisonPool();
+        private DateTime? m_dtPendingUpdateTime;
 
         public TWbUserSpaceComparison(string webserviceurl, string webserviceclass, int validity)
             : base(webserviceurl, webserviceclass, validity)
@@ -50,19 +51,24 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
 
         protected override TBrUserSpaceComparison PrepareRefresh(DateTime dtRefreshTime, object interfix, out TBrUserSpaceComparisonFields fields)
         {
-            fields = new TBrUserSpaceComparisonFields(BrUserSpaceComparisonField.CorrespondID, BrUserSpaceComparisonField.UserCode, BrUserSpaceComparisonField.SpaceType, BrUserSpaceComparisonField.IsFail, BrUserSpaceComparisonField.UserType, BrUserSpaceComparisonField.EditTime);
+            fields = new TBrUserSpaceComparisonFields(BrUserSpaceComparisonField.CorrespondID, BrUserSpaceComparisonField.UserCode, BrUserSpaceComparisonField.SpaceType, BrUserSpaceComparisonField.IsFail, BrUserSpaceComparisonField.UserType, BrUserSpaceComparisonField.IsDelete, BrUserSpaceComparisonField.EditTime);
             TBrUserSpaceComparison br = new TBrUserSpaceComparison();
             // The read asks only for records edited since the previous update, so each refresh is
             // incremental.
             br.FromEditTime = m_Pool.UpdateTime;
-            // The pool time moves forward before the read runs, so if the read fails, those
-            // changes are not fetched again by the next refresh.
-            m_Pool.UpdateTime = dtRefreshTime;
+            // The pool time moves forward only once the read has returned, so if the read fails,
+            // those changes are fetched again by the next refresh.
+            m_dtPendingUpdateTime = dtRefreshTime;
             return br;
         }
 
         protected override void UpdatePoolContent(TBrUserSpaceComparisonSet infos, TBrUserSpaceComparisonFields fields, object interfix)
         {
+            if (m_dtPendingUpdateTime.HasValue)
+            {
+                m_Pool.UpdateTime = m_dtPendingUpdateTime.Value;
+                m_dtPendingUpdateTime = null;
+            }
             // Without CorrespondID in the requested fields the results cannot be matched to pool
             // entries, so nothing is applied.
             if (infos.Count == 0 || (fields != null && !fields.Contains(BrUserSpaceComparisonField.CorrespondID))) return;
@@ -86,7 +92,7 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
                 if (br.IsDelete == CoBooleanType.True)
                     m_Pool.RemoveUserSpaceComparison(br.UserCode);
                 else if (bAdd)
-                    if (br.IsDelete != CoBooleanType.False)
+                    if (br.IsDelete != CoBooleanType.Unknown)
                         m_Pool.AddOrModifyUserSpaceComparison(br.UserCode, br.UserType, br.SpaceType, br.IsFail);
                     else
                         m_Pool.ModifyUserSpaceComparison(br.UserCode, br.UserType, br.SpaceType, br.IsFail);
