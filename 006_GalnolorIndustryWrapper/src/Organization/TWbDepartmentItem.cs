@@ -188,19 +188,17 @@ namespace Galnolor.IndustryWrapper.Organization
             this.m_UnitType = item.UnitType;
             this.m_strUnitCode = item.UnitCode;
             this.m_bIsFail = item.IsFail;
-            // Only the collection references are copied, so both items then share one MemberCodes
-            // list and one MainMemberCodes list. Adding or removing a code through either item
-            // shows up in the other.
-            this.m_MemberCodes = item.MemberCodes;
-            this.m_MainMemberCodes = item.MainMemberCodes;
+            // The collections are copied, so adding or removing a code through either item does
+            // not show up in the other.
+            this.m_MemberCodes = item.MemberCodes == null ? null : TCoStringSetAffair.PickStrings(item.MemberCodes, false, false, false, false);
+            this.m_MainMemberCodes = item.MainMemberCodes == null ? null : TCoStringSetAffair.PickStrings(item.MainMemberCodes, false, false, false, false);
         }
 
         // ICloneable members
 
         public object Clone()
         {
-            // The clone goes through Copy, so it shares both member collections with this item.
-            // The string and value fields are independent.
+            // The clone goes through Copy, so it gets its own copies of both member collections.
             return new TWbDepartmentItem(this);
         }
     }

@@ -6,8 +6,7 @@ using Galnolor.CoDatabase;
 namespace Galnolor.IndustryWrapper.Organization
 {
 	/// <summary>
-	/// Record of one grading panel. Copies share the member and lead-member lists with their
-	/// source.
+	/// Record of one grading panel. Copies get their own member and lead-member lists.
 	/// </summary>
 	public class TWbGradeGroupItem : ICloneable
 	{
@@ -102,8 +101,8 @@ namespace Galnolor.IndustryWrapper.Organization
 		}
 
 		/// <summary>
-		/// Strings are taken as stored, already trimmed. The two StringCollection fields take the
-		/// source's references, so later changes to either object's lists show in both.
+		/// Strings are taken as stored, already trimmed. The two StringCollection fields are
+		/// copied, so later changes to either object's lists do not show in the other.
 		/// </summary>
 		public void Copy(TWbGradeGroupItem item)
 		{
@@ -114,12 +113,12 @@ namespace Galnolor.IndustryWrapper.Organization
 			m_UnitType			= item.UnitType;
 			m_strUnitCode		= item.UnitCode;
 			m_bIsFail			= item.IsFail;
-			m_MemberCodes		= item.MemberCodes;
-			m_MainMemberCodes	= item.MainMemberCodes;
+			m_MemberCodes		= item.MemberCodes == null ? null : TCoStringSetAffair.PickStrings(item.MemberCodes, false, false, false, false);
+			m_MainMemberCodes	= item.MainMemberCodes == null ? null : TCoStringSetAffair.PickStrings(item.MainMemberCodes, false, false, false, false);
 		}
 
 		/// <summary>
-		/// The clone holds the same member lists as this item, as Copy does.
+		/// The clone holds copies of the member lists, as Copy does.
 		/// </summary>
 		public object Clone()
 		{

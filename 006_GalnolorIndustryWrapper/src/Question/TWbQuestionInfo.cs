@@ -60,11 +60,11 @@ namespace Galnolor.IndustryWrapper.Question
             // code that dereferences them must allow for that.
             if (reference == null) return;
             //此处初始化属性
-            m_QuestionInfo = reference.QuestionInfo;
-            // The copy shares the same attachment and knowledge set objects with the source; they
-            // are not duplicated.
-            m_FileListSet = reference.FileListSet;
-            m_QuestionKnowledgeSet = reference.QuestionKnowledgeSet;
+            m_QuestionInfo = reference.QuestionInfo == null ? null : (TBrQuestionInfo)reference.QuestionInfo.Clone();
+            // The record, attachment and knowledge sets are cloned, so the copy shares no objects
+            // with the source.
+            m_FileListSet = reference.FileListSet == null ? null : (TBrFileListSet)reference.FileListSet.Clone();
+            m_QuestionKnowledgeSet = reference.QuestionKnowledgeSet == null ? null : (TBrQuestionKnowledgeSet)reference.QuestionKnowledgeSet.Clone();
         }
         #endregion
 
@@ -159,8 +159,8 @@ namespace Galnolor.IndustryWrapper.Question
         /// <returns>克隆的实例</returns>
         public override object Clone()
         {
-            // Clone goes through the copy constructor, so the clone and the original share
-            // QuestionInfo, FileListSet and QuestionKnowledgeSet. Changing one changes the other.
+            // Clone goes through the copy constructor, so the clone gets its own copies of
+            // QuestionInfo, FileListSet and QuestionKnowledgeSet.
             return new TWbQuestionInfoWrapper(this);
         }
 

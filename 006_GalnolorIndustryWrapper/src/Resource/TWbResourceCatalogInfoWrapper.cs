@@ -36,10 +36,10 @@ namespace Galnolor.IndustryWrapper.Resource
    if(reference == null) 
     return;
 
-   // The copy shares the referenced objects, so Clone returns a wrapper whose contents change with
-   // the original.
-   m_ResourceCatalogInfo = reference.ResourceCatalogInfo;
-   m_FileListSet = reference.FileListSet;
+   // The referenced objects are cloned, so Clone returns a wrapper whose contents do not change
+   // with the original.
+   m_ResourceCatalogInfo = reference.ResourceCatalogInfo == null ? null : (TBrResourceCatalogInfo)reference.ResourceCatalogInfo.Clone();
+   m_FileListSet = reference.FileListSet == null ? null : (TBrFileListSet)reference.FileListSet.Clone();
   }
 
   #region 属性改写

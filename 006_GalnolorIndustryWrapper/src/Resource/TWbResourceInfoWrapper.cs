@@ -23,15 +23,15 @@ namespace Galnolor.IndustryWrapper.Resource
         }
 
 		/// <summary>
-		/// Copies references only, so the copy and the source share the same record and file list
-		/// objects; a null source leaves both fields null.
+		/// Clones the record and the file list, so the copy shares no objects with the source; a
+		/// null source leaves both fields null.
 		/// </summary>
 		public TWbResourceInfoWrapper( TWbResourceInfoWrapper reference )
 		{
 			if( reference == null )
 				return;
-			m_ResourceInfo = reference.ResourceInfo;
-			m_FileListSet = reference.FileListSet;
+			m_ResourceInfo = reference.ResourceInfo == null ? null : (TBrResourceInfo)reference.ResourceInfo.Clone();
+			m_FileListSet = reference.FileListSet == null ? null : (TBrFileListSet)reference.FileListSet.Clone();
 		}
 		
 		private TBrResourceInfo m_ResourceInfo;
@@ -83,7 +83,7 @@ namespace Galnolor.IndustryWrapper.Resource
         }
 
         /// <summary>
-        /// The clone shares inner objects with this instance; changes to them show in both.
+        /// The clone gets its own copies of the inner objects.
         /// </summary>
         public override Object Clone()
         {

@@ -31,7 +31,7 @@ namespace Galnolor.IndustryWrapper.ResourceSchool
 
         /// <summary>
         /// A null reference leaves both members null, unlike the default constructor. Otherwise the
-        /// members are shared with the reference, so Clone returns a wrapper over the same objects.
+        /// members are cloned, so Clone returns a wrapper over its own objects.
         /// </summary>
         public TWbResourceSchoolWrapper(TWbResourceSchoolWrapper reference)
             : base()
@@ -40,8 +40,8 @@ namespace Galnolor.IndustryWrapper.ResourceSchool
             {
                 return;
             }
-            m_ResourceSchool = reference.ResourceSchool;
-            m_FileListSet = reference.FileListSet;
+            m_ResourceSchool = reference.ResourceSchool == null ? null : (TBrResourceSchool)reference.ResourceSchool.Clone();
+            m_FileListSet = reference.FileListSet == null ? null : (TBrFileListSet)reference.FileListSet.Clone();
         }
 
         public TBrResourceSchool ResourceSchool

@@ -104,9 +104,9 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
             m_strTeachingMaterialName = item.TeachingMaterialName;
             m_strTeachingMaterialShortName = item.TeachingMaterialShortName;
 
-            // Only the list reference is copied, so both items share one Links list and a link
-            // added through either shows in both.
-            m_arrLinks = item.Links;
+            // The list is copied, so a link added or removed through either item does not show in
+            // the other.
+            m_arrLinks = item.Links == null ? null : new ArrayList(item.Links);
 
             m_bIsFail = item.IsFail;
         }
@@ -115,7 +115,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 
         public object Clone()
         {
-            // The clone shares the Links list with this item.
+            // The clone gets its own copy of the Links list.
             return new TWbTeacherMaterialItem(this);
         }
 
