@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 namespace Galnolor.EpsInterface.ChapterInfo
 {
     /// <summary>Business objects descriptor</summary>
+    [System.Serializable]
     public class TBrChapterInfoOrder:Galnolor.CoBusiness.TBoFieldOrder<BrChapterInfoField>   
     {
         #region Constructors

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.ClassRoomEquipmentGroup
     /// <summary>
     /// 描述: 教室与设备组联合检索的排序类
     /// </summary>
+    [System.Serializable]
     public class TBrClassRoomEquipmentGroupOrder : TBoFieldOrder<BrClassRoomEquipmentGroupField>
     {
 

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.CommentInfo
     /// <summary>
     /// TBrCommentInfo 排序顺序对象。
     /// </summary>
+    [Serializable]
     public class TBrCommentInfoOrder : TBoFieldOrder<BrCommentInfoField>
     {
         /// <summary>

@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.ContestActivity
     /// <summary>
     /// 竞赛活动排序
     /// </summary>
+    [System.Serializable]
     public class TBrContestActivityOrder : TBoFieldOrder<BrContestActivityField>
     {
         #region Constructor

@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.ContestGroup
 	/// <summary>
 	/// TBrContestGroupOrder is a BrContestGroupField with Sort Order attribute
 	/// </summary>
+	[System.Serializable]
 	public class TBrContestGroupOrder : TBoFieldOrder<BrContestGroupField>
 	{
 		/// <summary>

@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.ExamScore
     /// 学生成绩_[Class] 排序类_[Sort Class]
 	/// <para>创建日期_[Create Date]:2017-8-31[周四]</para>
     /// </summary>
+    [Serializable]
     public class TBrExamScoreOrder : TBoFieldOrder<BrExamScoreField>
     {
         /// <summary>

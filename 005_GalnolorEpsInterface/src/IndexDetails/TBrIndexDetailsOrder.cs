@@ -3,6 +3,7 @@ namespace Galnolor.EpsInterface.IndexDetails
     /// <summary>
     /// 记录一级模块在预照阶段的预备级作业情况表排序 Order 容器 (AR.BrIndexDetails)
     /// </summary>
+    [System.Serializable]
     public class TBrIndexDetailsOrder : Galnolor.CoBusiness.TBoFieldOrder<BrIndexDetailsField>
     {
         #region 构造函数

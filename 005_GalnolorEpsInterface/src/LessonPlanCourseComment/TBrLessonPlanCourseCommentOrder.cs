@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.LessonPlanCourseComment
     /// <summary>
     /// IPT课程点评（EPS_LESSON_PLAN_COURSE_COMMENT）排序对象
     /// </summary>
+    [System.Serializable]
     public class TBrLessonPlanCourseCommentOrder : TBoFieldOrder<BrLessonPlanCourseCommentField>
     {
         /// <summary>

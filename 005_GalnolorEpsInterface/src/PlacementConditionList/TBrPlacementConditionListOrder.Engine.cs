@@ -12,6 +12,7 @@ namespace Galnolor.EpsInterface.PlacementConditionList
     // Fields: TBrPlacementConditionListFields
     // Object: TBrPlacementConditionList
 
+    [System.Serializable]
     public class TBrPlacementConditionListOrder : TBoFieldOrder<BrPlacementConditionListField>
     {
         // Constructors -----------------------------

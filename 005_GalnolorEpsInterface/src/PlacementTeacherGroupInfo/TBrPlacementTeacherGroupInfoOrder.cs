@@ -10,6 +10,7 @@ namespace Galnolor.EpsInterface.PlacementTeacherGroupInfo
     /// <summary>
     /// A single sort key that pairs a teacher-group field with a direction.
     /// </summary>
+    [System.Serializable]
     public class TBrPlacementTeacherGroupInfoOrder : Galnolor.CoBusiness.TBoFieldOrder<BrPlacementTeacherGroupInfoField>
     {
         public TBrPlacementTeacherGroupInfoOrder()

@@ -6,6 +6,7 @@ namespace Galnolor.EpsInterface.ResourcePlatformResourceInfo
     /// Sort order for platform resource info records: pairs one field with an ascending or
     /// descending direction.
     /// </summary>
+    [System.Serializable]
     public class TBrResourcePlatformResourceInfoOrder : Galnolor.CoBusiness.TBoFieldOrder<BrResourcePlatformResourceInfoField>
     {
         public TBrResourcePlatformResourceInfoOrder() : base() { }

@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.ResourceShared
     /// Sort order for shared resources: one field and a direction, held by the base field-order
     /// type.
     /// </summary>
+    [System.Serializable]
     public class TBrResourceSharedOrder : TBoFieldOrder<BrResourceSharedField>
     {
         public TBrResourceSharedOrder()

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.ResplaTempvideores
 	/// <summary>
 	/// One sort key for the records in this namespace: a field together with its direction.
 	/// </summary>
+	[System.Serializable]
 	public class TBrResplaTempvideoresOrder : TBoFieldOrder<BrResplaTempvideoresField>
 	{
 		//构造函数

@@ -8,6 +8,7 @@ namespace Galnolor.EpsInterface.RotarySetInfo
     /// <summary>
     /// jquery EasyUi datagrid Json数据集 TBrRotarySetInfo 数据库表[RotarySetInfo]映射类帮助类
     /// </summary>
+    [Serializable]
     public class TBrRotarySetInfoOrder : TBoFieldOrder<BrRotarySetInfoField>
     {
         /// <summary>

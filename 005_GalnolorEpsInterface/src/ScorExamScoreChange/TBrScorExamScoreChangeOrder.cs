@@ -12,6 +12,7 @@ using Galnolor.CoBusiness;
 namespace Galnolor.EpsInterface.ScorExamScoreChange
 {
 	/// <summary>原始分置换排序</summary>
+	[System.Serializable]
 	public class TBrScorExamScoreChangeOrder : TBoFieldOrder<BrScorExamScoreChangeField>
 	{
 		#region 构造函数

@@ -7,6 +7,7 @@ namespace Galnolor.EpsInterface.ServiceConfig
 	/// Sort criterion for service settings; the field enum and direction are held by the base
 	/// class, which this type only constructs and clones.
 	/// </summary>
+	[System.Serializable]
 	public class TBrServiceConfigOrder : TBoFieldOrder < BrServiceConfigField >
 	{
 		/// <summary>

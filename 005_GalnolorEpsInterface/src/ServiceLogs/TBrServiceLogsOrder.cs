@@ -4,6 +4,7 @@ using Galnolor.CoCommon;
 
 namespace Galnolor.EpsInterface.ServiceLogs
 {
+	[System.Serializable]
 	public class TBrServiceLogsOrder : TBoFieldOrder<BrServiceLogsField>
 	{
 		public TBrServiceLogsOrder():base()
