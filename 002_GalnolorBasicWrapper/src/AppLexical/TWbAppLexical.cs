@@ -407,8 +407,8 @@ namespace Galnolor.BasicWrapper.AppLexical
         }
 
         /// <summary>
-        /// Rebuilds the pool from the database through the helper; the connection is not closed
-        /// here, and the pool is not guarded by BeginWrite.
+        /// Rebuilds the pool from the database through the helper, and closes the connection; the
+        /// pool is not guarded by BeginWrite.
         /// </summary>
         public bool Reset()
         {
@@ -416,7 +416,9 @@ namespace Galnolor.BasicWrapper.AppLexical
             if (myConn == null)
                 return false;
             IBmLexica myHelper = Parameter.InstanceFactory.CreateIBmLexica(myConn, null);
-            return m_Pool.Reset(myHelper);
+            bool bResult = m_Pool.Reset(myHelper);
+            myConn.Close();
+            return bResult;
         }
 
         #endregion
