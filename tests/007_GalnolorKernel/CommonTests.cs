@@ -17,6 +17,7 @@ namespace Enterprise.Tests.GalnolorKernel
 			Assert.True( StringUtility.WildcardMatch( "hello.txt", "*.txt" ) );
 			Assert.True( StringUtility.WildcardMatch( "hello.txt", "h?llo.*" ) );
 			Assert.True( StringUtility.WildcardMatch( "abcabd", "*abd" ) );
+			Assert.True( StringUtility.WildcardMatch( "hello.txt", "*?.txt" ) );
 			Assert.False( StringUtility.WildcardMatch( "hello", "h*x" ) );
 			Assert.False( StringUtility.WildcardMatch( "hello", "hell" ) );
 			Assert.Equal( new[] { "a", "b" }, StringUtility.Choose( new[] { " a", "a", null, "", "b " }, true, true, true, true ) );
@@ -81,6 +82,7 @@ namespace Enterprise.Tests.GalnolorKernel
 			Assert.Equal( -2, BitConvertor.BytesToInt32( BitConvertor.Int32ToBytes( -2, true ), 0, true ) );
 			Assert.Equal( 0x0102, BitConvertor.BytesToInt16( new byte[] { 9, 1, 2 }, 1, true ) );
 			Assert.Equal( 0x0201, BitConvertor.BytesToInt16( new byte[] { 1, 2 }, 0, false ) );
+			Assert.Equal( -2, BitConvertor.BytesToInt16( BitConvertor.Int16ToBytes( -2, true ), 0, true ) );
 			Assert.Equal( long.MinValue + 5, BitConvertor.BytesToInt64( BitConvertor.Int64ToBytes( long.MinValue + 5, false ), 0, false ) );
 			Assert.Equal( 0x0102030405060708L, BitConvertor.BytesToInt64( BitConvertor.Int64ToBytes( 0x0102030405060708L, true ), 0, true ) );
 			Assert.Throws<ArgumentException>( () => BitConvertor.BytesToInt32( new byte[ 3 ], 0, true ) );
