@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using Galnolor.BasicWrapper;
+using Galnolor.BasicWrapper.AdministrativeArea;
 using Galnolor.BasicWrapper.ApplicationSite;
 using Galnolor.BasicWrapper.Favorite;
 using Galnolor.BasicWrapper.UserOperationSite;
@@ -11,6 +12,7 @@ using Galnolor.BasicWrFuner.SystemFunctionConfig;
 using Galnolor.CoDatabase;
 using Galnolor.EpsBasic.Common;
 using Galnolor.EpsBasic.Pool;
+using Galnolor.EpsInterface.City;
 using Galnolor.EpsInterface.Country;
 using Galnolor.EpsInterface.DataCenter.DataAppSiteConfig;
 using Galnolor.EpsInterface.FavoriteInfo;
@@ -77,6 +79,28 @@ namespace Enterprise.Tests.BasicWrapper
 			Assert.True( hourly.Delete( s2 ) );
 			Assert.Null( hourly.GetAppSiteItem( s2 ) );
 			Assert.Equal( "", hourly.GetSiteName( s2 ) );
+		}
+
+		/// <summary>A refresh that fails moves no pool time, so the next refresh still fetches a site saved before it.</summary>
+		[Fact]
+		public void AFailedRefreshLosesNoSiteSavedBeforeIt()
+		{
+			string strClass = NewClass( "Window" ), s1 = "S1" + strClass;
+			TWbApplicationSite sites = new TWbApplicationSite( Url, strClass, 0 );
+			sites.GetAppSiteItems();
+			Assert.True( sites.Save( Site( s1, "Portal", "U" + strClass ), null ) );
+			new TWbApplicationSite( Stub.Url( "/none/" ), strClass, 0 ).GetAppSiteItems();
+			Assert.Equal( "Portal", sites.GetSiteName( s1 ) );
+		}
+
+		/// <summary>A city is found by its code in any case, and by its serial number given twice.</summary>
+		[Fact]
+		public void CitiesAreFoundByCodeInAnyCaseAndByARepeatedNumber()
+		{
+			TWbCity cities = new TWbCity( Url, NewClass( "Cities" ), 0 );
+			Assert.True( cities.Create( new TBrCity { SerialID = 7, CityID = "SZ", CityName = "Suzhou", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+			Assert.Equal( "Suzhou", cities.GetCityItem( " sz " ).CityName );
+			Assert.Equal( "Suzhou", cities.GetCityNames( new[] { 7, 7 } )[ 7 ] );
 		}
 
 		[Fact]

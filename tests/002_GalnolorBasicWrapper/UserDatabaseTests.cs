@@ -159,6 +159,11 @@ namespace Enterprise.Tests.BasicWrapper
 			Assert.False( lexica.GetLexica( type ).ContainsKey( "M" ) );
 			Assert.False( lexica.Create( type, "", "X", CoEnumerateInteger.Default, "x" ) );
 			Assert.IsType<ArgumentException>( lexica.ExceptionInfo );
+
+			// a reset reloads the pool and gives its connection back
+			Assert.True( lexica.Reset() );
+			Assert.Equal( "Woman", lexica.GetLemmaText( type, "Sex", "F" ) );
+			Assert.Equal( db.Database.Opened, db.Database.Closed );
 		}
 
 		[Fact]
