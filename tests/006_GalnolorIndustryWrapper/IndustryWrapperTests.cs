@@ -1,12 +1,18 @@
 using System;
 using System.Linq;
+using Galnolor.BasicWrapper.ParentStudentRelation;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.Grade;
+using Galnolor.EpsInterface.ParentsInfo;
+using Galnolor.EpsInterface.StudentArchives;
 using Galnolor.EpsInterface.TeacherMaterialInfo;
 using Galnolor.EpsInterface.TeachMaterialCourseRelation;
+using Galnolor.EpsInterface.TeachingResearchStaff;
 using Galnolor.IndustryWrapper.Grade;
 using Galnolor.IndustryWrapper.Lessons;
+using Galnolor.IndustryWrapper.Parent;
 using Galnolor.IndustryWrapper.TeacherMaterial;
+using Galnolor.IndustryWrapper.TeachResearchStaff;
 using Xunit;
 
 namespace Enterprise.Tests.IndustryWrapper
@@ -27,6 +33,50 @@ namespace Enterprise.Tests.IndustryWrapper
 				new TBrGradeFields( BrGradeField.IsDelete, BrGradeField.EditTime ) ) );
 			Assert.Null( wrapper.GetGradeItem( g ) );
 			Assert.Empty( wrapper.GetGradeNames( new[] { g } ) );
+		}
+
+		[Fact]
+		public void AnEditMadeBeforeAFailedRefreshComesWithTheNextRefresh()
+		{
+			string strClass = "Grade" + Guid.NewGuid().ToString( "N" ), g = "g" + strClass;
+			TWbGrade wrapper = new TWbGrade( Stub.Url( "/eps/HttpService/Industry.aspx" ), strClass, 0 );
+			TWbGrade cut = new TWbGrade( Stub.UnreachableUrl( "/eps/HttpService/Industry.aspx" ), strClass, 0 );
+			Assert.True( wrapper.Create( new TBrGrade { GradeId = g, GradeName = "One", SchoolStage = new CoEnumerateInteger( 1 ), Remark = "1", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+			Assert.Equal( "One", wrapper.GetGradeItem( g ).GradeName );
+
+			// renamed at the service, then a refresh that cannot reach it: the rename still comes
+			Assert.True( wrapper.Update( new TBrGrade { GradeId = g, GradeName = "Two", EditTime = DateTime.Now },
+				new TBrGradeFields( BrGradeField.GradeName, BrGradeField.EditTime ) ) );
+			Assert.Equal( "One", cut.GetGradeItem( g ).GradeName );
+			Assert.Equal( "Two", wrapper.GetGradeItem( g ).GradeName );
+		}
+
+		[Fact]
+		public void AParentsRelationsAreFoundByTheParentsCode()
+		{
+			string strClass = "ParentStudentRelation" + Guid.NewGuid().ToString( "N" ), p = "p" + strClass;
+			TWbParentStudentRelation wrapper = new TWbParentStudentRelation( Stub.Url( "/eps/HttpService/Industry.aspx" ), strClass, 0 );
+			Assert.True( wrapper.Create( new TBrStudentFamilyMembers { MemberId = p, MemberName = "Mother", StudentId = "s1", IsFail = CoBooleanType.False } ) );
+			TBrStudentFamilyMembersSet relations = wrapper.ReadByParentCode( p );
+			Assert.Equal( 1, relations.Count );
+			Assert.Equal( "s1", relations[ 0 ].StudentId );
+		}
+
+		[Fact]
+		public void ARecordCreatedAtTheServiceEntersThePoolAtTheNextRefresh()
+		{
+			// the refresh has to ask for the delete flag: a record with the flag left out only patches the pool
+			string strClass = "TeachingResearchStaff" + Guid.NewGuid().ToString( "N" ), t = "t" + strClass;
+			TWbTeachResearchStaff staff = new TWbTeachResearchStaff( Stub.Url( "/eps/HttpService/Industry.aspx" ), strClass, 0 );
+			Assert.True( staff.Create( new TBrTeachingResearchStaff { TeacherCode = t, IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+			Assert.NotNull( staff.GetTeachResearchStaffItem( t ) );
+
+			strClass = "ParentsInfo" + Guid.NewGuid().ToString( "N" );
+			TWbParent parents = new TWbParent( Stub.Url( "/eps/HttpService/Industry.aspx" ), strClass, 0 );
+			Assert.True( parents.Create( new TBrParentsInfo { ParentCode = "p" + strClass, ParentName = "Zhao", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+			Assert.Equal( "Zhao", parents.GetParentName( "p" + strClass ) );
+			Assert.True( parents.Update( new TBrParentsInfo { ParentCode = "p" + strClass, ParentName = "Qian", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now.AddSeconds( 1 ) }, null ) );
+			Assert.Equal( "Qian", parents.GetParentName( "p" + strClass ) );
 		}
 
 		[Fact]

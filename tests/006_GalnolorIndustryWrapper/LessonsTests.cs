@@ -93,6 +93,19 @@ namespace Enterprise.Tests.IndustryWrapper
 		}
 
 		[Fact]
+		public void AFailedLessonLeavesTheActiveOnesAndAResetClosesItsConnection()
+		{
+			string p = Guid.NewGuid().ToString( "N" );
+			MemoryLessons db = new MemoryLessons();
+			TWbLessons lessons = new TWbLessons( db );
+			Assert.True( lessons.Create( Lesson( p + "a", "First", 1 ) ) );
+			Assert.True( lessons.BatchFailure( new[] { p + "a" } ) );
+			Assert.DoesNotContain( lessons.GetLessonsItems( false ), i => i.LessonsId == p + "a" );
+			Assert.True( lessons.Reset() );
+			Assert.Equal( db.Database.Opened, db.Database.Closed );
+		}
+
+		[Fact]
 		public void AnUnreachableDatabaseFailsWithoutATransaction()
 		{
 			MemoryLessons db = new MemoryLessons();

@@ -66,6 +66,34 @@ namespace Enterprise.Tests.IndustryWrapper
 		}
 
 		[Fact]
+		public void FailedStudentsAreLeftOutUnlessAskedFor()
+		{
+			string strClass = NewClass( "StudentBaseInfo" ), klass = "K" + strClass, school = "S" + strClass;
+			TWbStudent wrapper = new TWbStudent( Url, strClass, 0 );
+			Assert.True( wrapper.Create( new TBrStudentBaseInfo { StudentId = "s1" + strClass, SchoolRollCode = "R-s1", StudentName = "Li", SchoolCode = school, ClassCode = klass, IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+			Assert.True( wrapper.Create( new TBrStudentBaseInfo { StudentId = "s2" + strClass, SchoolRollCode = "R-s2", StudentName = "Wang", SchoolCode = school, ClassCode = klass, IsFail = CoBooleanType.True, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+
+			Assert.Equal( new[] { "s1" + strClass }, wrapper.GetStudentItems( klass, false ).Select( i => i.StudentCode ) );
+			Assert.Equal( new[] { "s1" + strClass }, wrapper.GetStudentItems( new[] { klass }, false ).Select( i => i.StudentCode ) );
+			Assert.Equal( new[] { "s1" + strClass }, wrapper.GetStudentItemsBySchool( school, false ).Select( i => i.StudentCode ) );
+			Assert.Equal( 2, wrapper.GetStudentItems( klass, true ).Length );
+			Assert.Equal( 2, wrapper.GetStudentItems( new[] { klass }, true ).Length );
+			Assert.Equal( 2, wrapper.GetStudentItemsBySchool( school, true ).Length );
+		}
+
+		[Fact]
+		public void AFailedRefreshLeavesItsEditsToTheNextOne()
+		{
+			string strClass = NewClass( "StudentBaseInfo" ), klass = "K" + strClass;
+			TWbStudent wrapper = new TWbStudent( Url, strClass, 0 );
+			Assert.True( wrapper.Create( new TBrStudentBaseInfo { StudentId = "s1" + strClass, SchoolRollCode = "R-s1", StudentName = "Li", ClassCode = klass, IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+
+			// the pool is shared: a refresh through a wrapper whose service is not reached fails
+			new TWbStudent( Stub.Url( "/none/" ), strClass, 0 ).GetStudentItems( klass );
+			Assert.Equal( "Li", wrapper.GetStudentName( "s1" + strClass ) );
+		}
+
+		[Fact]
 		public void SchoolYearsComeNewestFirstAndRetiredOnesAreLeftOut()
 		{
 			string strClass = NewClass( "SchoolYear" );
