@@ -5,9 +5,8 @@ using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoCommon.ForThread;
 using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoDatabase;
-using Galnolor.BasicWrapper.SystemApplicationConfig;
 
-namespace Galnolor.BasicWrFuner.SystemApplicationConfig
+namespace Galnolor.BasicWrapper.SystemApplicationConfig
 {
     /// <summary>
     /// 系统应用配置资料池

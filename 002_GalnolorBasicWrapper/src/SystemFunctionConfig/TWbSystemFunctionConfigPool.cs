@@ -7,7 +7,7 @@ using Galnolor.CoCommon.ForAffair;
 using Galnolor.CoCommon.ForStructure;
 using Galnolor.CoDatabase;
 
-namespace Galnolor.BasicWrFuner.SystemFunctionConfig
+namespace Galnolor.BasicWrapper.SystemFunctionConfig
 {
     /// <summary>
     /// In-memory pool of function items keyed by function code, guarded by the base reader/writer

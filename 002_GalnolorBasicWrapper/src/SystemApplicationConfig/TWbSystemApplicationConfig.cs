@@ -9,9 +9,8 @@ using Galnolor.EpsInterface.SystemApplicationConfig;
 using Galnolor.EpsInterface.SpaceSiteRelation;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;
-using Galnolor.BasicWrapper.SystemApplicationConfig;
 
-namespace Galnolor.BasicWrFuner.SystemApplicationConfig
+namespace Galnolor.BasicWrapper.SystemApplicationConfig
 {
 	public class TWbSystemApplicationConfig : TWbWsdatumHandler<string, BrSystemApplicationConfigField, TBrSystemApplicationConfigOrder, TBrSystemApplicationConfigFields, TBrSystemApplicationConfigOrders, TBrSystemApplicationConfig, TBrSystemApplicationConfigSet>
 	{
@@ -24,7 +23,7 @@ namespace Galnolor.BasicWrFuner.SystemApplicationConfig
 
 		static TWbSystemApplicationConfig()
 		{
-			m_Pool = new Galnolor.BasicWrFuner.SystemApplicationConfig.TWbSystemApplicationConfigPool();
+			m_Pool = new Galnolor.BasicWrapper.SystemApplicationConfig.TWbSystemApplicationConfigPool();
 		}
 
 		public TWbSystemApplicationConfig(string webserviceurl, string webserviceclass, int validity)

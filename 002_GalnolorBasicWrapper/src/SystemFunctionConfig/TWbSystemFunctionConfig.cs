@@ -9,10 +9,9 @@ using Galnolor.EpsInterface.SystemFunctionConfig;
 using Galnolor.EpsInterface.SpaceSiteRelation;
 using Galnolor.EpsInterface.Wrapper;
 using Galnolor.CoDatabase;
-using Galnolor.BasicWrapper.SystemFunctionConfig;
 using Galnolor.CoCommon.ForAffair;
 
-namespace Galnolor.BasicWrFuner.SystemFunctionConfig
+namespace Galnolor.BasicWrapper.SystemFunctionConfig
 {
     /// <summary>
     /// 系统功能配置Webservice包装
