@@ -135,8 +135,7 @@ namespace Galnolor.BasicWrapper.Area
                 objWbArea.ParentCode = strParentCode;
                 objWbArea.AreaType = AreaType;
                 objWbArea.IsFail = IsFail;
-                // The key is the untrimmed code as passed in, while lookups trim their input. A
-                // code stored with spaces could never be found again.
+                // The AreaCode setter has trimmed the code, so the key is found by the trimmed lookups.
                 m_Items.Add(objWbArea.AreaCode, objWbArea);
             }
             else

@@ -193,8 +193,8 @@ namespace Galnolor.BasicWrapper.Category
 		{
 			BeginWrite();
 
-			// Lookup trims the code, but the item is stored under the untrimmed code below, so a
-			// code with surrounding spaces is stored under a key that later lookups will not find.
+			// Lookup trims the code, and the CategoryCode setter trims the key stored below, so a new
+			// item is found again under its trimmed code.
 			TWbCategoryItem item = Locate(strCategoryCode);
 
 			if(item == null)
@@ -269,8 +269,8 @@ namespace Galnolor.BasicWrapper.Category
 				item.IsFail = IsFail;
 
 				// The chain is rebuilt only when the parent changes, so a new SortOrder alone does
-				// not reorder siblings. A null old parent passes this test, but a null new parent
-				// throws here.
+				// not reorder siblings. The setter turns a null parent into "", so Equals never meets
+				// null.
 				if(!item.ParentCategoryCode.Equals(strOld))
 					ResetChainVessel();
 			}

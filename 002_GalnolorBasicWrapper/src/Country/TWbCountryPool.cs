@@ -326,7 +326,7 @@ namespace Galnolor.BasicWrapper.Country
 
             for (int i = 0; i < codes.Count; i++)
             {
-                // Codes are matched exactly here, without the trim that IndexOf applies. Codes
+                // PickStrings has trimmed the codes, so ContainsKey finds what IndexOf finds. Codes
                 // absent from the pool are left out of the dictionary.
                 if (m_Items.ContainsKey(codes[i]))
                     dic.Add(codes[i], m_Items[codes[i]].CountryName);

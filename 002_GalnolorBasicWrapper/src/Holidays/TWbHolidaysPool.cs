@@ -145,8 +145,8 @@ namespace Galnolor.BasicWrapper.Holidays
                 Holidays.EndDate = dteEndDate;
                 Holidays.HolidaysType = HolidaysType;
                 Holidays.IsFail = IsFail;
-                // The new item is keyed by the code as passed in, and the sorted list keeps keys
-                // in ascending order.
+                // The key is the code as the setter trimmed it, and the sorted list keeps keys in
+                // ascending order.
                 m_Items.Add(Holidays.HolidaysCode, Holidays);
             }
             else

@@ -123,9 +123,8 @@ namespace Galnolor.BasicWrapper.SystemApplicationConfig
                 pItem.ApplicationSystemCode = strApplicationSystemCode;
                 pItem.SpaceTypes = strSpaceTypes;
 
-                // The key is the untrimmed code while lookups trim, so a code stored with
-                // surrounding spaces is never found again; a second add of it throws inside the
-                // lock and skips EndWrite.
+                // The ApplicationCode setter has trimmed the code, so the key is the one Locate missed
+                // and Add meets no duplicate.
                 m_Items.Add(pItem.ApplicationCode, pItem);
             }
             else

@@ -76,8 +76,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
         /// <summary> 查询功能位置索引。 </summary>
         private int IndexOf(string strFunCode)
         {
-            // Lookups trim the code, but Add keys by FunCode exactly as given, so a code stored
-            // with spaces cannot be found by trimmed lookups.
+            // Lookups trim the code, as the FunCode setter does for the stored keys.
             return m_Items.IndexOfKey(TCoStringAffair.TrimString(strFunCode));
         }
 
@@ -125,9 +124,8 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
                 iSystemFunctionConfig.IconPath = strIconPath;
                 iSystemFunctionConfig.AppCode = strAppCode;
                 iSystemFunctionConfig.SpaceTypes = strSpaceTypes;
-                // Add throws on a duplicate key; reaching this line needs Locate to have missed,
-                // yet a code differing only by surrounding spaces from a stored key can still
-                // collide here.
+                // The FunCode setter has trimmed the code, so the key is the one Locate missed and Add
+                // meets no duplicate.
                 m_Items.Add(iSystemFunctionConfig.FunCode, iSystemFunctionConfig);
             }
             else
@@ -264,7 +262,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
             BeginRead();
             for (int i = 0; i < strCollection.Count; i++)
             {
-                // ContainsKey uses the exact key, not the trimmed IndexOf path.
+                // PickStrings has trimmed the codes, so ContainsKey finds what IndexOf finds.
                 if (m_Items.ContainsKey(strCollection[i])) iResult.Add(strCollection[i], m_Items[strCollection[i]].FunName);
             }
             EndRead();
@@ -310,7 +308,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
                 Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem item = (Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem)m_Items.Values[i].Clone();
                 // SpaceTypes is matched as a semicolon-delimited list, so each type must be
                 // wrapped in semicolons; for type 3, ";1;3;" matches and "3;" does not. Unknown
-                // returns every item. A null SpaceTypes throws here.
+                // returns every item. SpaceTypes is never null: its setter turns null into "".
                 if (WorkSpaceType == CoEnumerateInteger.Unknown || item.SpaceTypes.Contains(";" + WorkSpaceType.Value.ToString() + ";") == true)
                     iList.Add((Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem)item.Clone());
             }

@@ -161,8 +161,8 @@ namespace Galnolor.IndustryWrapper.Assets
             TWbAssetClassItem oRec = Locate( strClassCode );
             if( oRec == null )
             {
-                // A new record is stored under the code exactly as passed, while lookups trim it.
-                // The two only match when the code is passed already trimmed.
+                // The ClassCode setter trims the code, so the new record is stored under the trimmed
+                // code that lookups search for.
                 oRec = new TWbAssetClassItem();
                 oRec.ClassCode = strClassCode;
                 oRec.RootClassCode = strRootClassCode;
@@ -334,8 +334,8 @@ namespace Galnolor.IndustryWrapper.Assets
 
             // 获取指定类别名称
             BeginRead();
-            // ContainsKey and the indexer use the picked strings directly, without the TrimString
-            // step used by Locate. Entries absent from the pool are left out of the dictionary
+            // PickStrings has trimmed the strings, so ContainsKey and the indexer find what Locate
+            // finds. Entries absent from the pool are left out of the dictionary
             // rather than mapped to "".
             for( int i=0; i<CodeList.Count; i++ ) if( m_Items.ContainsKey( CodeList[i] ) ) InstResult.Add( CodeList[i] , m_Items[CodeList[i]].ClassName );
             EndRead();

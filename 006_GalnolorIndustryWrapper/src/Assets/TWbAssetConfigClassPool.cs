@@ -150,8 +150,8 @@ namespace Galnolor.IndustryWrapper.Assets
                 classItem.AssetsTypeCode = eumAssetsTypeCode;
                 classItem.ClassName = strClassName;
                 classItem.IsFail = bIsFail;
-                // The item is stored under the untrimmed code, while lookups trim the code first;
-                // a code with spaces around it would be stored but could not be found again.
+                // The ClassCode setter has trimmed the code, so the item is stored under the trimmed
+                // code that lookups search for.
                 m_Items.Add(classItem.ClassCode, classItem);
             }
             else
@@ -308,8 +308,8 @@ namespace Galnolor.IndustryWrapper.Assets
             BeginRead();
             for (int i = 0; i < keysets.Count; i++)
             {
-                // The name dictionary uses ContainsKey directly on the cleaned code, with no
-                // trimming.
+                // The name dictionary uses ContainsKey directly on the cleaned code, which PickStrings
+                // has trimmed.
                 if (m_Items.ContainsKey(keysets[i]))
                     nameset.Add(keysets[i], m_Items[keysets[i]].ClassName);
 

@@ -96,8 +96,8 @@ namespace Galnolor.IndustryWrapper.Assets
             if (it == null)
             {
                 it = new TWbAssetConfigTypeItem();
-                // The item is stored under the untrimmed code given, while lookups trim, so a code
-                // with surrounding spaces cannot be found again.
+                // The TypeCode setter trims the code, so the item is stored under the trimmed code that
+                // lookups search for.
                 it.TypeCode = strTypeCode;
                 it.ConfigClassCode = strConfigClassCode;
                 it.AssetsTypeCode = eumAssetsTypeCode;
@@ -233,8 +233,7 @@ namespace Galnolor.IndustryWrapper.Assets
 
             for (int nLine = 0; nLine < slKey.Count; nLine++)
             {
-                // Lookup here uses the picked keys as they are, without the trimming done by
-                // Locate.
+                // PickStrings has trimmed the keys, so this finds what Locate finds.
                 if (m_Items.ContainsKey(slKey[nLine])) dicReturns.Add(slKey[nLine], m_Items[slKey[nLine]].TypeName);
             }
 

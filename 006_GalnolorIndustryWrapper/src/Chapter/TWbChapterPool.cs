@@ -86,8 +86,7 @@ namespace Galnolor.IndustryWrapper.Chapter
 		/// <returns>y/-1</returns>
 		private int IndexOf(string strChapterId)
 		{
-			// Lookups trim the ID, but Add stores the ID as given, so an ID with surrounding
-			// spaces is stored yet never found again.
+			// Lookups trim the ID, as the ChapterId setter does for the stored keys.
 			return m_Items.IndexOfKey(TCoStringAffair.TrimString(strChapterId));
 		}
 
@@ -339,7 +338,8 @@ namespace Galnolor.IndustryWrapper.Chapter
 				chapterInfo.IsFail=IsFail;
 				chapterInfo.Order=nOrder;
 				// Only a parent change triggers a rebuild, so a changed Order alone leaves
-				// siblings in their old sequence. Throws if the stored parent code is null.
+				// siblings in their old sequence. The setter turns a null parent code into "", so Equals
+				// never meets null.
 				if(!chapterInfo.ParentCharpterCode.Equals(strParentCode))ResetChainVessel();
 			}
 			this.EndWrite();

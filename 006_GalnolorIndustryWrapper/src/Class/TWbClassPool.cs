@@ -58,8 +58,7 @@ namespace Galnolor.IndustryWrapper.Class {
 			}
 		}
 		/// <summary>
-		/// Lookups trim the code first. Keys added through AddClass are stored untrimmed, so a code
-		/// added with surrounding spaces cannot be found, modified or removed again.
+		/// Lookups trim the code first, as the ClassCode setter does for the keys added.
 		/// </summary>
 		private int IndexOf(string strClassCode) {
 			return m_Items.IndexOfKey(TCoStringAffair.TrimString(strClassCode));
@@ -99,8 +98,8 @@ namespace Galnolor.IndustryWrapper.Class {
 				node.IsFail = IsFail;
 				node.IsGrad = IsGrad;
 				node.GradDate = GradDate;
-				// Adding a code that differs from an existing key only by spaces creates a second
-				// entry. Adding a null code throws before EndWrite, leaving the lock held.
+				// The ClassCode setter has trimmed the code (null gives ""), so the key is the one Locate
+				// missed and Add meets no duplicate.
 				m_Items.Add(node.ClassCode, node);
 			} else {
 				node.ClassCode = strClassCode;

@@ -136,7 +136,7 @@ namespace Galnolor.IndustryWrapper.Classroom
                 item.Capacity = nCapacity;
                 item.IsFail = IsFail;
 
-                // The key is the code as passed in, without the trim that IndexOf applies.
+                // The ClassroomCode setter has trimmed the code, so the key is what IndexOf searches for.
                 m_Items.Add(item.ClassroomCode, item);
             }
             else
@@ -301,8 +301,7 @@ namespace Galnolor.IndustryWrapper.Classroom
 
             for (int i = 0; i < classroomCodeSet.Count; i++)
             {
-                // ContainsKey uses the picked string as it is, with no further trim, unlike
-                // IndexOf.
+                // PickStrings has trimmed the string, so ContainsKey finds what IndexOf finds.
                 if (m_Items.ContainsKey(classroomCodeSet[i]))
                     classroomNames.Add(classroomCodeSet[i], m_Items[classroomCodeSet[i]].ClassroomNumber);
             }

@@ -103,8 +103,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
         /// <returns>指定课室课程的索引，-1 表示不存在。</returns>
         private int IndexOf(string strCourseCode)
         {
-            // The code is trimmed before lookup. Callers that add items must use trimmed codes, or
-            // those items can never be found again.
+            // The code is trimmed before lookup, as the CourseCode setter does for the stored keys.
             return this.m_Items.IndexOfKey(Galnolor.CoCommon.ForAffair.TCoStringAffair.TrimString(strCourseCode));
         }
 
@@ -185,7 +184,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
                 item.IsElective = bIsElective;
                 item.IsFail = bIsFail;
 
-                // The stored key is the untrimmed code, while lookups trim theirs.
+                // The stored key is the code as the CourseCode setter trimmed it, as lookups trim theirs.
                 m_Items.Add(item.CourseCode, item);
             }
             else
@@ -461,7 +460,7 @@ namespace Galnolor.IndustryWrapper.ClassroomCourse
 
             for (nIndex = 0; nIndex < slKeys.Count; nIndex++)
             {
-                // This uses the raw key, unlike Locate, which trims first.
+                // PickStrings has trimmed the key, so ContainsKey finds what Locate finds.
                 if (m_Items.ContainsKey(slKeys[nIndex]))
                     dicPair.Add(slKeys[nIndex], m_Items[slKeys[nIndex]].CourseName);
             }

@@ -135,8 +135,8 @@ namespace Galnolor.IndustryWrapper.Course
             if (course == null)
             {
                 course = new TWbCourseItem();
-                // A new item is stored under the code as passed in, untrimmed, while lookups trim
-                // their input; a code with surrounding spaces can be stored yet never found again.
+                // The CourseCode setter trims the code, so the new item is stored under the trimmed code
+                // that lookups search for.
                 course.CourseCode = strCourseCode;
                 course.CourseName = strCourseName;
                 course.ShortName = strShortName;
@@ -334,7 +334,7 @@ namespace Galnolor.IndustryWrapper.Course
             Dictionary<string, string> Names = new Dictionary<string, string>();
             for (int i = 0; i < strCollection.Count; i++)
             {
-                // ContainsKey and the indexer use the picked code without trimming, unlike Locate.
+                // PickStrings has trimmed the code, so ContainsKey and the indexer find what Locate finds.
                 if (m_Items.ContainsKey(strCollection[i]))
                     Names.Add(strCollection[i], m_Items[strCollection[i]].CourseName);
             }

@@ -144,8 +144,8 @@ namespace Galnolor.IndustryWrapper.Expert
             if (expert == null)
             {
                 expert = new TWbExpertItem();
-                // The key is stored untrimmed while lookups trim, so an untrimmed code here cannot
-                // be found again by that text.
+                // The ExpertCode setter trims the code, so the key is the trimmed code that lookups
+                // search for.
                 expert.ExpertCode = strExpertCode;
                 expert.ExpertName = strExpertName;
                 expert.ExpertSex = ExpertSex;

@@ -64,8 +64,7 @@ namespace Galnolor.IndustryWrapper.Knowledge
         /// </summary>
         private int IndexOf(string strKnowLedgId)
         {
-            // The id is trimmed before lookup, but items are stored under the untrimmed id, so an
-            // id with spaces around it is stored under a key it can never be found by again.
+            // The id is trimmed before lookup, as the KnowLedgId setter does for the stored ids.
             return m_Items.IndexOfKey(TCoStringAffair.TrimString(strKnowLedgId));
         }
         private TWbKnowledgeItem Locate(string strKnowLedgId)

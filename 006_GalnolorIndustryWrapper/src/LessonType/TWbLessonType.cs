@@ -64,8 +64,7 @@ namespace Galnolor.IndustryWrapper.LessonType
 
 		/// <summary>
 		/// Keys are looked up trimmed, so codes differing only in surrounding spaces find the same
-		/// entry. Entries are stored under the code as given, so an untrimmed code stored on insert
-		/// is not found again by this lookup.
+		/// entry; the LessonTypeCode setter trims the stored keys too.
 		/// </summary>
 		private int IndexOf(string strLessonTypeCode)
 		{
@@ -109,8 +108,8 @@ namespace Galnolor.IndustryWrapper.LessonType
 				lessonTypePick.SortOrder = nSortOrder;
 				lessonTypePick.IsFail = IsFail;
 
-				// SortedList.Add throws on a duplicate key; the Locate check above prevents this
-				// only when the code is already trimmed.
+				// The LessonTypeCode setter has trimmed the code, so the key is the one Locate missed and
+				// Add meets no duplicate.
 				m_Items.Add(lessonTypePick.LessonTypeCode, lessonTypePick);
 			}
 			else

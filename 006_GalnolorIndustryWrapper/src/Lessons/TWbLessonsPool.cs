@@ -74,8 +74,7 @@ namespace Galnolor.IndustryWrapper.Lessons
 
         private int IndexOf(string strLessonsId)
         {
-            // Lookups trim the id, but the add methods store the id untrimmed. An id with
-            // surrounding spaces is therefore stored under a key that later lookups never match.
+            // Lookups trim the id, as the LessonsId setter does for the ids the add methods store.
             return m_Items.IndexOfKey(TCoStringAffair.TrimString(strLessonsId));
         }
 

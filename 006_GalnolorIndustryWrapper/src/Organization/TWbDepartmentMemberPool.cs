@@ -180,8 +180,8 @@ namespace Galnolor.IndustryWrapper.Organization
 
 			// 如果人员存在则修改
 			TWbDepartmentMemberItem member = this.Locate(strListCode);
-			// Lookup trims the key but the new entry is stored under the untrimmed key, so a key
-			// with padding gets added but can never be found again.
+			// Lookup trims the key, and the ListCode setter trims the key of a new entry, so it is
+			// found again.
 			if (member == null)
 			{
 				// 初始化成员

@@ -257,8 +257,8 @@ namespace Galnolor.IndustryWrapper.Organization
                 department.MainMemberCodes = MainMemberCodes;
                 department.IsFail = IsFail;
 
-                // The key here is the untrimmed code, while lookups trim it, so a code with
-                // surrounding spaces cannot be found again.
+                // The DepartmentCode setter has trimmed the code, so the key is what lookups search
+                // for.
                 m_Items.Add(department.DepartmentCode, department);
                 SetDepartmentResetSort();
             }

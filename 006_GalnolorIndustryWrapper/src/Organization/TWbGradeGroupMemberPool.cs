@@ -86,8 +86,7 @@ namespace Galnolor.IndustryWrapper.Organization
 		/// <returns>-1表示没查找到，否则>=0。</returns>
 		private int IndexOf(string strListCode)
 		{            
-            // Lookup keys are trimmed, but Add stores the code as passed, so an untrimmed code can
-            // be added yet never found again.
+            // Lookup keys are trimmed, as the ListCode setter does for the codes Add stores.
             return m_Items.IndexOfKey(TCoStringAffair.TrimString(strListCode));
 		}
 
@@ -411,8 +410,8 @@ namespace Galnolor.IndustryWrapper.Organization
                 for (int j = 0; j < m_Items.Count; j++)
                 {
                     TWbGradeGroupMemberItem item = m_Items.Values[j];
-                    // Compared untrimmed against stored keys, unlike IndexOf, so a code stored
-                    // with spaces still matches here.
+                    // PickStrings has trimmed the codes and the ListCode setter the stored ones, so this
+                    // matches as IndexOf does.
                     if (item.ListCode != codes[i]) continue;
                     if (codesOut.Count == 0)
                     {

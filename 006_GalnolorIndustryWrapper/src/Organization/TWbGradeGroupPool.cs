@@ -40,8 +40,8 @@ namespace Galnolor.IndustryWrapper.Organization
         /// </summary>
         public TWbGradeGroupPool()
         {
-            // Keyed by the group code as given on insert; lookups trim the code first, so a key
-            // stored with surrounding spaces can never be found again.
+            // Keyed by the group code as the item's setter trims it; lookups trim the code first
+            // too.
             m_Items = new SortedList<String, TWbGradeGroupItem>();
             m_ChainVessel = new TCoChainVessel();
             //集合池更新时间通常晚于传入日期，这样可以保证在确认集合池要求刷新后，能够获得与集合池同步的新数据集。
@@ -180,14 +180,14 @@ namespace Galnolor.IndustryWrapper.Organization
                 Item.MainMemberCodes = MainMemberCodes;
                 Item.IsFail = IsFail;
 
-                // The key is the untrimmed code, while lookups trim; a code with spaces is stored
-                // but never located again.
+                // The GradeGroupCode setter has trimmed the code, so the key is what lookups search
+                // for.
                 m_Items.Add(Item.GradeGroupCode, Item);
             }
             else
             {
-                // The code is reassigned even on update, so it can differ from the key by
-                // surrounding spaces while the key stays unchanged.
+                // The code is reassigned even on update; the setter trims it back to the key it was
+                // found under.
                 Item.GradeGroupCode = strGradeGroupCode;
                 Item.GradeGroupName = strGradeGroupName;
                 Item.MakeDate = MakeDate;

@@ -84,8 +84,8 @@ namespace Galnolor.IndustryWrapper.Parent
 		/// <returns>定位成功的项目索引</returns>
 		private int IndexOf(string strParentCode)
 		{
-			// Lookups trim the code, but the add methods store the key untrimmed, so a padded code
-			// stored by them can never be found by a lookup.
+			// Lookups trim the code, as the ParentCode setter does for the keys the add methods
+			// store.
 			return m_Items.IndexOfKey(TCoStringAffair.TrimString(strParentCode));
 		}
 
@@ -138,8 +138,8 @@ namespace Galnolor.IndustryWrapper.Parent
 		 }
 		 else
 		 {
-      // The key is not re-indexed, so changing the code here would leave the entry's key and code
-      // out of step.
+      // The item was found under the trimmed code, which the setter stores again, so the
+      // entry's key and code stay in step.
       item.ParentCode = strParentCode;
       item.ParentName = strParentName;
       item.IsFail = IsFail;

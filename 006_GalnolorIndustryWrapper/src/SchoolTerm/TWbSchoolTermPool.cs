@@ -161,8 +161,8 @@ namespace Galnolor.IndustryWrapper.SchoolTerm
 				SchoolTerm.SchoolTermType = SchoolTermType;
 				SchoolTerm.IsFail = IsFail;
 
-				// The key is the untrimmed code as passed in while lookups trim, so a code with
-				// surrounding spaces is stored under a key that IndexOf will never match.
+				// The SchoolTermCode setter has trimmed the code, so the key is what IndexOf searches
+				// for.
 				m_Items.Add( SchoolTerm.SchoolTermCode, SchoolTerm );
 
 			}

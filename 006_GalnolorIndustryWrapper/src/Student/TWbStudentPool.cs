@@ -292,8 +292,7 @@ namespace Galnolor.IndustryWrapper.Student
       BeginRead();
       for(int i = 0; i < codes.Count; i++)
       {
-        // Unlike Locate, this uses the filtered codes directly as keys, without the trimming
-        // IndexOf does.
+        // PickStrings has trimmed the codes, so ContainsKey finds what Locate finds.
         if(m_Items.ContainsKey(codes[i])) result.Add(codes[i], m_Items[codes[i]].StudentName);
       }
       EndRead();

@@ -104,7 +104,7 @@ namespace Galnolor.IndustryWrapper.Subject
 
         /// <summary>
         /// Creates the subject or overwrites all of its fields under one write lock. A new entry is
-        /// keyed by the ID as passed in.
+        /// keyed by the ID as the SubjectID setter trims it.
         /// </summary>
         public void AddOrModifySubject(string strSubjectID, string strSubjectCode, string strTermCodes, string strFieldCode, string strSubjectName, CoBooleanType IsFail)
         {
@@ -369,7 +369,7 @@ namespace Galnolor.IndustryWrapper.Subject
                 for (int i = 0; i < m_Items.Count; i++)
                 {
                     TWbSubjectItem subject = (TWbSubjectItem)m_Items.Values[i].Clone();
-                    // TermCodes must not be null, or IndexOf throws while the read lock is held.
+                    // TermCodes is never null: its setter turns null into "".
                     if (subject.TermCodes.IndexOf(";" + ((int)term).ToString() + ";") > -1 && subject.IsFail== CoBooleanType.False)
                         items.Add((TWbSubjectItem)subject.Clone());
                 }

@@ -407,8 +407,8 @@ namespace Galnolor.IndustryWrapper.SubjectContent
                 // A marked top-level item is skipped along with its subtree when bHaveFail is
                 // false.
                 if( !bHaveFail && subItem.IsFail == CoBooleanType.True ) continue;
-                // SubjectId is compared exactly, with no trimming of strSubjectCode, and the call
-                // throws if an item's SubjectId is null.
+                // SubjectId is compared exactly, with no trimming of strSubjectCode. An item's SubjectId
+                // is never null: its setter turns null into "".
                 if( subItem.SubjectId.Equals( strSubjectCode ) )
                 {
                     TCoTree node = oTree.AddInfo( new TCoNodeInfo( subItem.SubjectContentId , subItem.SubjectContentName ) );
@@ -508,7 +508,7 @@ namespace Galnolor.IndustryWrapper.SubjectContent
 
             // 获取指定科目内容名称
             BeginRead();
-            // The picked IDs are used untrimmed. IDs not found are left out of the dictionary.
+            // PickStrings has trimmed the IDs. IDs not found are left out of the dictionary.
             for( int i=0; i<IdList.Count; i++ ) if( m_Items.ContainsKey( IdList[i] ) ) InstResult.Add( IdList[i] , m_Items[IdList[i]].SubjectContentName );
             EndRead();
             return InstResult;

@@ -135,8 +135,7 @@ namespace Galnolor.IndustryWrapper.TeachResearchStaff
 
                 item.IsFail = IsFail;
 
-                // The key is the untrimmed code while lookups trim, so a padded code stored here
-                // would never be found again.
+                // The TeacherCode setter has trimmed the code, so the key is what lookups search for.
                 m_Items.Add(item.TeacherCode, item);
             }
             else

@@ -62,8 +62,7 @@ namespace Galnolor.IndustryWrapper.Teacher
 
         private int IndexOf(string strTeacherCode)
         {
-            // Lookups trim the code, but inserts key by the code as passed, so an untrimmed key
-            // cannot be found again.
+            // Lookups trim the code, as the TeacherCode setter does for the keys inserts store.
             return m_Items.IndexOfKey(TCoStringAffair.TrimString(strTeacherCode));
         }
 
@@ -235,7 +234,7 @@ namespace Galnolor.IndustryWrapper.Teacher
             BeginRead();
             for (int i = 0; i < TeacherCodes.Count; i++)
             {
-                // ContainsKey uses the picked string as is, without the trim IndexOf applies.
+                // PickStrings has trimmed the string, so ContainsKey finds what IndexOf finds.
                 if (m_Items.ContainsKey(TeacherCodes[i]))
                     TeacherNames.Add(TeacherCodes[i], m_Items[TeacherCodes[i]].TeacherName);
             }

@@ -66,8 +66,8 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
 
         private int IndexOf(string strTeachingMaterialCode)
         {
-            // Lookups trim the code, but inserts store the untrimmed code as key, so a code added
-            // with spaces cannot be found again by IndexOf.
+            // Lookups trim the code, as the TeachingMaterialCode setter does for the keys inserts
+            // store.
             return m_Items.IndexOfKey(TCoStringAffair.TrimString(strTeachingMaterialCode));
         }
 
@@ -232,7 +232,7 @@ namespace Galnolor.IndustryWrapper.TeacherMaterial
             BeginRead();
             for (int i = 0; i < TeacherMaterialCodes.Count; i++)
             {
-                // ContainsKey matches the raw picked string without the trim that IndexOf applies.
+                // PickStrings has trimmed the string, so ContainsKey finds what IndexOf finds.
                 if (m_Items.ContainsKey(TeacherMaterialCodes[i]))
                     TeacherMaterialNames.Add(TeacherMaterialCodes[i], m_Items[TeacherMaterialCodes[i]].TeachingMaterialName);
             }

@@ -130,9 +130,8 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
         {
             this.BeginWrite();
 
-            // Lookup uses the trimmed code, but a new item is stored under the untrimmed
-            // strUserCode. A code with spaces is then added under a key that later lookups never
-            // match, and each call adds another entry.
+            // Lookup uses the trimmed code, and the UserCode setter trims the key of a new item, so
+            // later lookups find it.
             TWbUserSpaceComparisonItem tempItem = Locate(strUserCode);
             if (tempItem == null)
             {
@@ -141,9 +140,8 @@ namespace Galnolor.IndustryWrapper.UserSpaceComparison
                 tempItem.UserType = strUserType;
                 tempItem.SpaceType = SpaceType;
                 tempItem.IsFail = IsFail;
-                // SortedList.Add throws on a duplicate key. Here the untrimmed key can clash with
-                // an existing one while the trimmed lookup missed it; the write lock is then never
-                // released.
+                // The key is the trimmed code that Locate just missed, so SortedList.Add meets no
+                // duplicate.
                 m_Items.Add(tempItem.UserCode, tempItem);
             }
             else
