@@ -282,17 +282,17 @@ namespace Galnolor.BasicWrapper.Holidays
         /// <summary>
         /// 获取多个实例对象的名称 2010/3/11 13:31
         /// </summary>
-        public System.Collections.Generic.Dictionary<string, string> GetHolidaysNames(string[] HolidaysCodes)
+        public Dictionary<string, string> GetHolidaysNames(string[] HolidaysCodes)
         {
             // A null or empty input gives a new empty dictionary, never null.
             if (HolidaysCodes == null || HolidaysCodes.Length == 0)
-                return new System.Collections.Generic.Dictionary<string, string>();
+                return new Dictionary<string, string>();
             // The codes are cleaned through PickStrings before the lock is taken. If none remain,
             // an empty dictionary is returned.
             StringCollection HolidaysCodeSet = TCoStringSetAffair.PickStrings(HolidaysCodes, true, true, true, true);
             if (HolidaysCodeSet.Count == 0)
-                return new System.Collections.Generic.Dictionary<string, string>();
-            System.Collections.Generic.Dictionary<string, string> Holidayses = new System.Collections.Generic.Dictionary<string, string>();
+                return new Dictionary<string, string>();
+            Dictionary<string, string> Holidayses = new Dictionary<string, string>();
             BeginRead();
             for (int iCursor = 0; iCursor < HolidaysCodeSet.Count; iCursor++)
             {
@@ -312,7 +312,7 @@ namespace Galnolor.BasicWrapper.Holidays
         {
             // bt_Null means no filter on the flag. The call is passed on before BeginRead, so the
             // read lock is not taken twice.
-            if ((int)IsFail == (int)CoBooleanType.Unknown)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetHolidayses();
             BeginRead();
             List<TWbHolidaysItem> ArrayList = new List<TWbHolidaysItem>();
@@ -333,7 +333,7 @@ namespace Galnolor.BasicWrapper.Holidays
         {
             // With bt_Null only the type filter applies. This is passed on before the read lock is
             // taken, as above.
-            if ((int)IsFail == (int)CoBooleanType.Unknown)
+            if (IsFail == CoBooleanType.Unknown)
                 return GetHolidayses(HolidaysType);
             BeginRead();
             List<TWbHolidaysItem> ArrayList = new List<TWbHolidaysItem>();

@@ -23,7 +23,7 @@ namespace Galnolor.BasicWrapper.SystemApplicationConfig
 
 		static TWbSystemApplicationConfig()
 		{
-			m_Pool = new Galnolor.BasicWrapper.SystemApplicationConfig.TWbSystemApplicationConfigPool();
+			m_Pool = new TWbSystemApplicationConfigPool();
 		}
 
 		public TWbSystemApplicationConfig(string webserviceurl, string webserviceclass, int validity)

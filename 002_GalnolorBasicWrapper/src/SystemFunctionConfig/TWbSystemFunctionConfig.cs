@@ -214,7 +214,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
             {
                 tempDeputySpaceSiteRelationSet = ReadSpaceSiteRelation(infos);
             }
-            catch (System.Exception)
+            catch (Exception)
             {
                 return;
             }

@@ -17,7 +17,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
     {
         #region 变量
 
-        private SortedList<string, Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem> m_Items;
+        private SortedList<string, TWbSystemFunctionConfigItem> m_Items;
         private TCoChainVessel m_ChainVessel;
         /// <summary>
         /// UpdateTime is read and written without the lock, unlike the item list.
@@ -28,7 +28,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
 
         public TWbSystemFunctionConfigPool()
         {
-            m_Items = new SortedList<string, Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem>();
+            m_Items = new SortedList<string, TWbSystemFunctionConfigItem>();
             m_ChainVessel = new TCoChainVessel();
             m_dtUpdateTime = DateTime.MinValue;
         }
@@ -81,7 +81,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
         }
 
         /// <summary> 查询功能。 </summary>
-        private Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem Locate(string strFunCode)
+        private TWbSystemFunctionConfigItem Locate(string strFunCode)
         {
             int iIndex = IndexOf(strFunCode);
             if (iIndex == -1) return null;
@@ -111,10 +111,10 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
             BeginWrite();
             // Find and insert happen under one write lock, so two concurrent saves of the same
             // code cannot both add it.
-            Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem iSystemFunctionConfig = Locate(strFunCode);
+            TWbSystemFunctionConfigItem iSystemFunctionConfig = Locate(strFunCode);
             if (iSystemFunctionConfig == null)
             {
-                iSystemFunctionConfig = new Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem();
+                iSystemFunctionConfig = new TWbSystemFunctionConfigItem();
                 iSystemFunctionConfig.FunCode = strFunCode;
                 iSystemFunctionConfig.FunName = strFunName;
                 iSystemFunctionConfig.FunAddress = strFunAddress;
@@ -151,7 +151,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
             // An existing code is left unchanged; this method never overwrites.
             if (IndexOf(strFunCode) == -1)
             {
-                Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem iSystemFunctionConfig = new Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem();
+                TWbSystemFunctionConfigItem iSystemFunctionConfig = new TWbSystemFunctionConfigItem();
                 iSystemFunctionConfig.FunCode = strFunCode;
                 iSystemFunctionConfig.FunName = strFunName;
                 iSystemFunctionConfig.FunAddress = strFunAddress;
@@ -171,7 +171,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
                             , CoEnumerateInteger PurviewCode, string strWsPath, string strSpaceTypes, CoBooleanType IsFail)
         {
             BeginWrite();
-            Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem iSystemFunctionConfig = Locate(strFunCode);
+            TWbSystemFunctionConfigItem iSystemFunctionConfig = Locate(strFunCode);
             // An unknown code is ignored silently; use AddOrModify to insert.
             if (iSystemFunctionConfig != null)
             {
@@ -218,13 +218,13 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
         }
 
         /// <summary> 获取功能。 </summary>
-        public Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem GetSystemFunctionConfig(string strFunCode)
+        public TWbSystemFunctionConfigItem GetSystemFunctionConfig(string strFunCode)
         {
 
             BeginRead();
-            Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem iResult = Locate(strFunCode);
+            TWbSystemFunctionConfigItem iResult = Locate(strFunCode);
             // A clone is returned so changes by the caller do not reach the pooled item.
-            if (iResult != null) iResult = (Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem)iResult.Clone();
+            if (iResult != null) iResult = (TWbSystemFunctionConfigItem)iResult.Clone();
             EndRead();
             return iResult;
         }
@@ -233,7 +233,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
         public string GetFunName(string strFunCode)
         {
             BeginRead();
-            Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem node = Locate(strFunCode);
+            TWbSystemFunctionConfigItem node = Locate(strFunCode);
             // A missing code gives an empty string, not null.
             string strResult = node == null ? "" : node.FunName;
             EndRead();
@@ -244,7 +244,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
         public string GetFunAddress(string strFunCode)
         {
             BeginRead();
-            Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem node = Locate(strFunCode);
+            TWbSystemFunctionConfigItem node = Locate(strFunCode);
             string strResult = node == null ? "" : node.FunAddress;
             EndRead();
             return strResult;
@@ -270,47 +270,47 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
         }
 
         /// <summary> 获取功能。 </summary>
-        public Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem[] GetSystemFunctionConfigs()
+        public TWbSystemFunctionConfigItem[] GetSystemFunctionConfigs()
         {
             BeginRead();
-            Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem[] iResult = new Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem[m_Items.Count];
-            for (int i = 0; i < m_Items.Count; i++) iResult[i] = (Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem)m_Items.Values[i].Clone();
+            TWbSystemFunctionConfigItem[] iResult = new TWbSystemFunctionConfigItem[m_Items.Count];
+            for (int i = 0; i < m_Items.Count; i++) iResult[i] = (TWbSystemFunctionConfigItem)m_Items.Values[i].Clone();
             EndRead();
             return iResult;
         }
 
         /// <summary> 获取功能。 </summary>
-        public Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem[] GetSystemFunctionConfigs(string[] FunCodes)
+        public TWbSystemFunctionConfigItem[] GetSystemFunctionConfigs(string[] FunCodes)
         {
             // Null or empty input gives an empty array rather than null.
-            if (FunCodes == null || FunCodes.Length == 0) return new Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem[0];
+            if (FunCodes == null || FunCodes.Length == 0) return new TWbSystemFunctionConfigItem[0];
             StringCollection strCollection = TCoStringSetAffair.PickStrings(FunCodes, true, true, true, true);
-            if (strCollection.Count == 0) return new Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem[0];
-            List<Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem> iList = new List<Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem>();
+            if (strCollection.Count == 0) return new TWbSystemFunctionConfigItem[0];
+            List<TWbSystemFunctionConfigItem> iList = new List<TWbSystemFunctionConfigItem>();
             BeginRead();
             for (int i = 0; i < strCollection.Count; i++)
             {
-                Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem item = Locate(strCollection[i]);
+                TWbSystemFunctionConfigItem item = Locate(strCollection[i]);
                 // Unknown codes are skipped, so the result can be shorter than the input.
-                if (item != null) iList.Add((Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem)item.Clone());
+                if (item != null) iList.Add((TWbSystemFunctionConfigItem)item.Clone());
             }
             EndRead();
             return iList.ToArray();
         }
 
         /// <summary> 获取功能。 </summary>
-        public Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem[] GetSystemFunctionConfigs(CoEnumerateInteger WorkSpaceType)
+        public TWbSystemFunctionConfigItem[] GetSystemFunctionConfigs(CoEnumerateInteger WorkSpaceType)
         {
-            List<Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem> iList = new List<Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem>();
+            List<TWbSystemFunctionConfigItem> iList = new List<TWbSystemFunctionConfigItem>();
             BeginRead();
             for (int i = 0; i < m_Items.Count; i++)
             {
-                Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem item = (Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem)m_Items.Values[i].Clone();
+                TWbSystemFunctionConfigItem item = (TWbSystemFunctionConfigItem)m_Items.Values[i].Clone();
                 // SpaceTypes is matched as a semicolon-delimited list, so each type must be
                 // wrapped in semicolons; for type 3, ";1;3;" matches and "3;" does not. Unknown
                 // returns every item. SpaceTypes is never null: its setter turns null into "".
                 if (WorkSpaceType == CoEnumerateInteger.Unknown || item.SpaceTypes.Contains(";" + WorkSpaceType.Value.ToString() + ";") == true)
-                    iList.Add((Galnolor.BasicWrapper.SystemFunctionConfig.TWbSystemFunctionConfigItem)item.Clone());
+                    iList.Add((TWbSystemFunctionConfigItem)item.Clone());
             }
             EndRead();
             return iList.ToArray();

@@ -169,7 +169,7 @@ namespace Galnolor.IndustryWrapper.Class
                 TBrClass item = infos[i];
                 // When IsDelete is True, the class is dropped from the pool, whatever else the
                 // record holds.
-                if (item.IsDelete == Galnolor.CoDatabase.CoBooleanType.True) 
+                if (item.IsDelete == CoBooleanType.True) 
                     m_Pool.RemoveClass(item.ClassId);
 
                 else 
@@ -178,7 +178,7 @@ namespace Galnolor.IndustryWrapper.Class
                     {
                         // When IsDelete is Null, the record may only modify an existing entry. Any
                         // other non-True value may also add a new class.
-                        if (item.IsDelete != Galnolor.CoDatabase.CoBooleanType.Unknown)
+                        if (item.IsDelete != CoBooleanType.Unknown)
                             m_Pool.AddOrModifyClass(item.ClassId, item.ClassNumber, item.SchoolCode,
                                         item.BuildClassDate, item.SchoolStage, item.TeacherCode, item.MonitorCode,
                                         item.PlaitCount, item.IsFail, item.IsGrad, item.GradDate);
