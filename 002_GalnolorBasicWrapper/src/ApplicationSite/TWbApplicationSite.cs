@@ -131,7 +131,7 @@ namespace Galnolor.BasicWrapper.ApplicationSite
             for( int i = 0; i < infos.Count; i++ )
             {
                 // Only relations of type 0 count; other relation types are ignored here.
-                if( infos[i].RelationCode == code && infos[i].RelationType.Value == 0 )
+                if( infos[i].RelationCode == code && infos[i].RelationType.Value == (int)WbWorkSpaceRelationType.Site )
                 {
                     if( result.Length == 0 )
                         result = ";";

@@ -119,7 +119,7 @@ namespace Galnolor.BasicWrapper.SystemApplicationConfig
             while (i < infos.Count) {
                 // Only relations of type 2 count, matching the "2" sent with the request in
                 // ReadSpaceSiteRelation.
-                if (infos[i].RelationCode == code && infos[i].RelationType.Value == 2) {
+                if (infos[i].RelationCode == code && infos[i].RelationType.Value == (int)WbWorkSpaceRelationType.Application) {
                     // The result is wrapped in semicolons, so a search for ";3;" cannot also match
                     // 13. Example: types 1 and 3 give ";1;3;", and no match gives "".
                     if (res.Length == 0) res = ";";

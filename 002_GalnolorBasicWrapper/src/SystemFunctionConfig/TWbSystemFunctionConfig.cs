@@ -152,7 +152,7 @@ namespace Galnolor.BasicWrapper.SystemFunctionConfig
             {
                 // Only relations of type 1 count; the same code may appear with several workspace
                 // types.
-                if (infos[i].RelationCode == code && infos[i].RelationType.Value == 1)
+                if (infos[i].RelationCode == code && infos[i].RelationType.Value == (int)WbWorkSpaceRelationType.Function)
                 {
                     // The result is wrapped in semicolons, e.g. types 2 and 5 give ";2;5;", so a
                     // caller can search for ";2;" without matching 12. No match gives an empty
