@@ -200,7 +200,6 @@ namespace Galnolor.IndustryWrapper.Organization
 			else
 			{
 				// 修改人员
-				String strOldMemberCode = member.MemberCode;
 				member.ListCode = strListCode;
 				member.DepartmentCode = strDepartmentCode;
 				member.MemberCode = strMemberCode;
@@ -272,7 +271,6 @@ namespace Galnolor.IndustryWrapper.Organization
 			if (member != null)
 			{
 				// 修改人员
-				String strOldMemberCode = member.MemberCode;
 				member.ListCode = strListCode;
 				member.DepartmentCode = strDepartmentCode;
 				member.MemberCode = strMemberCode;
