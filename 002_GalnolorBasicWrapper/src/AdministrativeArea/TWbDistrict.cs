@@ -277,10 +277,10 @@ namespace Galnolor.BasicWrapper.AdministrativeArea
         /// <exception cref="System.ArgumentNullException">服务类名错误,数据刷新间隔小于0</exception>
         public static void Reset(string strWebServiceUrl, string strWebServiceClass, int nValidity)
         {
-            TWbDistrict withDistrict = new TWbDistrict(strWebServiceUrl, strWebServiceClass, nValidity);
+            TWbDistrict wrapper = new TWbDistrict(strWebServiceUrl, strWebServiceClass, nValidity);
             // Builds a throwaway instance only to run RefreshPool on the shared pool. Unlike the
             // lookup methods, a failure is thrown here instead of being left in ExceptionInfo.
-            if (!withDistrict.RefreshPool(null)) throw withDistrict.ExceptionInfo;
+            if (!wrapper.RefreshPool(null)) throw wrapper.ExceptionInfo;
         }
 
         /// <summary>

@@ -167,9 +167,9 @@ namespace Galnolor.BasicWrapper.ApplicationSystem
         /// </summary>
         public static void Reset(string strWebServiceUrl, string strWebServiceClass, int nValidity)
         {
-            TWbApplicationSystem oInteger = new TWbApplicationSystem(strWebServiceUrl, strWebServiceClass, nValidity);
-            if (!oInteger.RefreshPool(null))
-                throw oInteger.ExceptionInfo;
+            TWbApplicationSystem wrapper = new TWbApplicationSystem(strWebServiceUrl, strWebServiceClass, nValidity);
+            if (!wrapper.RefreshPool(null))
+                throw wrapper.ExceptionInfo;
         }
 
         public string GetAppSysName(string strKey)

@@ -320,10 +320,10 @@ namespace Galnolor.BasicWrapper.Holidays
                 return null;
             }
             RefreshPool(null);
-            Dictionary<string, string> xTem = GetPoolEntityNames(new String[] { strKey });
+            Dictionary<string, string> names = GetPoolEntityNames(new String[] { strKey });
             // A code missing from the pool yields null, the same result as invalid input;
             // ExceptionInfo separates the two cases.
-            return xTem.ContainsKey(strKey) ? xTem[strKey] : null;
+            return names.ContainsKey(strKey) ? names[strKey] : null;
 
         }
         /// <summary>
@@ -391,9 +391,9 @@ namespace Galnolor.BasicWrapper.Holidays
                 return null;
             }
             RefreshPool(null);
-            TWbHolidaysItem[] xTem = GetPoolEntityBriefs(new String[] { strKey });
+            TWbHolidaysItem[] items = GetPoolEntityBriefs(new String[] { strKey });
             // Only the first brief is used; an unknown code gives null.
-            return (xTem.Length == 0) ? null : xTem[0];
+            return (items.Length == 0) ? null : items[0];
 
         }
         #region

@@ -44,9 +44,9 @@ namespace Galnolor.IndustryWrapper.Assets
         }
         protected override TBrAssetClass BuildInstance(string strKey)
         {
-            TBrAssetClass eneClass = new TBrAssetClass();
-            eneClass.ClassCode = strKey;
-            return eneClass;
+            TBrAssetClass assetClass = new TBrAssetClass();
+            assetClass.ClassCode = strKey;
+            return assetClass;
         }
         protected override bool InspectRefresh(DateTime dtRefreshTime, object interfix)
         {
@@ -61,7 +61,7 @@ namespace Galnolor.IndustryWrapper.Assets
         protected override TBrAssetClass PrepareRefresh(DateTime dtRefreshTime, object interfix,
                                                         out TBrAssetClassFields fields)
         {
-            TBrAssetClass eneClassSelf;
+            TBrAssetClass filter;
             fields = new TBrAssetClassFields(BrAssetClassField.ClassCode,
                                              BrAssetClassField.RootClassCode,
                                              BrAssetClassField.ParentClassCode,
@@ -69,12 +69,12 @@ namespace Galnolor.IndustryWrapper.Assets
                                              BrAssetClassField.ClassName,
                                              BrAssetClassField.IsDelete,
                                              BrAssetClassField.IsFail);
-            eneClassSelf = new TBrAssetClass();
+            filter = new TBrAssetClass();
             // The filter takes the old time; the pool gets the new one only once the fetched
             // records arrive, so a failed fetch asks for the same window again.
-            eneClassSelf.FromEditTime = m_Pool.UpdateTime;
+            filter.FromEditTime = m_Pool.UpdateTime;
             m_dtPendingUpdateTime = dtRefreshTime;
-            return eneClassSelf;
+            return filter;
         }
         protected override void UpdatePoolContent(TBrAssetClassSet infos, TBrAssetClassFields fields, object interfix)
         {
@@ -159,8 +159,8 @@ namespace Galnolor.IndustryWrapper.Assets
         /// </summary>
         public static void Reset(string strWebServiceUrl, string strWebServiceClass, int nValidity)
         {
-            TWbAssetClass wbBill = new TWbAssetClass(strWebServiceUrl, strWebServiceClass, nValidity);
-            if (!wbBill.RefreshPool(null)) throw wbBill.ExceptionInfo;
+            TWbAssetClass wrapper = new TWbAssetClass(strWebServiceUrl, strWebServiceClass, nValidity);
+            if (!wrapper.RefreshPool(null)) throw wrapper.ExceptionInfo;
         }
         #endregion
 
@@ -269,23 +269,23 @@ namespace Galnolor.IndustryWrapper.Assets
             strBigClassCode = TCoStringAffair.TrimString(strBigClassCode);
             strBigClassName = TCoStringAffair.TrimString(strBigClassName);
             strManCode = TCoStringAffair.TrimString(strManCode);
-            TBrAssetClass eneClass;
+            TBrAssetClass assetClass;
             if (strBigClassCode.Length == 0 || strBigClassName.Length == 0 || strManCode.Length == 0 || AssetsTypeCode == CoEnumerateInteger.Unknown)
             { ExceptionInfo = new ArgumentException(); return false; }
             // A code already in the pool rejects the create without setting ExceptionInfo.
             if (IsExsitsClass(strBigClassCode)) return false;
-            eneClass = new TBrAssetClass();
-            eneClass.ClassCode=strBigClassCode;
-            eneClass.AssetsTypeCode = AssetsTypeCode;
-            eneClass.RootClassCode=strBigClassCode;
-            eneClass.ParentClassCode="";
-            eneClass.ClassName=strBigClassName;
-            eneClass.MakeMan = strManCode;
-            eneClass.MakeTime = DateTime.Now;
-            eneClass.EditMan = "";
-            eneClass.IsDelete = CoBooleanType.False;
-            eneClass.IsFail = CoBooleanType.False;
-            return Create(eneClass);
+            assetClass = new TBrAssetClass();
+            assetClass.ClassCode=strBigClassCode;
+            assetClass.AssetsTypeCode = AssetsTypeCode;
+            assetClass.RootClassCode=strBigClassCode;
+            assetClass.ParentClassCode="";
+            assetClass.ClassName=strBigClassName;
+            assetClass.MakeMan = strManCode;
+            assetClass.MakeTime = DateTime.Now;
+            assetClass.EditMan = "";
+            assetClass.IsDelete = CoBooleanType.False;
+            assetClass.IsFail = CoBooleanType.False;
+            return Create(assetClass);
         }
         /// <summary>
         /// Only the name and editor fields are sent, so the code, parent, root and type stay as
@@ -296,20 +296,20 @@ namespace Galnolor.IndustryWrapper.Assets
             strBigClassCode = TCoStringAffair.TrimString(strBigClassCode);
             strBigClassName = TCoStringAffair.TrimString(strBigClassName);
             strManCode = TCoStringAffair.TrimString(strManCode);
-            TBrAssetClass eneClass;
+            TBrAssetClass assetClass;
             TBrAssetClassFields ucFields;
             if (strBigClassCode.Length == 0 || strBigClassName.Length == 0 || strManCode.Length == 0)
             { ExceptionInfo = new ArgumentException(); return false; }
-            eneClass = new TBrAssetClass();
-            eneClass.ClassCode=strBigClassCode;
-            eneClass.ClassName=strBigClassName;
-            eneClass.EditMan = strManCode;
-            eneClass.EditTime = DateTime.Now;
+            assetClass = new TBrAssetClass();
+            assetClass.ClassCode=strBigClassCode;
+            assetClass.ClassName=strBigClassName;
+            assetClass.EditMan = strManCode;
+            assetClass.EditTime = DateTime.Now;
             ucFields = new TBrAssetClassFields();
             ucFields.Add(BrAssetClassField.ClassName);
             ucFields.Add(BrAssetClassField.EditMan);
             ucFields.Add(BrAssetClassField.EditTime);
-            return Update(eneClass, ucFields);
+            return Update(assetClass, ucFields);
         }
         /// <summary>
         /// A small class hangs directly under its big class, so root and parent are both the big
@@ -322,43 +322,43 @@ namespace Galnolor.IndustryWrapper.Assets
             strSmallClassCode = TCoStringAffair.TrimString(strSmallClassCode);
             strSmallClassName = TCoStringAffair.TrimString(strSmallClassName);
             strManCode = TCoStringAffair.TrimString(strManCode);
-            TBrAssetClass eneClass;
+            TBrAssetClass assetClass;
             if (strBigClassCode.Length == 0 || strSmallClassCode.Length == 0 || strManCode.Length == 0 ||
                 strSmallClassName.Length == 0 || AssetsTypeCode == CoEnumerateInteger.Unknown)
             { ExceptionInfo = new ArgumentException(); return false; }
             if (IsExsitsClass(strSmallClassCode)) return false;
-            eneClass = new TBrAssetClass();
-            eneClass.ClassCode = strSmallClassCode;
-            eneClass.AssetsTypeCode=AssetsTypeCode;
-            eneClass.RootClassCode=strBigClassCode;
-            eneClass.ParentClassCode=strBigClassCode;
-            eneClass.ClassName = strSmallClassName;
-            eneClass.MakeMan = strManCode;
-            eneClass.MakeTime = DateTime.Now;
-            eneClass.EditMan = "";
-            eneClass.IsDelete = CoBooleanType.False;
-            eneClass.IsFail = CoBooleanType.False;
-            return Create(eneClass);
+            assetClass = new TBrAssetClass();
+            assetClass.ClassCode = strSmallClassCode;
+            assetClass.AssetsTypeCode=AssetsTypeCode;
+            assetClass.RootClassCode=strBigClassCode;
+            assetClass.ParentClassCode=strBigClassCode;
+            assetClass.ClassName = strSmallClassName;
+            assetClass.MakeMan = strManCode;
+            assetClass.MakeTime = DateTime.Now;
+            assetClass.EditMan = "";
+            assetClass.IsDelete = CoBooleanType.False;
+            assetClass.IsFail = CoBooleanType.False;
+            return Create(assetClass);
         }
         public bool UpdateSmallClass(string strSmallClassCode, string strSmallClassName, string strManCode)
         {
             strSmallClassCode = TCoStringAffair.TrimString(strSmallClassCode);
             strSmallClassName = TCoStringAffair.TrimString(strSmallClassName);
             strManCode = TCoStringAffair.TrimString(strManCode);
-            TBrAssetClass eneClass;
+            TBrAssetClass assetClass;
             TBrAssetClassFields ucFields;
             if (strSmallClassCode.Length == 0 || strSmallClassName.Length == 0 || strManCode.Length == 0)
             { ExceptionInfo = new ArgumentException(); return false; }
-            eneClass = new TBrAssetClass();
-            eneClass.ClassCode=strSmallClassCode;
-            eneClass.ClassName=strSmallClassName;
-            eneClass.EditMan = strManCode;
-            eneClass.EditTime = DateTime.Now;
+            assetClass = new TBrAssetClass();
+            assetClass.ClassCode=strSmallClassCode;
+            assetClass.ClassName=strSmallClassName;
+            assetClass.EditMan = strManCode;
+            assetClass.EditTime = DateTime.Now;
             ucFields = new TBrAssetClassFields();
             ucFields.Add(BrAssetClassField.ClassName);
             ucFields.Add(BrAssetClassField.EditMan);
             ucFields.Add(BrAssetClassField.EditTime);
-            return Update(eneClass, ucFields);
+            return Update(assetClass, ucFields);
         }
         /// <summary>
         /// A blank code reports true, so a caller deciding whether deletion is allowed treats it as

@@ -163,32 +163,32 @@ namespace Galnolor.IndustryWrapper.Classroom
                 {
                     // A partial row cannot create an entry, because the missing fields would be
                     // unknown; codes not yet cached are skipped.
-                    TWbClassroomItem aci = m_Pool.GetClassroom( br.ClassroomCode );
-                    if ( aci != null )
+                    TWbClassroomItem classroom = m_Pool.GetClassroom( br.ClassroomCode );
+                    if ( classroom != null )
                     {
                         if ( bClassroomCode ) 
-                            aci.ClassroomCode = br.ClassroomCode;
+                            classroom.ClassroomCode = br.ClassroomCode;
                         if ( bClassroomNumber )
-                            aci.ClassroomNumber = br.ClassroomNumber;
+                            classroom.ClassroomNumber = br.ClassroomNumber;
                         if ( bUnitCode )
-                            aci.UnitCode = br.UnitCode;
+                            classroom.UnitCode = br.UnitCode;
                         if ( bArea )
-                            aci.Area = br.Area;
+                            classroom.Area = br.Area;
                         if ( bFace )
-                            aci.Face = br.Face;
+                            classroom.Face = br.Face;
                         if ( bFloor )
-                            aci.Floor = br.Floor;
+                            classroom.Floor = br.Floor;
                         if ( bProperty )
-                            aci.Property = br.Property;
+                            classroom.Property = br.Property;
                         if ( bClassID )
-                            aci.ClassID = br.ClassID;
+                            classroom.ClassID = br.ClassID;
                         if ( bCapacity )
-                            aci.Capacity = br.Capacity;
+                            classroom.Capacity = br.Capacity;
                         if ( bFail )
-                            aci.IsFail = br.IsFail;
-                        m_Pool.ModifyClassroom( aci.ClassroomCode, aci.ClassroomNumber,
-                            aci.UnitCode, aci.Area, aci.Face, aci.Floor, aci.Property, aci.ClassID,
-                            aci.Capacity, aci.IsFail );
+                            classroom.IsFail = br.IsFail;
+                        m_Pool.ModifyClassroom( classroom.ClassroomCode, classroom.ClassroomNumber,
+                            classroom.UnitCode, classroom.Area, classroom.Face, classroom.Floor, classroom.Property, classroom.ClassID,
+                            classroom.Capacity, classroom.IsFail );
                     }
                 }
             }

@@ -135,17 +135,17 @@ namespace Galnolor.IndustryWrapper.Entity
                 else
                 {
                     // A partial row never creates an entry; codes not yet cached are skipped.
-                    TWbEntityBrief aei = m_EntityPool.GetEntity( br.UnitCode );
-                    if ( aei != null )
+                    TWbEntityBrief entity = m_EntityPool.GetEntity( br.UnitCode );
+                    if ( entity != null )
                     {
                         if ( bUnitName )
-                            aei.EntityName = br.UnitName;
+                            entity.EntityName = br.UnitName;
                         if ( bShortName )
-                            aei.ShortName = br.ShortName;
+                            entity.ShortName = br.ShortName;
                         if ( bFail )
-                            aei.IsFail = ( br.IsFail == CoBooleanType.True );
-                        m_EntityPool.Modify( aei.EntityCode, aei.EntityName,
-                            aei.ShortName, aei.IsFail );
+                            entity.IsFail = ( br.IsFail == CoBooleanType.True );
+                        m_EntityPool.Modify( entity.EntityCode, entity.EntityName,
+                            entity.ShortName, entity.IsFail );
                     }
                 }
             }

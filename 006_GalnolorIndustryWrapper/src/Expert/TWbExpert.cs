@@ -218,9 +218,9 @@ namespace Galnolor.IndustryWrapper.Expert
 		{
 			// Builds a throwaway instance just to force a refresh of the shared pool; a failed
 			// refresh is rethrown to the caller.
-			TWbExpert exoObject = new TWbExpert(strWebServiceUrl, strWebServiceClass, nValidity);
-			if (!exoObject.RefreshPool(null))
-				throw exoObject.ExceptionInfo;
+			TWbExpert wrapper = new TWbExpert(strWebServiceUrl, strWebServiceClass, nValidity);
+			if (!wrapper.RefreshPool(null))
+				throw wrapper.ExceptionInfo;
 		}
 		#endregion
 

@@ -569,9 +569,9 @@ namespace Galnolor.IndustryWrapper.LessonType
 		/// </summary>
 		public new static void Reset(string strWebServiceUrl, string strWebServiceClass, int nValidity)
 		{
-			TWbLessonType writBuilding = new TWbLessonType(strWebServiceUrl, strWebServiceClass, nValidity);
-			if (!writBuilding.RefreshPool(null))
-				throw writBuilding.ExceptionInfo;
+			TWbLessonType wrapper = new TWbLessonType(strWebServiceUrl, strWebServiceClass, nValidity);
+			if (!wrapper.RefreshPool(null))
+				throw wrapper.ExceptionInfo;
 		}
 
         public Dictionary<string, string> GetLessonTypeNames(CoEnumerateInteger TermCode, string strSubjectCode, bool bHaveFail)

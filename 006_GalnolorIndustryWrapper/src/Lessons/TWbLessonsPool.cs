@@ -256,8 +256,8 @@ namespace Galnolor.IndustryWrapper.Lessons
             {
                 // This clone is used only to test the fail flag; the list receives a second,
                 // separate clone.
-                TWbLessonsItem dfd = (TWbLessonsItem)m_Items.Values[nIndex].Clone();
-                if( !bHaveFail && dfd.IsFail == CoBooleanType.True)
+                TWbLessonsItem item = (TWbLessonsItem)m_Items.Values[nIndex].Clone();
+                if( !bHaveFail && item.IsFail == CoBooleanType.True)
                     continue;
                 lesseonsList.Add ( (TWbLessonsItem)m_Items.Values[nIndex].Clone());
             }

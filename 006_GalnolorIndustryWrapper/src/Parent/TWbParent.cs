@@ -242,14 +242,14 @@ namespace Galnolor.IndustryWrapper.Parent
 				ExceptionInfo=new ArgumentException();
 				return false;
 			}
-			string gongxi = "";
+			string strRelations = "";
 			if(infosRelations!=null)
-				gongxi=infosRelations.ExportJsonString();
+				strRelations=infosRelations.ExportJsonString();
 			bool result = false;
 			try
 			{
 				result = (bool)Galnolor.CoBusiness.HttpService.TBoHttpService.CallMethod(base.WebServiceUrl, base.WebServiceClass, "SaveParent",
-					new object[] { infoParent.ExportJsonString(), gongxi });
+					new object[] { infoParent.ExportJsonString(), strRelations });
 			}
 			catch (Exception ex)
 			{
