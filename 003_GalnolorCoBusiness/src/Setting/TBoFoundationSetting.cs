@@ -8,7 +8,7 @@ namespace Galnolor.CoBusiness.Setting
         private const string NODE_DEBUG = "debug";
         private const string NODE_DAYTIMER = "daytimer";
 
-        private TBoSettingBebug m_Debug;
+        private TBoSettingDebug m_Debug;
         private TBoSettingDayTimer m_DayTimer;
 
         public TBoFoundationSetting()
@@ -18,11 +18,11 @@ namespace Galnolor.CoBusiness.Setting
             RegisterNode(NODE_DEBUG);
             RegisterNode(NODE_DAYTIMER);
 
-            m_Debug = new TBoSettingBebug();
+            m_Debug = new TBoSettingDebug();
             m_DayTimer = new TBoSettingDayTimer();
         }
 
-        public TBoSettingBebug Debug
+        public TBoSettingDebug Debug
         {
             get { return m_Debug; }
         }

@@ -4,14 +4,14 @@ using Galnolor.CoCommon;
 namespace Galnolor.CoBusiness.Setting
 {
 	#region TBoSettingDebug
-	public class TBoSettingBebug
+	public class TBoSettingDebug
 	{
 		#region Declaration
 		private const string ATTRIB_ENABLED = "enabled";
 		private bool m_bEnabled;
 		#endregion
 		#region Constructor
-		public TBoSettingBebug()
+		public TBoSettingDebug()
 			: base()
 		{
 			// A new setting starts disabled.
