@@ -4,7 +4,12 @@ using System.Reflection;
 using Galnolor.CoBusiness;
 using Galnolor.CoDatabase;
 using Galnolor.EpsInterface.EducationBureau;
+using Galnolor.EpsInterface.OnlineExaminationClass;
+using Galnolor.EpsInterface.RotarySetInfo;
+using Galnolor.EpsInterface.SchoolCourseTeacher;
 using Galnolor.EpsInterface.SchoolYear;
+using Galnolor.EpsInterface.TeacherContact;
+using Galnolor.EpsInterface.User;
 using Xunit;
 
 namespace Enterprise.Tests.EpsInterface
@@ -28,6 +33,21 @@ namespace Enterprise.Tests.EpsInterface
 			Assert.Equal( DateTime.MinValue, read.MakeTime );
 			Assert.Equal( int.MinValue, read.StaffingNumber );
 			Assert.Empty( read.UnitCodes );
+
+			// nor is a new record saved as failed unless its caller says so
+			foreach( TBoDatum record in new TBoDatum[] { new TBrRotarySetInfo(), new TBrSchoolCourseTeacher(), new TBrContactInfo(), new TBrOnlineExaminationClass() } )
+				Assert.DoesNotContain( "IsFail", record.ExportJsonString() );
+		}
+
+		[Fact]
+		public void APurviewSeriesRoundTripsThroughXml()
+		{
+			TBoPurviewSeries series = new TBoPurviewSeries();
+			series.Add( "P1", new CoEnumerateInteger( 1 ), "a" );
+			series.Add( "P2" );
+			TBoPurviewSeries read = (TBoPurviewSeries)RecordProps.XmlRoundTrip( series );
+			Assert.Equal( new[] { "P1", "P2" }, read.GetPurviewCodes() );
+			Assert.Equal( new[] { "a" }, read.GetPropertyValues( "P1", new CoEnumerateInteger( 1 ) ) );
 		}
 
 		[Fact]

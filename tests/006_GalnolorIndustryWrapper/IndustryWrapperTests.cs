@@ -2,12 +2,14 @@ using System;
 using System.Linq;
 using Galnolor.BasicWrapper.ParentStudentRelation;
 using Galnolor.CoDatabase;
+using Galnolor.EpsInterface.AssistantTeaching;
 using Galnolor.EpsInterface.Grade;
 using Galnolor.EpsInterface.ParentsInfo;
 using Galnolor.EpsInterface.StudentArchives;
 using Galnolor.EpsInterface.TeacherMaterialInfo;
 using Galnolor.EpsInterface.TeachMaterialCourseRelation;
 using Galnolor.EpsInterface.TeachingResearchStaff;
+using Galnolor.IndustryWrapper.Entity;
 using Galnolor.IndustryWrapper.Grade;
 using Galnolor.IndustryWrapper.Lessons;
 using Galnolor.IndustryWrapper.Parent;
@@ -77,6 +79,11 @@ namespace Enterprise.Tests.IndustryWrapper
 			Assert.Equal( "Zhao", parents.GetParentName( "p" + strClass ) );
 			Assert.True( parents.Update( new TBrParentsInfo { ParentCode = "p" + strClass, ParentName = "Qian", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now.AddSeconds( 1 ) }, null ) );
 			Assert.Equal( "Qian", parents.GetParentName( "p" + strClass ) );
+
+			strClass = "AssistantTeachingInfo" + Guid.NewGuid().ToString( "N" );
+			TWbAssistantTeaching units = new TWbAssistantTeaching( Stub.Url( "/eps/HttpService/Industry.aspx" ), strClass, 0 );
+			Assert.True( units.Create( new TBrAssistantTeachingInfo { UnitCode = "u" + strClass, UnitName = "Unit one", ShortName = "U1", CheckState = new CoEnumerateInteger( 2 ), IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+			Assert.Equal( "Unit one", units.GetEntityName( "u" + strClass ) );
 		}
 
 		[Fact]

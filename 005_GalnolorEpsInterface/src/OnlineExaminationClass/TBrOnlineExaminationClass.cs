@@ -27,10 +27,9 @@ namespace Galnolor.EpsInterface.OnlineExaminationClass
 			m_strClassCode = String.Empty;
 			m_StartTime = DateTime.MinValue;
 			m_EndTime = DateTime.MinValue;
-			// Unlike the other fields, the flag does not start empty: a new record starts at
-			// CoBooleanType.True, and that value is also what gets saved if nothing
-			// overwrites it.
-			m_IsFail = CoBooleanType.True;
+			// Like the other fields, the flag starts empty, so a new record is not saved as
+			// invalid unless a caller sets it.
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = String.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = String.Empty;

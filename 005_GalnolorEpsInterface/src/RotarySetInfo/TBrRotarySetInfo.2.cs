@@ -49,9 +49,9 @@ namespace Galnolor.EpsInterface.RotarySetInfo
 			m_strInfoLink = string.Empty;
 			m_strInfoContent = string.Empty;
 			m_strPhoto = string.Empty;
-			// A new record starts with the invalid flag set to TRUE, so it stays flagged until a
-			// caller clears it.
-			m_IsFail = CoBooleanType.True;
+			// The invalid flag starts with no value, like the other fields, so a new record is not
+			// saved as invalid unless a caller sets it.
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			m_MakeTime = DateTime.MinValue;
 			m_strEditMan = string.Empty;
@@ -66,8 +66,8 @@ namespace Galnolor.EpsInterface.RotarySetInfo
 		public TBrRotarySetInfo( TBrRotarySetInfo reference )
 		{
 			// With a null reference every field keeps its type default. Strings stay null rather
-			// than empty, and IsFail holds the enum's zero value rather than TRUE as in the
-			// parameterless constructor.
+			// than empty, and IsFail holds the enum's zero value rather than Unknown as in
+			// the parameterless constructor.
 			if ( reference == null ) return;
 			
 			// All fifteen fields, including the four search range bounds, must be listed here,

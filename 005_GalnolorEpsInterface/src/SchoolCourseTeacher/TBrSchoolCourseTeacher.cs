@@ -29,9 +29,9 @@ namespace Galnolor.EpsInterface.SchoolCourseTeacher
 			m_strClassID = string.Empty;
 			m_strTeacherCode = string.Empty;
 			m_strCourseCode = string.Empty;
-			// A new record starts with IsFail set to Yes, which marks it as invalid until a caller
-			// sets it otherwise.
-			m_IsFail = CoBooleanType.True;
+			// IsFail starts with no value, like the other fields, so a new record is not saved as
+			// invalid unless a caller sets it.
+			m_IsFail = CoBooleanType.Unknown;
 			m_strMakeMan = string.Empty;
 			// The From/To search bounds are not set here. As DateTime fields they already hold
 			// DateTime.MinValue, the same as MakeTime and EditTime.
@@ -48,7 +48,7 @@ namespace Galnolor.EpsInterface.SchoolCourseTeacher
 		{
 			// With a null reference nothing is assigned, because this constructor does not chain
 			// to the parameterless one. The strings stay null, and IsFail holds
-			// default(CoBooleanType) instead of being set to Yes.
+			// default(CoBooleanType) instead of being set to Unknown.
 			if (reference == null) return;
 			
 			// Values are copied through the getters, which return the stored fields unchanged, so

@@ -47,7 +47,7 @@ namespace Galnolor.EpsInterface.TeacherContact
 			// apart from a count that was never set.
 			m_nRenewNumber = int.MinValue;
 			m_IsWarning = CoBooleanType.True;
-			m_IsFail = CoBooleanType.True;
+			m_IsFail = CoBooleanType.Unknown;
 			m_EndFlag = CoEnumerateInteger.Unknown;
 			m_strRemoveReasonCode = string.Empty;
 			m_RemoveDate = DateTime.MinValue;

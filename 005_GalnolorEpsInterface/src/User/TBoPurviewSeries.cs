@@ -25,7 +25,7 @@ namespace Galnolor.EpsInterface.User
 		/// 类TProperty表示权限属性。
 		/// </summary>
 		[Serializable]
-		private class TProperty : TBoDatum
+		public class TProperty : TBoDatum
 		{
 			#region 非公共数据定义
 
@@ -217,7 +217,7 @@ namespace Galnolor.EpsInterface.User
 		/// 类TPurview表示权限项。
 		/// </summary>
 		[Serializable]
-		private class TPurview : TBoDatum
+		public class TPurview : TBoDatum
 		{
 			#region 非公共数据定义
 

@@ -80,12 +80,12 @@ namespace Galnolor.IndustryWrapper.Entity
         }
 
         /// <summary>
-        /// Asks only for records edited since the previous refresh, limited to the five fields the
-        /// pool stores.
+        /// Asks only for records edited since the previous refresh, limited to the fields the pool
+        /// stores and the delete flag that tells a new or deleted unit.
         /// </summary>
         protected override TBrAssistantTeachingInfo PrepareRefresh(DateTime dtRefreshTime, object interfix, out TBrAssistantTeachingInfoFields fields)
         {
-            fields = new TBrAssistantTeachingInfoFields(new BrAssistantTeachingInfoField[5] { BrAssistantTeachingInfoField.UnitCode, BrAssistantTeachingInfoField.UnitName, BrAssistantTeachingInfoField.ShortName, BrAssistantTeachingInfoField.IsFail, BrAssistantTeachingInfoField.EditTime });
+            fields = new TBrAssistantTeachingInfoFields(new BrAssistantTeachingInfoField[6] { BrAssistantTeachingInfoField.UnitCode, BrAssistantTeachingInfoField.UnitName, BrAssistantTeachingInfoField.ShortName, BrAssistantTeachingInfoField.IsFail, BrAssistantTeachingInfoField.EditTime, BrAssistantTeachingInfoField.IsDelete });
             TBrAssistantTeachingInfo tBrAssistantTeachingInfo = new TBrAssistantTeachingInfo();
             tBrAssistantTeachingInfo.FromEditTime = m_EntityPool.UpdateTime;
             tBrAssistantTeachingInfo.CheckState = new CoEnumerateInteger(2);
