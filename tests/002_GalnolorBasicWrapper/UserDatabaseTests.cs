@@ -164,6 +164,16 @@ namespace Enterprise.Tests.BasicWrapper
 			Assert.True( lexica.Reset() );
 			Assert.Equal( "Woman", lexica.GetLemmaText( type, "Sex", "F" ) );
 			Assert.Equal( db.Database.Opened, db.Database.Closed );
+
+			// one lemma read alone does not stand for the rest of its type
+			CoEnumerateInteger other = new CoEnumerateInteger( type.Value + 1 );
+			TCoOleDbConnection connection = db.DatabasePool.CreateConnection();
+			IBmLexica direct = db.CreateIBmLexica( connection, null );
+			Assert.True( direct.CreateLexica( new TBrLexica { LexicaType = other, LemmaSort = "Grade", LemmaCode = "G1", LemmaText = "One" } ) );
+			Assert.True( direct.CreateLexica( new TBrLexica { LexicaType = other, LemmaSort = "Grade", LemmaCode = "G2", LemmaText = "Two" } ) );
+			connection.Close();
+			Assert.Equal( "One", lexica.GetLemmaText( other, "Grade", "G1" ) );
+			Assert.Equal( new[] { "G1", "G2" }, lexica.GetLexica( other ).Keys.OrderBy( k => k ) );
 		}
 
 		[Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 
 using Galnolor.CoCommon.ForAffair;
@@ -21,6 +22,12 @@ namespace Galnolor.BasicWrapper.AppLexical
         /// </summary>
         private static TWbAppLexicalPool m_Pool;
 
+        /// <summary>
+        /// Types that GetLexica has read whole from the database; a lemma that GetLemmaText or
+        /// Create puts in the pool does not make its type whole.
+        /// </summary>
+        private static ConcurrentDictionary<CoEnumerateInteger, bool> m_LoadedTypes;
+
         #endregion
 
         #region 构造函数
@@ -28,6 +35,7 @@ namespace Galnolor.BasicWrapper.AppLexical
         static TWbAppLexical()
         {
             m_Pool = new TWbAppLexicalPool();
+            m_LoadedTypes = new ConcurrentDictionary<CoEnumerateInteger, bool>();
         }
 
         public TWbAppLexical(IWbBusinessParameter parameter) :
@@ -339,10 +347,9 @@ namespace Galnolor.BasicWrapper.AppLexical
             // emptiness check and the read.
             BeginWrite();
             string[] strSorts = m_Pool.GetLemmaSorts(type);
-            // An empty result means no sort of this type is cached yet; the whole type is then
-            // loaded from the database in one read. A type with no rows in the database reads
-            // again on every call.
-            if (strSorts.LongLength == 0)
+            // The first call for a type loads the whole type from the database in one read; the
+            // lemmas already cached are kept, since the pool skips a code it holds.
+            if (!m_LoadedTypes.ContainsKey(type))
             {
                 TBrLexica info = new TBrLexica();
                 info.LexicaType = type;
@@ -351,6 +358,7 @@ namespace Galnolor.BasicWrapper.AppLexical
                     EndWrite();
                     return null;
                 }
+                m_LoadedTypes[type] = true;
                 strSorts = m_Pool.GetLemmaSorts(type);
             }
             foreach (string strSort in strSorts)
