@@ -344,7 +344,7 @@ namespace Galnolor.BasicWrapper.AppLexical
             Dictionary<string, string> infos = new Dictionary<string, string>();
             // The read lock of BeginWrite is held across the cache check, the database fill and
             // the copy, so another caller cannot fill or change the same type between the
-            // emptiness check and the read.
+            // loaded-type check and the read.
             BeginWrite();
             string[] strSorts = m_Pool.GetLemmaSorts(type);
             // The first call for a type loads the whole type from the database in one read; the
