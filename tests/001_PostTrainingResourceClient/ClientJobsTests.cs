@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Galnolor.Kernel.Data;
 using Newtonsoft.Json.Linq;
@@ -144,6 +145,20 @@ namespace Enterprise.Tests.PostTrainingResourceClient
 			Assert.True( TBusinessController.Logout( "t002" ) );
 			Assert.Null( SchoolServerFile( "online.json" )[ "t002" ] );
 			Assert.False( TBusinessController.Logout( "t002" ) );
+		}
+
+		[Fact]
+		public void AllFilesOfAFolderAreListedForThatFolderAlone()
+		{
+			string root = Path.Combine( Path.GetTempPath(), Guid.NewGuid().ToString( "N" ) );
+			Directory.CreateDirectory( Path.Combine( root, "a", "sub" ) );
+			Directory.CreateDirectory( Path.Combine( root, "b" ) );
+			File.WriteAllText( Path.Combine( root, "a", "1.txt" ), "1" );
+			File.WriteAllText( Path.Combine( root, "a", "sub", "2.txt" ), "2" );
+			File.WriteAllText( Path.Combine( root, "b", "3.txt" ), "3" );
+			Assert.Equal( new[] { "1.txt", "2.txt" }, TFileHelper.GetAllFile( Path.Combine( root, "a" ) ).Select( f => f.Name ).OrderBy( n => n ) );
+			// a second folder lists its own files, not those of the first call as well
+			Assert.Equal( new[] { "3.txt" }, TFileHelper.GetAllFile( Path.Combine( root, "b" ) ).Select( f => f.Name ) );
 		}
 
 		private static JsonMap FindProgress( string fileCode )

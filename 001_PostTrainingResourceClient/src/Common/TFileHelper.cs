@@ -136,31 +136,29 @@ namespace PostTrainingResourceClient.Common
         }
 
         // 递归得到目录下的所有文件
-        static List<FileInfo> m_listAllFile = new List<FileInfo>();
-
         /// <summary>
-        /// Adds the files of strDir and all subfolders to the shared list and returns that same
-        /// list.
+        /// Returns the files of strDir and all its subfolders, in a new list for each call.
         /// </summary>
         public static List<FileInfo> GetAllFile(string strDir)
         {
             DirectoryInfo dir = new DirectoryInfo(strDir);
             FileInfo[] fileInfo = dir.GetFiles();
             DirectoryInfo[] subDir = dir.GetDirectories();
+            List<FileInfo> listAllFile = new List<FileInfo>();
 
             // 当前目录下的所有文件
             foreach (FileInfo fi in fileInfo)
             {
-                m_listAllFile.Add(fi);
+                listAllFile.Add(fi);
             }
 
             // 子目录下的文件
             foreach (DirectoryInfo d in subDir)
             {
-                GetAllFile(d.FullName);
+                listAllFile.AddRange(GetAllFile(d.FullName));
             }
 
-            return m_listAllFile;
+            return listAllFile;
         }
     }
 }
