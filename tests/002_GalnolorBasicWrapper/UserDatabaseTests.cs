@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Linq;
 using Galnolor.BasicWrapper.AppLexical;
 using Galnolor.BasicWrapper.User;
@@ -173,6 +174,11 @@ namespace Enterprise.Tests.BasicWrapper
 			Assert.True( direct.CreateLexica( new TBrLexica { LexicaType = other, LemmaSort = "Grade", LemmaCode = "G2", LemmaText = "Two" } ) );
 			connection.Close();
 			Assert.Equal( "One", lexica.GetLemmaText( other, "Grade", "G1" ) );
+			Assert.Equal( new[] { "G1", "G2" }, lexica.GetLexica( other ).Keys.OrderBy( k => k ) );
+
+			// a code found under two sorts of the type is listed once
+			db.Database.Table( "Lexica" ).Add( (Hashtable)new TBrLexica { LexicaType = other, LemmaSort = "Class", LemmaCode = "G1", LemmaText = "First" }.ExportJsonElement() );
+			Assert.True( lexica.Reset() );
 			Assert.Equal( new[] { "G1", "G2" }, lexica.GetLexica( other ).Keys.OrderBy( k => k ) );
 		}
 

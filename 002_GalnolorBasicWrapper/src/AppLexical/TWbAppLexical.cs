@@ -366,9 +366,9 @@ namespace Galnolor.BasicWrapper.AppLexical
                 string[] strCodes = m_Pool.GetLemmaCodes(type, strSort);
                 foreach (string strCode in strCodes)
                 {
-                    // Codes from different sorts share one dictionary; the same code under two
-                    // sorts makes Add throw, so codes are expected to be unique within a type.
-                    infos.Add(strCode, m_Pool.GetLemmaText(type, strSort, strCode));
+                    // Codes from different sorts share one dictionary; a code found under two
+                    // sorts keeps the text of the later sort.
+                    infos[strCode] = m_Pool.GetLemmaText(type, strSort, strCode);
                 }
             }
             EndWrite();
