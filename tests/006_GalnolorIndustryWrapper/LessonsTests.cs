@@ -72,9 +72,12 @@ namespace Enterprise.Tests.IndustryWrapper
 			Assert.True( lessons.Create( Lesson( p + "d", "Inserted", 2 ) ) );
 			Assert.Equal( new[] { 1, 2, 3, 4 }, db.Orders( p + "a", p + "d", p + "b", p + "c" ) );
 			Assert.Equal( 2, lessons.GetLessonsItem( p + "d" ).SortOrder );
+			// and the pool holds the orders the others moved to
+			Assert.Equal( 3, lessons.GetLessonsItem( p + "b" ).SortOrder );
 			// past the end: appended as the last
 			Assert.True( lessons.Create( Lesson( p + "e", "Last", 9 ) ) );
 			Assert.Equal( new[] { 5 }, db.Orders( p + "e" ) );
+			Assert.Equal( 5, lessons.GetLessonsItem( p + "e" ).SortOrder );
 			Assert.Equal( 5, db.Database.Commits );
 
 			// a move whose renumbering fails leaves every order as it was
@@ -90,6 +93,7 @@ namespace Enterprise.Tests.IndustryWrapper
 			Assert.True( lessons.Update( move, new TBrTeacherLessonsFields( BrTeacherLessonsField.SortOrder ) ) );
 			Assert.Equal( new[] { 1, 2, 3, 4, 5 }, db.Orders( p + "c", p + "a", p + "d", p + "b", p + "e" ) );
 			Assert.Equal( 1, lessons.GetLessonsItem( p + "c" ).SortOrder );
+			Assert.Equal( 2, lessons.GetLessonsItem( p + "a" ).SortOrder );
 		}
 
 		[Fact]

@@ -179,10 +179,11 @@ namespace Galnolor.IndustryWrapper.Lessons
 
             //-----内存增加------
             BeginWrite();
-            // The cache gets the SortOrder the caller passed in. Other lessons renumbered in the
-            // database keep their previous cached positions until Reset reloads the pool.
             m_Pool.AddLessons(info.LessonsId, info.LessonsName, info.LessonsTime, info.LessonsType, info.SortOrder, info.IsFail, info.ClassBeginDate, info.ClassEndDate);//内存增加
             EndWrite();
+            // Placing the lesson renumbered the others in the database, and an order past the end
+            // was stored as the last, so the pool is reloaded to hold the stored orders.
+            Reset();
 
             return true;
         }
@@ -228,8 +229,8 @@ namespace Galnolor.IndustryWrapper.Lessons
 
             //-----内存修改-----
             BeginWrite();
-            // A lesson missing from the pool is left absent. Update does not add new entries to
-            // the cache.
+            // A lesson missing from the pool is left absent here; only the reload below, after a
+            // new order, adds it.
             TWbLessonsItem item = m_Pool.GetLessons(info.LessonsId);//查找数据
             if (item != null)
             {
@@ -246,6 +247,9 @@ namespace Galnolor.IndustryWrapper.Lessons
                 m_Pool.ModifyLessons(item.LessonsId, item.LessonsName, item.LessonsTime, item.LessonsType, item.SortOrder, item.IsFail, item.ClassBeginDate, item.ClassEndDate);//内存修改
             }
             EndWrite();
+            // A new order renumbered the other lessons in the database, so the pool is reloaded to
+            // hold the stored orders, as after Create.
+            if (fields == null || fields.Contains(BrTeacherLessonsField.SortOrder)) Reset();
 
             return true;
         }
