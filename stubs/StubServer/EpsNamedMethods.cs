@@ -86,9 +86,10 @@
 //                                                   Post (duty, [post,...], [proportion,...]) the RankPost of that RankDuty; Level (duty,
 //                                                   post, [level,...], [proportion,...]) the RankLevel of that RankDuty and RankPost. A kept
 //                                                   record of the group keeps its key, one of an item not given goes; staff is EditMan
-//   UpgradeGraduation(date)                         true; each Class whose BuildClassDate plus SchoolSystem years is the date or earlier
-//                                                   gets IsGrad 1 and GradDate; its StudentBaseInfo records get SchoolRollState 2 (not
-//                                                   enrolled) and are saved as StudentGradInfo records with EndDate
+//   UpgradeGraduation([{GradeCode, GradeTime},...]) true; for each GradeTime, each Class whose BuildClassDate plus SchoolSystem years is that
+//                                                   date or earlier gets IsGrad 1 and GradDate (a Class holds no grade, so GradeCode is
+//                                                   not matched); its StudentBaseInfo records get SchoolRollState 2 (not enrolled) and are
+//                                                   saved as StudentGradInfo records with EndDate
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -881,24 +882,30 @@ namespace StubServer
 
 		public string UpgradeGraduation( EpsCall call )
 		{
-			DateTime date = TCoJsonHelper.JsonStringToDateTime( call.Parameter( 0 ) );
-			if( date == DateTime.MinValue )
+			ArrayList grades = JSON.JsonDecode( call.Parameter( 0 ) ) as ArrayList;
+			if( grades == null )
 				return EpsCall.Reply( false );
-			// a class graduates once its years of schooling since it was built have passed; its students go to the graduates
-			foreach( Hashtable klass in call.Records( "Class" ) )
+			foreach( Hashtable grade in grades.OfType<Hashtable>() )
 			{
-				int years;
-				DateTime built = TCoJsonHelper.JsonStringToDateTime( Value( klass, "BuildClassDate" ) );
-				if( Value( klass, "IsGrad" ) == "1" || !int.TryParse( Value( klass, "SchoolSystem" ), out years ) || built == DateTime.MinValue || built.AddYears( years ) > date )
-					continue;
-				klass[ "IsGrad" ] = "1";
-				klass[ "GradDate" ] = TCoJsonHelper.JsonDateTimeToString( date );
-				foreach( Hashtable student in call.Records( "StudentBaseInfo" ).Where( r => Value( r, "ClassCode" ) == Value( klass, "ClassId" ) ) )
+				DateTime date = TCoJsonHelper.JsonStringToDateTime( grade[ "GradeTime" ] as string );
+				if( date == DateTime.MinValue )
+					return EpsCall.Reply( false );
+				// a class graduates once its years of schooling since it was built have passed; its students go to the graduates
+				foreach( Hashtable klass in call.Records( "Class" ) )
 				{
-					student[ "SchoolRollState" ] = "2";
-					Hashtable graduate = (Hashtable)student.Clone();
-					graduate[ "EndDate" ] = TCoJsonHelper.JsonDateTimeToString( date );
-					Upsert( call, "StudentGradInfo", graduate );
+					int years;
+					DateTime built = TCoJsonHelper.JsonStringToDateTime( Value( klass, "BuildClassDate" ) );
+					if( Value( klass, "IsGrad" ) == "1" || !int.TryParse( Value( klass, "SchoolSystem" ), out years ) || built == DateTime.MinValue || built.AddYears( years ) > date )
+						continue;
+					klass[ "IsGrad" ] = "1";
+					klass[ "GradDate" ] = TCoJsonHelper.JsonDateTimeToString( date );
+					foreach( Hashtable student in call.Records( "StudentBaseInfo" ).Where( r => Value( r, "ClassCode" ) == Value( klass, "ClassId" ) ) )
+					{
+						student[ "SchoolRollState" ] = "2";
+						Hashtable graduate = (Hashtable)student.Clone();
+						graduate[ "EndDate" ] = TCoJsonHelper.JsonDateTimeToString( date );
+						Upsert( call, "StudentGradInfo", graduate );
+					}
 				}
 			}
 			Keep( call, "Class" );

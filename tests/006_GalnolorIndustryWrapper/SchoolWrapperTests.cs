@@ -40,6 +40,18 @@ namespace Enterprise.Tests.IndustryWrapper
 		}
 
 		[Fact]
+		public void AClassGraduatesOnceAGradeTimeEndsItsSchooling()
+		{
+			string strClass = NewClass( "Class" ), klass = "c1" + strClass;
+			TWbClass classes = new TWbClass( Url, strClass, 0 );
+			Assert.True( classes.Create( new TBrClass { ClassId = klass, ClassNumber = "1", BuildClassDate = new DateTime( 2020, 9, 1 ), SchoolSystem = "3", IsFail = CoBooleanType.False, IsDelete = CoBooleanType.False, EditTime = DateTime.Now } ) );
+			TWbStudentGrad graduation = new TWbStudentGrad( Url, strClass, 0 );
+			Assert.False( graduation.UpgradeGraduation( "[{\"GradeCode\":\"g1\",\"GradeTime\":\"someday\"}]" ) );
+			Assert.True( graduation.UpgradeGraduation( "[{\"GradeCode\":\"g1\",\"GradeTime\":\"2023-09-01\"}]" ) );
+			Assert.Equal( CoBooleanType.True, classes.Read( klass, null ).IsGrad );
+		}
+
+		[Fact]
 		public void GradesAreCreatedAndReadByCode()
 		{
 			string strClass = NewClass( "Grade" );

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using Galnolor.CoCommon;
 using Galnolor.CoDatabase;
 using Galnolor.CoBusiness;
 using Galnolor.CoBusiness.HttpService;
@@ -367,13 +369,23 @@ namespace Galnolor.IndustryWrapper.Student
                 base.ExceptionInfo = new ArgumentException();
                 return false;
             }
-            // The argument must convert to a date. A value that does not convert yields MinValue
-            // and is rejected before any service call.
-            DateTime time = Galnolor.CoCommon.ForAffair.TCoTranslateAffair.StrToDateTime(strJsonGradeTime);
-            if (time == DateTime.MinValue)
+            // The argument must be a JSON array whose every GradeTime converts to a date. A value
+            // that does not convert yields MinValue and is rejected before any service call.
+            ArrayList grades = JSON.JsonDecode(strJsonGradeTime) as ArrayList;
+            if (grades == null)
             {
                 base.ExceptionInfo = new ArgumentException();
                 return false;
+            }
+            foreach (object grade in grades)
+            {
+                Hashtable entry = grade as Hashtable;
+                DateTime time = Galnolor.CoCommon.ForAffair.TCoTranslateAffair.StrToDateTime(entry == null ? null : entry["GradeTime"] as string);
+                if (time == DateTime.MinValue)
+                {
+                    base.ExceptionInfo = new ArgumentException();
+                    return false;
+                }
             }
             bool flag = false;
             try
