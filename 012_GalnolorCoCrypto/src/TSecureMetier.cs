@@ -194,11 +194,11 @@ namespace Galnolor.CoCrypto
 
 		public static TSecureAck DecodeAck( String akey , String ack )
 		{
-			String ack_src = DesDecrypt( akey , ack );
-
 			ArrayList AckData = null;
 			try
 			{
+				// A body that is not base64, or not sealed with this key, is no ack either.
+				String ack_src = DesDecrypt( akey , ack );
 				AckData = (ArrayList)JSON.JsonDecode( ack_src );
 			}
 			catch( Exception )

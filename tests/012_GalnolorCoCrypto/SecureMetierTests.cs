@@ -35,12 +35,8 @@ namespace Enterprise.Tests.CoCrypto
 		public void WrongKeyOrDamagedTextIsRefused()
 		{
 			string ack = TSecureMetier.EncodeAck( "key-1", "tok", 600 );
-			TSecureAck read = null;
-			try { read = TSecureMetier.DecodeAck( "key-2", ack ); }
-			catch( System.Security.Cryptography.CryptographicException ) { }
-			Assert.True( read == null || read.Token != "tok" );
-
-			Assert.Throws<FormatException>( () => TSecureMetier.DecodeAck( "key-1", "%%not base64%%" ) );
+			Assert.Null( TSecureMetier.DecodeAck( "key-2", ack ) );
+			Assert.Null( TSecureMetier.DecodeAck( "key-1", "%%not base64%%" ) );
 			// an ack whose count does not match its length is not accepted
 			Assert.Null( TSecureMetier.DecodeAck( "key-1", TSecureMetier.DesEncrypt( "key-1", "[4,\"tok\",600]" ) ) );
 		}
@@ -53,6 +49,12 @@ namespace Enterprise.Tests.CoCrypto
 			string error;
 			Assert.Null( authenticator.Authorize( out error ) );
 			Assert.False( string.IsNullOrEmpty( error ) );
+
+			// a page that is no ack, here the token check's refusal text, is reported as well
+			authenticator = new TAuthenticator( Stub.Url( "/authtoken.aspx" ) );
+			authenticator.SetCertification( "client01", "key-1", "alice", "pw" );
+			Assert.Null( authenticator.Authorize( out error ) );
+			Assert.Equal( "Ack is invalid", error );
 		}
 	}
 }
